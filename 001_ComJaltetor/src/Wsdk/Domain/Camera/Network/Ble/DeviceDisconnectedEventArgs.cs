@@ -1,0 +1,25 @@
+namespace Com.Jaltetor.Wsdk.Domain.Camera.Network.Ble {
+
+	/// <summary>
+	/// Carries the disconnected device and the int passed with the callback, stored unchanged.
+	/// </summary>
+	public class DeviceDisconnectedEventArgs : global::System.EventArgs
+	{
+
+		public DeviceDisconnectedEventArgs (global::Com.Jaltetor.Wsdk.Domain.Camera.Network.Ble.Wireless20Device p0, int p1)
+		{
+			this.p0 = p0;
+			this.p1 = p1;
+		}
+
+		global::Com.Jaltetor.Wsdk.Domain.Camera.Network.Ble.Wireless20Device p0;
+		public global::Com.Jaltetor.Wsdk.Domain.Camera.Network.Ble.Wireless20Device P0 {
+			get { return p0; }
+		}
+
+		int p1;
+		public int P1 {
+			get { return p1; }
+		}
+	}
+}
