@@ -1,0 +1,501 @@
+// Stand-in for the Android and Java API peers of Mono.Android that the bindings pass to and from Java: each is bound to its Java class.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Android.Runtime;
+
+namespace Android.App {
+	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
+	public class Activity : Android.Content.Context {
+		public Activity () {}
+		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
+
+namespace Android.Bluetooth {
+	[Register ("android/bluetooth/BluetoothDevice", DoNotGenerateAcw = true)]
+	public sealed class BluetoothDevice : Java.Lang.Object {
+		internal BluetoothDevice (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		public string Address => JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("android/bluetooth/BluetoothDevice"), "getAddress", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+	}
+
+	[Register ("android/bluetooth/BluetoothGatt", DoNotGenerateAcw = true)]
+	public sealed class BluetoothGatt : Java.Lang.Object {
+		internal BluetoothGatt (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+
+	[Register ("android/bluetooth/BluetoothGattCallback", DoNotGenerateAcw = true)]
+	public class BluetoothGattCallback : Java.Lang.Object {
+		protected BluetoothGattCallback (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
+
+namespace Android.Bluetooth.LE {
+	[Register ("android/bluetooth/le/ScanSettings", DoNotGenerateAcw = true)]
+	public sealed class ScanSettings : Java.Lang.Object {
+		internal ScanSettings (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
+
+namespace Android.Content {
+	[Register ("android/content/BroadcastReceiver", DoNotGenerateAcw = true)]
+	public class BroadcastReceiver : Java.Lang.Object {
+		protected BroadcastReceiver (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		public virtual void OnReceive (Context context, Intent intent) {}
+	}
+
+	[Register ("android/content/Context", DoNotGenerateAcw = true)]
+	public class Context : Java.Lang.Object {
+		public Context () {}
+		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+
+	[Register ("android/content/DialogInterface", "", "Android.Content.IDialogInterfaceInvoker")]
+	public interface IDialogInterface : IJavaObject {
+	}
+
+	[Register ("android/content/DialogInterface", DoNotGenerateAcw = true)]
+	internal class IDialogInterfaceInvoker : Java.Lang.Object, IDialogInterface {
+		public IDialogInterfaceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+
+	[Register ("android/content/DialogInterface$OnClickListener", "", "Android.Content.IDialogInterfaceOnClickListenerInvoker")]
+	public interface IDialogInterfaceOnClickListener : IJavaObject {
+		[Register ("onClick", "(Landroid/content/DialogInterface;I)V", "GetOnClick_Landroid_content_DialogInterface_IHandler:Android.Content.IDialogInterfaceOnClickListenerInvoker, Mono.Android")]
+		void OnClick (IDialogInterface dialog, int which);
+	}
+
+	[Register ("android/content/DialogInterface$OnClickListener", DoNotGenerateAcw = true)]
+	internal class IDialogInterfaceOnClickListenerInvoker : Java.Lang.Object, IDialogInterfaceOnClickListener {
+		public IDialogInterfaceOnClickListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		static Delegate cb_onClick;
+		static Delegate GetOnClick_Landroid_content_DialogInterface_IHandler ()
+		{
+			return cb_onClick ??= JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, int>) n_OnClick);
+		}
+		static void n_OnClick (IntPtr jnienv, IntPtr native__this, IntPtr native_dialog, int which)
+		{
+			var __this = Java.Lang.Object.GetObject<IDialogInterfaceOnClickListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.OnClick (Java.Lang.Object.GetObject<IDialogInterface> (native_dialog, JniHandleOwnership.DoNotTransfer), which);
+		}
+
+		public unsafe void OnClick (IDialogInterface dialog, int which)
+		{
+			IntPtr k = JNIEnv.GetObjectClass (Handle);
+			JValue* a = stackalloc JValue [2];
+			a [0] = new JValue (dialog);
+			a [1] = new JValue (which);
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (k, "onClick", "(Landroid/content/DialogInterface;I)V"), a);
+			JNIEnv.DeleteLocalRef (k);
+		}
+	}
+
+	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
+	public class Intent : Java.Lang.Object {
+		public Intent () {}
+		protected Intent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+
+	[Register ("android/content/IntentFilter", DoNotGenerateAcw = true)]
+	public class IntentFilter : Java.Lang.Object {
+		public IntentFilter () {}
+		protected IntentFilter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
+
+namespace Android.Graphics {
+	[Register ("android/graphics/Bitmap", DoNotGenerateAcw = true)]
+	public sealed class Bitmap : Java.Lang.Object {
+		internal Bitmap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public int Width => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("android/graphics/Bitmap"), "getWidth", "()I"));
+		public int Height => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("android/graphics/Bitmap"), "getHeight", "()I"));
+
+		[Register ("android/graphics/Bitmap$Config", DoNotGenerateAcw = true)]
+		public sealed class Config : Java.Lang.Enum {
+			internal Config (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		}
+	}
+
+	[Register ("android/graphics/SurfaceTexture", DoNotGenerateAcw = true)]
+	public class SurfaceTexture : Java.Lang.Object {
+		protected SurfaceTexture (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register ("android/graphics/SurfaceTexture$OnFrameAvailableListener", "", "Android.Graphics.SurfaceTexture/IOnFrameAvailableListenerInvoker")]
+		public interface IOnFrameAvailableListener : IJavaObject {
+			[Register ("onFrameAvailable", "(Landroid/graphics/SurfaceTexture;)V", "GetOnFrameAvailable_Landroid_graphics_SurfaceTexture_Handler:Android.Graphics.SurfaceTexture/IOnFrameAvailableListenerInvoker, Mono.Android")]
+			void OnFrameAvailable (SurfaceTexture surfaceTexture);
+		}
+
+		[Register ("android/graphics/SurfaceTexture$OnFrameAvailableListener", DoNotGenerateAcw = true)]
+		internal class IOnFrameAvailableListenerInvoker : Java.Lang.Object, IOnFrameAvailableListener {
+			public IOnFrameAvailableListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+			static Delegate cb_onFrameAvailable;
+			static Delegate GetOnFrameAvailable_Landroid_graphics_SurfaceTexture_Handler ()
+			{
+				return cb_onFrameAvailable ??= JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnFrameAvailable);
+			}
+			static void n_OnFrameAvailable (IntPtr jnienv, IntPtr native__this, IntPtr native_st)
+			{
+				var __this = Java.Lang.Object.GetObject<IOnFrameAvailableListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				__this.OnFrameAvailable (Java.Lang.Object.GetObject<SurfaceTexture> (native_st, JniHandleOwnership.DoNotTransfer));
+			}
+
+			public unsafe void OnFrameAvailable (SurfaceTexture surfaceTexture)
+			{
+				IntPtr k = JNIEnv.GetObjectClass (Handle);
+				JValue* a = stackalloc JValue [1];
+				a [0] = new JValue (surfaceTexture);
+				JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (k, "onFrameAvailable", "(Landroid/graphics/SurfaceTexture;)V"), a);
+				JNIEnv.DeleteLocalRef (k);
+			}
+		}
+	}
+}
+
+namespace Android.Media {
+	[Register ("android/media/MediaCodec", DoNotGenerateAcw = true)]
+	public sealed class MediaCodec : Java.Lang.Object {
+		internal MediaCodec (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register ("android/media/MediaCodec$CryptoException", DoNotGenerateAcw = true)]
+		public sealed class CryptoException : Java.Lang.RuntimeException {
+			internal CryptoException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		}
+	}
+}
+
+namespace Android.Net {
+	[Register ("android/net/Network", DoNotGenerateAcw = true)]
+	public class Network : Java.Lang.Object {
+		protected Network (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+
+	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
+	public class Uri : Java.Lang.Object {
+		protected Uri (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public static unsafe Uri Parse (string uriString)
+		{
+			IntPtr k = JNIEnv.FindClass ("android/net/Uri");
+			IntPtr s = JNIEnv.NewString (uriString);
+			JValue* a = stackalloc JValue [1];
+			a [0] = new JValue (s);
+			try {
+				return Java.Lang.Object.GetObject<Uri> (JNIEnv.CallStaticObjectMethod (k, JNIEnv.GetStaticMethodID (k, "parse", "(Ljava/lang/String;)Landroid/net/Uri;"), a), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (s);
+				JNIEnv.DeleteGlobalRef (k);
+			}
+		}
+	}
+}
+
+namespace Android.Net.Wifi {
+	[Register ("android/net/wifi/ScanResult", DoNotGenerateAcw = true)]
+	public class ScanResult : Java.Lang.Object {
+		public ScanResult () {}
+		protected ScanResult (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+
+	[Register ("android/net/wifi/WifiConfiguration", DoNotGenerateAcw = true)]
+	public class WifiConfiguration : Java.Lang.Object {
+		public WifiConfiguration () {}
+		protected WifiConfiguration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+
+	[Register ("android/net/wifi/WifiInfo", DoNotGenerateAcw = true)]
+	public class WifiInfo : Java.Lang.Object {
+		protected WifiInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
+
+namespace Android.OS {
+	[Register ("android/os/Handler", DoNotGenerateAcw = true)]
+	public class Handler : Java.Lang.Object {
+		public Handler () {}
+		protected Handler (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
+
+namespace Android.Util {
+	[Register ("android/util/Pair", DoNotGenerateAcw = true)]
+	public class Pair : Java.Lang.Object {
+		protected Pair (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr F (string name) => JNIEnv.GetFieldID (JNIEnv.FindClass ("android/util/Pair"), name, "Ljava/lang/Object;");
+		public Java.Lang.Object First => Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.GetObjectField (Handle, F ("first")), JniHandleOwnership.TransferLocalRef);
+		public Java.Lang.Object Second => Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.GetObjectField (Handle, F ("second")), JniHandleOwnership.TransferLocalRef);
+	}
+
+	[Register ("android/util/SparseIntArray", DoNotGenerateAcw = true)]
+	public class SparseIntArray : Java.Lang.Object {
+		protected SparseIntArray (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
+
+namespace Android.Views {
+	[Register ("android/view/Surface", DoNotGenerateAcw = true)]
+	public class Surface : Java.Lang.Object {
+		protected Surface (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+
+	[Register ("android/view/View", DoNotGenerateAcw = true)]
+	public class View : Java.Lang.Object {
+		public View () {}
+		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+
+	[Register ("android/view/TextureView", DoNotGenerateAcw = true)]
+	public class TextureView : View {
+		public TextureView () {}
+		protected TextureView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+
+	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
+	public abstract class ViewGroup : View {
+		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register ("android/view/ViewGroup$LayoutParams", DoNotGenerateAcw = true)]
+		public class LayoutParams : Java.Lang.Object {
+			protected LayoutParams (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		}
+	}
+}
+
+namespace Android.Widget { internal static class Namespace {} }
+
+namespace Java.IO {
+	[Register ("java/io/ByteArrayOutputStream", DoNotGenerateAcw = true)]
+	public class ByteArrayOutputStream : Java.Lang.Object {
+		public ByteArrayOutputStream () {}
+		protected ByteArrayOutputStream (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public byte[] ToByteArray () => (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/io/ByteArrayOutputStream"), "toByteArray", "()[B")), JniHandleOwnership.TransferLocalRef, typeof (byte));
+	}
+
+	[Register ("java/io/File", DoNotGenerateAcw = true)]
+	public class File : Java.Lang.Object {
+		protected File (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+
+	[Register ("java/io/Closeable", "", "Java.IO.ICloseableInvoker")]
+	public interface ICloseable : IJavaObject {
+	}
+
+	[Register ("java/io/Closeable", DoNotGenerateAcw = true)]
+	internal class ICloseableInvoker : Java.Lang.Object, ICloseable {
+		public ICloseableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+}
+
+namespace Java.Math {
+	[Register ("java/math/BigInteger", DoNotGenerateAcw = true)]
+	public class BigInteger : Java.Lang.Number {
+		protected BigInteger (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
+
+namespace Java.Net {
+	[Register ("java/net/InetAddress", DoNotGenerateAcw = true)]
+	public class InetAddress : Java.Lang.Object {
+		protected InetAddress (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
+
+namespace Java.Nio {
+	[Register ("java/nio/ByteBuffer", DoNotGenerateAcw = true)]
+	public class ByteBuffer : Java.Lang.Object {
+		protected ByteBuffer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr k => JNIEnv.FindClass ("java/nio/ByteBuffer");
+
+		public static unsafe ByteBuffer Wrap (byte[] array)
+		{
+			IntPtr arr = JNIEnv.NewArray (array);
+			JValue* a = stackalloc JValue [1];
+			a [0] = new JValue (arr);
+			try {
+				return Java.Lang.Object.GetObject<ByteBuffer> (JNIEnv.CallStaticObjectMethod (k, JNIEnv.GetStaticMethodID (k, "wrap", "([B)Ljava/nio/ByteBuffer;"), a), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (arr);
+			}
+		}
+
+		public static unsafe ByteBuffer Allocate (int capacity)
+		{
+			JValue* a = stackalloc JValue [1];
+			a [0] = new JValue (capacity);
+			return Java.Lang.Object.GetObject<ByteBuffer> (JNIEnv.CallStaticObjectMethod (k, JNIEnv.GetStaticMethodID (k, "allocate", "(I)Ljava/nio/ByteBuffer;"), a), JniHandleOwnership.TransferLocalRef);
+		}
+
+		public byte[] ToArray () => (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (k, "array", "()[B")), JniHandleOwnership.TransferLocalRef, typeof (byte));
+
+		public int Position () => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/nio/Buffer"), "position", "()I"));
+
+		public int Limit () => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/nio/Buffer"), "limit", "()I"));
+
+		public int Remaining () => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/nio/Buffer"), "remaining", "()I"));
+	}
+}
+
+namespace Java.Nio.Channels { internal static class Namespace {} }
+namespace Java.Nio.Charset { internal static class Namespace {} }
+namespace Java.Security { internal static class Namespace {} }
+namespace Javax.Crypto { internal static class Namespace {} }
+
+namespace Java.Util {
+	[Register ("java/util/Date", DoNotGenerateAcw = true)]
+	public class Date : Java.Lang.Object {
+		public Date () {}
+		protected Date (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public long Time => JNIEnv.CallLongMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/util/Date"), "getTime", "()J"));
+	}
+
+	[Register ("java/util/EnumSet", DoNotGenerateAcw = true)]
+	public class EnumSet : Java.Lang.Object, IEnumerable {
+		protected EnumSet (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public int Count => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/util/Collection"), "size", "()I"));
+
+		public unsafe bool Contains (Java.Lang.Object o)
+		{
+			JValue* a = stackalloc JValue [1];
+			a [0] = new JValue (o);
+			return JNIEnv.CallBooleanMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/util/Collection"), "contains", "(Ljava/lang/Object;)Z"), a);
+		}
+
+		public IEnumerator GetEnumerator ()
+		{
+			foreach (IntPtr e in JavaConvert.Elements (Handle))
+				yield return Java.Lang.Object.GetObject<Java.Lang.Object> (e, JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	[Register ("java/util/HashSet", DoNotGenerateAcw = true)]
+	public class HashSet : Java.Lang.Object {
+		public HashSet () {}
+		protected HashSet (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+
+	[Register ("java/util/Comparator", "", "Java.Util.IComparatorInvoker")]
+	public interface IComparator : IJavaObject {
+		[Register ("compare", "(Ljava/lang/Object;Ljava/lang/Object;)I", "GetCompare_Ljava_lang_Object_Ljava_lang_Object_Handler:Java.Util.IComparatorInvoker, Mono.Android")]
+		int Compare (Java.Lang.Object lhs, Java.Lang.Object rhs);
+	}
+
+	[Register ("java/util/Comparator", DoNotGenerateAcw = true)]
+	internal class IComparatorInvoker : Java.Lang.Object, IComparator {
+		public IComparatorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		static Delegate cb_compare;
+		static Delegate GetCompare_Ljava_lang_Object_Ljava_lang_Object_Handler ()
+		{
+			return cb_compare ??= JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr, int>) n_Compare);
+		}
+		static int n_Compare (IntPtr jnienv, IntPtr native__this, IntPtr a, IntPtr b)
+		{
+			var __this = Java.Lang.Object.GetObject<IComparator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.Compare (Java.Lang.Object.GetObject<Java.Lang.Object> (a, JniHandleOwnership.DoNotTransfer), Java.Lang.Object.GetObject<Java.Lang.Object> (b, JniHandleOwnership.DoNotTransfer));
+		}
+
+		public unsafe int Compare (Java.Lang.Object lhs, Java.Lang.Object rhs)
+		{
+			JValue* a = stackalloc JValue [2];
+			a [0] = new JValue (lhs);
+			a [1] = new JValue (rhs);
+			return JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/util/Comparator"), "compare", "(Ljava/lang/Object;Ljava/lang/Object;)I"), a);
+		}
+	}
+
+	[Register ("java/util/Properties", DoNotGenerateAcw = true)]
+	public class Properties : Java.Lang.Object {
+		public Properties () {}
+		protected Properties (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+
+	[Register ("java/util/UUID", DoNotGenerateAcw = true)]
+	public sealed class UUID : Java.Lang.Object {
+		internal UUID (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public static unsafe UUID FromString (string name)
+		{
+			IntPtr k = JNIEnv.FindClass ("java/util/UUID");
+			IntPtr s = JNIEnv.NewString (name);
+			JValue* a = stackalloc JValue [1];
+			a [0] = new JValue (s);
+			try {
+				return Java.Lang.Object.GetObject<UUID> (JNIEnv.CallStaticObjectMethod (k, JNIEnv.GetStaticMethodID (k, "fromString", "(Ljava/lang/String;)Ljava/util/UUID;"), a), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (s);
+				JNIEnv.DeleteGlobalRef (k);
+			}
+		}
+	}
+}
+
+namespace Java.Util.Concurrent {
+	[Register ("java/util/concurrent/CountDownLatch", DoNotGenerateAcw = true)]
+	public class CountDownLatch : Java.Lang.Object {
+		protected CountDownLatch (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+
+	[Register ("java/util/concurrent/BlockingQueue", "", "Java.Util.Concurrent.IBlockingQueueInvoker")]
+	public interface IBlockingQueue : IJavaObject {
+	}
+
+	[Register ("java/util/concurrent/BlockingQueue", DoNotGenerateAcw = true)]
+	internal class IBlockingQueueInvoker : Java.Lang.Object, IBlockingQueue {
+		public IBlockingQueueInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+
+	[Register ("java/util/concurrent/Callable", "", "Java.Util.Concurrent.ICallableInvoker")]
+	public interface ICallable : IJavaObject {
+		[Register ("call", "()Ljava/lang/Object;", "GetCallHandler:Java.Util.Concurrent.ICallableInvoker, Mono.Android")]
+		Java.Lang.Object Call ();
+	}
+
+	[Register ("java/util/concurrent/Callable", DoNotGenerateAcw = true)]
+	internal class ICallableInvoker : Java.Lang.Object, ICallable {
+		public ICallableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		static Delegate cb_call;
+		static Delegate GetCallHandler ()
+		{
+			return cb_call ??= JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_Call);
+		}
+		static IntPtr n_Call (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = Java.Lang.Object.GetObject<ICallable> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Call ());
+		}
+
+		public Java.Lang.Object Call () => Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/util/concurrent/Callable"), "call", "()Ljava/lang/Object;")), JniHandleOwnership.TransferLocalRef);
+	}
+
+	[Register ("java/util/concurrent/Future", "", "Java.Util.Concurrent.IFutureInvoker")]
+	public interface IFuture : IJavaObject {
+	}
+
+	[Register ("java/util/concurrent/Future", DoNotGenerateAcw = true)]
+	internal class IFutureInvoker : Java.Lang.Object, IFuture {
+		public IFutureInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+}
+
+namespace Javax.Net.Ssl {
+	[Register ("javax/net/ssl/SSLSocketFactory", DoNotGenerateAcw = true)]
+	public class SSLSocketFactory : Java.Lang.Object {
+		protected SSLSocketFactory (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
+
+namespace Org.Json {
+	[Register ("org/json/JSONObject", DoNotGenerateAcw = true)]
+	public class JSONObject : Java.Lang.Object {
+		protected JSONObject (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
