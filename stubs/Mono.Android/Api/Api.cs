@@ -283,11 +283,25 @@ namespace Java.IO {
 
 	[Register ("java/io/Closeable", "", "Java.IO.ICloseableInvoker")]
 	public interface ICloseable : IJavaObject {
+		[Register ("close", "()V", "GetCloseHandler:Java.IO.ICloseableInvoker, Mono.Android")]
+		void Close ();
 	}
 
 	[Register ("java/io/Closeable", DoNotGenerateAcw = true)]
 	internal class ICloseableInvoker : Java.Lang.Object, ICloseable {
 		public ICloseableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		static Delegate cb_close;
+		static Delegate GetCloseHandler ()
+		{
+			return cb_close ??= JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_Close);
+		}
+		static void n_Close (IntPtr jnienv, IntPtr native__this)
+		{
+			Java.Lang.Object.GetObject<ICloseable> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).Close ();
+		}
+
+		public void Close () => JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/io/Closeable"), "close", "()V"));
 	}
 }
 
