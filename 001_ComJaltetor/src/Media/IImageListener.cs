@@ -3,13 +3,6 @@ using Android.Runtime;
 
 namespace Com.Jaltetor.Media
 {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.jaltetor.media']/interface[@name='IImageListener']"
-	[global::Android.Runtime.Register ("com/jaltetor/media/IImageListener", DoNotGenerateAcw=true)]
-	public interface IImageListener : global::Android.Runtime.IJavaObject {
-		void OnError (long p0, long p1, int p2, global::Java.Lang.Exception p3);
-		void OnImage (long p0, global::Android.Net.Uri p1, global::Com.Jaltetor.Media.ImageOutputFormat p2, int p3, int p4, long p5, int p6, int p7);
-	}
-
 	[global::Android.Runtime.Register ("com/jaltetor/media/IImageListener", DoNotGenerateAcw=true)]
 	internal class IImageListenerInvoker : global::Java.Lang.Object, global::Com.Jaltetor.Media.IImageListener {
 		/// <summary>

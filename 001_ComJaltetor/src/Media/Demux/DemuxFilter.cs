@@ -3,28 +3,6 @@ using System.Text;
 using Android.Runtime;
 
 namespace Com.Jaltetor.Media.Demux {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.jaltetor.media.demux']/interface[@name='IDemuxFilter']"
-	[Register ("com/jaltetor/media/demux/IDemuxFilter", "", "Com.Jaltetor.Media.Demux.IDemuxFilterInvoker")]
-	public partial interface IDemuxFilter : global::Java.Interop.IJavaObject {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.jaltetor.media.demux']/interface[@name='IDemuxFilter']/method[@name='getPid' and count(parameter)=0]"
-		[Register ("getPid", "()I", "GetGetPidHandler:Com.Jaltetor.Media.Demux.IDemuxFilterInvoker, ClassLibrary1")]
-		int Pid { get; }
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.jaltetor.media.demux']/interface[@name='IDemuxFilter']/method[@name='onTsBuffer' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int']]"
-		[Register ("onTsBuffer", "(III)V", "GetOnTsBuffer_IIIHandler:Com.Jaltetor.Media.Demux.IDemuxFilterInvoker, ClassLibrary1")]
-		void OnTsBuffer (int p0, int p1, int p2);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.jaltetor.media.demux']/interface[@name='IDemuxFilter']/method[@name='onTsBufferFinished' and count(parameter)=1 and parameter[1][@type='int']]"
-		[Register ("onTsBufferFinished", "(I)V", "GetOnTsBufferFinished_IHandler:Com.Jaltetor.Media.Demux.IDemuxFilterInvoker, ClassLibrary1")]
-		void OnTsBufferFinished (int p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.jaltetor.media.demux']/interface[@name='IDemuxFilter']/method[@name='processSample' and count(parameter)=0]"
-		[Register ("processSample", "()V", "GetProcessSampleHandler:Com.Jaltetor.Media.Demux.IDemuxFilterInvoker, ClassLibrary1")]
-		void ProcessSample ();
-
-	}
-
 	/// <summary>
 	/// Invoker used when a Java object implementing IDemuxFilter reaches managed code without a
 	/// managed peer; every call is forwarded through JNI.

@@ -2,16 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace Com.Jaltetor.Media.Demux {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.jaltetor.media.demux']/interface[@name='IDemux']"
-	[Register ("com/jaltetor/media/demux/IDemux", "", "Com.Jaltetor.Media.Demux.IDemuxInvoker")]
-	public partial interface IDemux : global::Java.Interop.IJavaObject {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.jaltetor.media.demux']/interface[@name='IDemux']/method[@name='process' and count(parameter)=1 and parameter[1][@type='com.jaltetor.media.util.Segment']]"
-		[Register ("process", "(Lcom/jaltetor/media/util/Segment;)V", "GetProcess_Lcom_jaltetor_media_util_Segment_Handler:Com.Jaltetor.Media.Demux.IDemuxInvoker, ClassLibrary1")]
-		void Process (global::Com.Jaltetor.Media.Util.Segment p0);
-
-	}
-
 	/// <summary>
 	/// Invoker used when a Java object implementing IDemux reaches managed code without a managed
 	/// peer; every call is forwarded through JNI.

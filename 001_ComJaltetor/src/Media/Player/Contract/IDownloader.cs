@@ -7,8 +7,8 @@ namespace Com.Jaltetor.Media.Player.Contract
 	/// This interface defines methods to control download signals.
 	/// </summary>
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.jaltetor.media.player.contract']/interface[@name='IDownloader']"
-	[Register ("com/jaltetor/media/player/contract/IDownloader", DoNotGenerateAcw=true)]
-	public interface IDownloader : global::Java.Lang.IObject {
+	[Register ("com/jaltetor/media/player/contract/IDownloader", "", "Com.Jaltetor.Media.Player.Contract.IDownloaderInvoker")]
+	public interface IDownloader : global::Android.Runtime.IJavaObject {
 		
 		/// <summary>
 		/// Fill the segment. The given segment is going to be updated with the associated data.

@@ -9,8 +9,8 @@ namespace Com.Jaltetor.Media.Player.Contract
 	/// Interface defining a consumer of meta data
 	/// </summary>
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.jaltetor.media.player.contract']/interface[@name='IMetaDataConsumer']"
-	[Register ("com/jaltetor/media/player/contract/IMetaDataConsumer", DoNotGenerateAcw=true)]
-	public interface IMetaDataConsumer : global::Java.Lang.IObject
+	[Register ("com/jaltetor/media/player/contract/IMetaDataConsumer", "", "Com.Jaltetor.Media.Player.Contract.IMetaDataConsumerInvoker")]
+	public interface IMetaDataConsumer : global::Android.Runtime.IJavaObject
 	{
 		/// <summary>
 		/// Called to signify new meta data is available

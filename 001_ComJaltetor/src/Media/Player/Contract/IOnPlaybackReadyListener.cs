@@ -7,8 +7,8 @@ namespace Com.Jaltetor.Media.Player.Contract
 	/// Signals that the player is ready for playback
 	/// </summary>
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.jaltetor.media.player.contract']/interface[@name='OnPlaybackReadyListener']"
-	[Register ("com/jaltetor/media/player/contract/OnPlaybackReadyListener", DoNotGenerateAcw=true)]
-	public interface IOnPlaybackReadyListener : global::Java.Lang.IObject
+	[Register ("com/jaltetor/media/player/contract/OnPlaybackReadyListener", "", "Com.Jaltetor.Media.Player.Contract.IOnPlaybackReadyListenerInvoker")]
+	public interface IOnPlaybackReadyListener : global::Android.Runtime.IJavaObject
 	{
 		/// <summary>
 		/// Called when an error has occured

@@ -8,8 +8,8 @@ namespace Com.Jaltetor.Media.Player.Contract
 	/// This interface defines methods to control playback behavior
 	/// </summary>
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.jaltetor.media.player.contract']/interface[@name='IStreamer']"
-	[Register ("com/jaltetor/media/player/contract/IStreamer", DoNotGenerateAcw=true)]
-	public interface IStreamer : global::Java.Lang.IObject {
+	[Register ("com/jaltetor/media/player/contract/IStreamer", "", "Com.Jaltetor.Media.Player.Contract.IStreamerInvoker")]
+	public interface IStreamer : global::Android.Runtime.IJavaObject {
 		
 		/// <summary>
 		/// Pause playback

@@ -7,8 +7,8 @@ namespace Com.Jaltetor.Media.Player.Contract
 	/// Listener for video size events
 	/// </summary>
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.jaltetor.media.player.contract']/interface[@name='IVideoSizeListener']"
-	[Register ("com/jaltetor/media/player/contract/IVideoSizeListener", DoNotGenerateAcw=true)]
-	public interface IVideoSizeListener : global::Java.Lang.IObject {
+	[Register ("com/jaltetor/media/player/contract/IVideoSizeListener", "", "Com.Jaltetor.Media.Player.Contract.IVideoSizeListenerInvoker")]
+	public interface IVideoSizeListener : global::Android.Runtime.IJavaObject {
 		
 		/// <summary>
 		/// The size of the video changed

@@ -4,7 +4,6 @@ using Android.Runtime;
 
 namespace Com.Jaltetor.Wsdk.Domain.Camera {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.jaltetor.wsdk.domain.camera']/class[@name='JalteTorCamera']"
-	[global::Android.Runtime.Register ("com/jaltetor/wsdk/domain/camera/JalteTorCamera", DoNotGenerateAcw=true)]
 	public partial class JalteTorCamera : global::Com.Jaltetor.Common.SafeStateObservable, global::Com.Jaltetor.Wsdk.Domain.Camera.Sender.ICameraCommandSender, global::Com.Jaltetor.Wsdk.Domain.Camera.Status.IRadioInfoState {
 		/// <summary>
 		/// Holds the Java static field EMPTY. The field ID is looked up on first read and reused
@@ -50,11 +49,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// This ID is resolved against class_ref, the declared Java class. It is used only when the
-		/// runtime type is exactly ThresholdType.
-		/// </summary>
-		static IntPtr id_setPlayBackPosition_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.jaltetor.wsdk.domain.camera']/class[@name='JalteTorCamera']/method[@name='setPlayBackPosition' and count(parameter)=1 and parameter[1][@type='long']]"
 		[Register ("setPlayBackPosition", "(J)V", "GetSetPlayBackPosition_JHandler")]
 		public virtual unsafe void SetPlayBackPosition (long p0)
@@ -81,11 +75,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		/// <summary>
-		/// Caches the delegate Java uses to reach the managed override of setRadioEnabled. Later
-		/// registrations reuse it.
-		/// </summary>
-		static Delegate cb_setRadioEnabled_Lcom_jaltetor_wsdk_domain_camera_GpNetworkType_Z;
 #pragma warning disable 0169
 		/// <summary>
 		/// This handler is named in the Register attribute of SetRadioEnabled. Renaming either one
@@ -113,12 +102,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// The cached ID must match the descriptor
-		/// "(Lcom/jaltetor/wsdk/domain/camera/GpNetworkType;Z)Z". A mismatch makes GetMethodID fail
-		/// at run time.
-		/// </summary>
-		static IntPtr id_setRadioEnabled_Lcom_jaltetor_wsdk_domain_camera_GpNetworkType_Z;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.jaltetor.wsdk.domain.camera']/class[@name='JalteTorCamera']/method[@name='setRadioEnabled' and count(parameter)=2 and parameter[1][@type='com.jaltetor.wsdk.domain.camera.GpNetworkType'] and parameter[2][@type='boolean']]"
 		[Register ("setRadioEnabled", "(Lcom/jaltetor/wsdk/domain/camera/GpNetworkType;Z)Z", "GetSetRadioEnabled_Lcom_jaltetor_wsdk_domain_camera_GpNetworkType_ZHandler")]
 		public virtual unsafe bool SetRadioEnabled (global::Com.Jaltetor.Wsdk.Domain.Camera.GpNetworkType p0, bool p1)
@@ -148,10 +131,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		/// <summary>
-		/// Delegate cache for the setWirelessPairStatusState callback from Java.
-		/// </summary>
-		static Delegate cb_setWirelessPairStatusState_I;
 #pragma warning disable 0169
 		/// <summary>
 		/// Referenced by name from the Register attribute below, so it must keep this exact name.
@@ -177,11 +156,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// Resolved against descriptor "(I)Z". The int argument needs no conversion, so nothing has
-		/// to be freed afterwards.
-		/// </summary>
-		static IntPtr id_setWirelessPairStatusState_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.jaltetor.wsdk.domain.camera']/class[@name='JalteTorCamera']/method[@name='setWirelessPairStatusState' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("setWirelessPairStatusState", "(I)Z", "GetSetWirelessPairStatusState_IHandler")]
 		public virtual unsafe bool SetWirelessPairStatusState (int p0)
@@ -204,10 +178,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		/// <summary>
-		/// Delegate cache for the setWirelessPairStatusType callback.
-		/// </summary>
-		static Delegate cb_setWirelessPairStatusType_I;
 #pragma warning disable 0169
 		/// <summary>
 		/// Named in the Register attribute of SetWirelessPairStatusType, and must stay in step with
@@ -234,10 +204,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// The method ID uses descriptor "(I)Z": one int in, a boolean out.
-		/// </summary>
-		static IntPtr id_setWirelessPairStatusType_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.jaltetor.wsdk.domain.camera']/class[@name='JalteTorCamera']/method[@name='setWirelessPairStatusType' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("setWirelessPairStatusType", "(I)Z", "GetSetWirelessPairStatusType_IHandler")]
 		public virtual unsafe bool SetWirelessPairStatusType (int p0)
@@ -260,10 +226,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		/// <summary>
-		/// Delegate cache for the setWlanSSID callback.
-		/// </summary>
-		static Delegate cb_setWlanSSID_Ljava_lang_String_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Must match the handler name given in the Register attribute of SetWlanSSID.
@@ -289,10 +251,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// The ID is resolved with descriptor "(Ljava/lang/String;)Z".
-		/// </summary>
-		static IntPtr id_setWlanSSID_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.jaltetor.wsdk.domain.camera']/class[@name='JalteTorCamera']/method[@name='setWlanSSID' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("setWlanSSID", "(Ljava/lang/String;)Z", "GetSetWlanSSID_Ljava_lang_String_Handler")]
 		public virtual unsafe bool SetWlanSSID (string? p0)
@@ -326,10 +284,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		/// <summary>
-		/// Delegate cache for the startStatusUpdating callback.
-		/// </summary>
-		static Delegate cb_startStatusUpdating;
 #pragma warning disable 0169
 		/// <summary>
 		/// Named by the Register attribute of StartStatusUpdating.
@@ -354,10 +308,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// The ID is resolved with descriptor "()Ljava/lang/String;".
-		/// </summary>
-		static IntPtr id_startStatusUpdating;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.jaltetor.wsdk.domain.camera']/class[@name='JalteTorCamera']/method[@name='startStatusUpdating' and count(parameter)=0]"
 		[Register ("startStatusUpdating", "()Ljava/lang/String;", "GetStartStatusUpdatingHandler")]
 		public virtual unsafe string? StartStatusUpdating ()
@@ -375,11 +325,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		/// <summary>
-		/// Delegate cache for the stopStatusUpdating callback. It is an Action because the Java
-		/// method returns void.
-		/// </summary>
-		static Delegate cb_stopStatusUpdating_Ljava_lang_String_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Named by the Register attribute of StopStatusUpdating.
@@ -403,10 +348,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// The ID is resolved with descriptor "(Ljava/lang/String;)V".
-		/// </summary>
-		static IntPtr id_stopStatusUpdating_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.jaltetor.wsdk.domain.camera']/class[@name='JalteTorCamera']/method[@name='stopStatusUpdating' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("stopStatusUpdating", "(Ljava/lang/String;)V", "GetStopStatusUpdating_Ljava_lang_String_Handler")]
 		public virtual unsafe void StopStatusUpdating (string? p0)
@@ -431,10 +372,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		/// <summary>
-		/// Delegate cache for the unregisterObserver callback.
-		/// </summary>
-		static Delegate cb_unregisterObserver_Lcom_jaltetor_wsdk_domain_camera_ICameraObserver_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Named by the Register attribute of UnregisterObserver.
@@ -458,10 +395,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// The ID is resolved with the ICameraObserver descriptor.
-		/// </summary>
-		static IntPtr id_unregisterObserver_Lcom_jaltetor_wsdk_domain_camera_ICameraObserver_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.jaltetor.wsdk.domain.camera']/class[@name='JalteTorCamera']/method[@name='unregisterObserver' and count(parameter)=1 and parameter[1][@type='com.jaltetor.wsdk.domain.camera.ICameraObserver']]"
 		[Register ("unregisterObserver", "(Lcom/jaltetor/wsdk/domain/camera/ICameraObserver;)V", "GetUnregisterObserver_Lcom_jaltetor_wsdk_domain_camera_ICameraObserver_Handler")]
 		public virtual unsafe void UnregisterObserver (global::Com.Jaltetor.Wsdk.Domain.Camera.ICameraObserver p0)
@@ -483,10 +416,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		/// <summary>
-		/// Delegate cache for the unregisterSettingObserver callback.
-		/// </summary>
-		static Delegate cb_unregisterSettingObserver_Lcom_jaltetor_wsdk_domain_camera_setting_ISettingObserver_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Named by the Register attribute of UnregisterSettingObserver.
@@ -510,10 +439,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// The ID is resolved with the ISettingObserver descriptor.
-		/// </summary>
-		static IntPtr id_unregisterSettingObserver_Lcom_jaltetor_wsdk_domain_camera_setting_ISettingObserver_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.jaltetor.wsdk.domain.camera']/class[@name='JalteTorCamera']/method[@name='unregisterSettingObserver' and count(parameter)=1 and parameter[1][@type='com.jaltetor.wsdk.domain.camera.setting.ISettingObserver']]"
 		[Register ("unregisterSettingObserver", "(Lcom/jaltetor/wsdk/domain/camera/setting/ISettingObserver;)V", "GetUnregisterSettingObserver_Lcom_jaltetor_wsdk_domain_camera_setting_ISettingObserver_Handler")]
 		public virtual unsafe void UnregisterSettingObserver (global::Com.Jaltetor.Wsdk.Domain.Camera.Setting.ISettingObserver p0)
@@ -534,10 +459,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		/// <summary>
-		/// Delegate cache for the updateBlacklistsWithStatusChange callback.
-		/// </summary>
-		static Delegate cb_updateBlacklistsWithStatusChange_Ljava_lang_String_I;
 #pragma warning disable 0169
 		/// <summary>
 		/// Named by the Register attribute of UpdateBlacklistsWithStatusChange.
@@ -562,10 +483,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// The ID is resolved with descriptor "(Ljava/lang/String;I)Z".
-		/// </summary>
-		static IntPtr id_updateBlacklistsWithStatusChange_Ljava_lang_String_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.jaltetor.wsdk.domain.camera']/class[@name='JalteTorCamera']/method[@name='updateBlacklistsWithStatusChange' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int']]"
 		[Register ("updateBlacklistsWithStatusChange", "(Ljava/lang/String;I)Z", "GetUpdateBlacklistsWithStatusChange_Ljava_lang_String_IHandler")]
 		public virtual unsafe bool UpdateBlacklistsWithStatusChange (string? p0, int p1)
@@ -595,10 +512,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		/// <summary>
-		/// Delegate cache for the updateSettingValue callback. The Java method returns void.
-		/// </summary>
-		static Delegate cb_updateSettingValue_Ljava_lang_String_I;
 #pragma warning disable 0169
 		/// <summary>
 		/// Named by the Register attribute of UpdateSettingValue.
@@ -622,10 +535,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// The ID is resolved with descriptor "(Ljava/lang/String;I)V".
-		/// </summary>
-		static IntPtr id_updateSettingValue_Ljava_lang_String_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.jaltetor.wsdk.domain.camera']/class[@name='JalteTorCamera']/method[@name='updateSettingValue' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int']]"
 		[Register ("updateSettingValue", "(Ljava/lang/String;I)V", "GetUpdateSettingValue_Ljava_lang_String_IHandler")]
 		public virtual unsafe void UpdateSettingValue (string? p0, int p1)
@@ -651,10 +560,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		/// <summary>
-		/// Delegate cache for the updateSettings callback.
-		/// </summary>
-		static Delegate cb_updateSettings_Ljava_util_Map_Ljava_util_EnumSet_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Named by the Register attribute of UpdateSettings.
@@ -682,11 +587,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// The ID is resolved with descriptor "(Ljava/util/Map;Ljava/util/EnumSet;)Z". The map's
-		/// type arguments are erased in JNI.
-		/// </summary>
-		static IntPtr id_updateSettings_Ljava_util_Map_Ljava_util_EnumSet_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.jaltetor.wsdk.domain.camera']/class[@name='JalteTorCamera']/method[@name='updateSettings' and count(parameter)=2 and parameter[1][@type='java.util.Map&lt;java.lang.String, java.lang.Number&gt;'] and parameter[2][@type='java.util.EnumSet']]"
 		[Register ("updateSettings", "(Ljava/util/Map;Ljava/util/EnumSet;)Z", "GetUpdateSettings_Ljava_util_Map_Ljava_util_EnumSet_Handler")]
 		public virtual unsafe bool UpdateSettings (global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Number>? p0, global::Java.Util.EnumSet? p1)
@@ -717,10 +617,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		/// <summary>
-		/// Delegate cache for the updateStatusField callback.
-		/// </summary>
-		static Delegate cb_updateStatusField_Ljava_lang_String_I;
 #pragma warning disable 0169
 		/// <summary>
 		/// Named by the Register attribute of UpdateStatusField.
@@ -745,10 +641,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// The ID is resolved with descriptor "(Ljava/lang/String;I)Z".
-		/// </summary>
-		static IntPtr id_updateStatusField_Ljava_lang_String_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.jaltetor.wsdk.domain.camera']/class[@name='JalteTorCamera']/method[@name='updateStatusField' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int']]"
 		[Register ("updateStatusField", "(Ljava/lang/String;I)Z", "GetUpdateStatusField_Ljava_lang_String_IHandler")]
 		public virtual unsafe bool UpdateStatusField (string? p0, int p1)
@@ -788,6 +680,21 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			/// </summary>
 			IntPtr class_ref;
 
+			public ICameraLowThresholdStateInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+			{
+				IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+				this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+				JNIEnv.DeleteLocalRef (local_ref);
+			}
+
+			protected override void Dispose (bool disposing)
+			{
+				if (this.class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (this.class_ref);
+				this.class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
 			/// <summary>
 			/// Delegate cache for the getAction callback.
 			/// </summary>
@@ -800,16 +707,16 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			{
 				// Created once.
 				if (cb_getAction == null)
-					cb_getAction = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetAction);
+					cb_getAction = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetAction);
 				return cb_getAction;
 			}
 
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE1006:Naming Styles", Justification = "Naming is consistent with Android Java API signature.")]
-			static int n_GetAction (IntPtr jnienv, IntPtr native__this)
+			static IntPtr n_GetAction (IntPtr jnienv, IntPtr native__this)
 			{
 				// The null-forgiving operator assumes Java never calls this with a null receiver.
 				global::Com.Jaltetor.Wsdk.Domain.Camera.JalteTorCamera.ICameraLowThresholdState __this = global::Java.Lang.Object.GetObject<global::Com.Jaltetor.Wsdk.Domain.Camera.JalteTorCamera.ICameraLowThresholdState> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				return __this.Action;
+				return JNIEnv.NewString (__this.Action);
 			}
 #pragma warning restore 0169
 
@@ -820,16 +727,16 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			IntPtr id_getAction;
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.jaltetor.wsdk.domain.camera']/class[@name='JalteTorCamera']/interface[@name='JalteTorCamera.CameraLowThresholdState']/method[@name='getAction' and count(parameter)=0]"
-			public unsafe int Action {
-				[Register ("getAction", "()I", "GetGetActionHandler")]
+			public unsafe string Action {
+				[Register ("getAction", "()Ljava/lang/String;", "GetGetActionHandler")]
 				get {
 					// Resolved on first use for each invoker instance.
 					if (id_getAction == IntPtr.Zero)
-						id_getAction = JNIEnv.GetMethodID (class_ref, "getAction", "()I");
+						id_getAction = JNIEnv.GetMethodID (class_ref, "getAction", "()Ljava/lang/String;");
 					try {
 						// Always a virtual call. Invokers only wrap Java objects, so no managed
 						// override can be re-entered.
-						return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_getAction);
+						return JNIEnv.GetString (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getAction), JniHandleOwnership.TransferLocalRef);
 					} finally {
 					}
 				}
@@ -888,22 +795,20 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			/// <summary>
 			/// Named by the Register attribute of Update.
 			/// </summary>
-			static Delegate GetUpdate_Lcom_jaltetor_wsdk_domain_common_ILowThresholdState_IHandler ()
+			static Delegate GetUpdateHandler ()
 			{
 				// Created once.
 				if (cb_update == null)
-					cb_update = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_Update_Lcom_jaltetor_wsdk_domain_common_ILowThresholdState_);
+					cb_update = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_Update);
 				return cb_update;
 			}
 
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE1006:Naming Styles", Justification = "Naming is consistent with Android Java API signature.")]
-			static void n_Update_Lcom_jaltetor_wsdk_domain_common_ILowThresholdState_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			static void n_Update (IntPtr jnienv, IntPtr native__this)
 			{
 				// The receiver is assumed to be non-null.
 				global::Com.Jaltetor.Wsdk.Domain.Camera.JalteTorCamera.ICameraLowThresholdState __this = global::Java.Lang.Object.GetObject<global::Com.Jaltetor.Wsdk.Domain.Camera.JalteTorCamera.ICameraLowThresholdState> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				// The argument is assumed to be non-null, and ownership is not taken.
-				global::Com.Jaltetor.Wsdk.Domain.Common.ILowThresholdState p0 = global::Java.Lang.Object.GetObject<global::Com.Jaltetor.Wsdk.Domain.Common.ILowThresholdState> (native_p0, JniHandleOwnership.DoNotTransfer)!;
-				__this.Update (p0);
+				__this.Update ();
 			}
 #pragma warning restore 0169
 
@@ -912,20 +817,16 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			/// </summary>
 			IntPtr id_update;
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.jaltetor.wsdk.domain.camera']/class[@name='JalteTorCamera']/interface[@name='JalteTorCamera.CameraLowThresholdState']/method[@name='update' and count(parameter)=1 and parameter[1][@type='com.jaltetor.wsdk.domain.common.ILowThresholdState']]"
-			[Register ("update", "(Lcom/jaltetor/wsdk/domain/common/ILowThresholdState;)V", "GetUpdate_Lcom_jaltetor_wsdk_domain_common_ILowThresholdState_IHandler")]
-			public unsafe void Update (global::Com.Jaltetor.Wsdk.Domain.Common.ILowThresholdState p0)
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.jaltetor.wsdk.domain.camera']/class[@name='JalteTorCamera']/interface[@name='JalteTorCamera.CameraLowThresholdState']/method[@name='update' and count(parameter)=0]"
+			[Register ("update", "()V", "GetUpdateHandler")]
+			public unsafe void Update ()
 			{
 				// Resolved lazily against class_ref.
 				if (id_update == IntPtr.Zero)
-					id_update = JNIEnv.GetMethodID (class_ref, "update", "(Lcom/jaltetor/wsdk/domain/common/ILowThresholdState;)V");
+					id_update = JNIEnv.GetMethodID (class_ref, "update", "()V");
 				try {
-					// One slot holding the state object's handle. p0 must stay alive through the
-					// call.
-					JValue* __args = stackalloc JValue [1];
-					__args [0] = new JValue (p0);
 						// Virtual dispatch into the wrapped Java object.
-						JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_update, __args);
+						JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_update);
 				} finally {
 				}
 			}

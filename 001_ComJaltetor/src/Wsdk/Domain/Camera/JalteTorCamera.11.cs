@@ -5,7 +5,65 @@ using Android.Runtime;
 namespace Com.Jaltetor.Wsdk.Domain.Camera {
 	public partial class JalteTorCamera : global::Com.Jaltetor.Common.SafeStateObservable, global::Com.Jaltetor.Wsdk.Domain.Camera.Sender.ICameraCommandSender, global::Com.Jaltetor.Wsdk.Domain.Camera.Status.IRadioInfoState {
 
+		[global::Android.Runtime.Register ("com/jaltetor/wsdk/domain/camera/JalteTorCamera$RunObserverOnHandler", DoNotGenerateAcw=true)]
 		public partial class RunObserverOnHandler : global::Java.Lang.Object, global::Com.Jaltetor.Wsdk.Domain.Camera.Setting.ISettingObserver, global::Com.Jaltetor.Wsdk.Domain.Camera.Setting.ISettingSelectionChangedListener {
+			internal static new IntPtr java_class_handle;
+			internal static new IntPtr class_ref {
+				get {
+					return JNIEnv.FindClass ("com/jaltetor/wsdk/domain/camera/JalteTorCamera$RunObserverOnHandler", ref java_class_handle);
+				}
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return typeof (RunObserverOnHandler); }
+			}
+
+			protected RunObserverOnHandler (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+			{
+			}
+
+			static Delegate cb_onEnabledChanged_Ljava_lang_String_Z;
+			static IntPtr id_onEnabledChanged_Ljava_lang_String_Z;
+			static Delegate GetOnEnabledChanged_Ljava_lang_String_ZHandler ()
+			{
+				if (cb_onEnabledChanged_Ljava_lang_String_Z == null)
+					cb_onEnabledChanged_Ljava_lang_String_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, bool>) n_OnEnabledChanged_Ljava_lang_String_Z);
+				return cb_onEnabledChanged_Ljava_lang_String_Z;
+			}
+
+			static void n_OnEnabledChanged_Ljava_lang_String_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, bool p1)
+			{
+				global::Com.Jaltetor.Wsdk.Domain.Camera.JalteTorCamera.RunObserverOnHandler __this = global::Java.Lang.Object.GetObject<global::Com.Jaltetor.Wsdk.Domain.Camera.JalteTorCamera.RunObserverOnHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+				__this.OnEnabledChanged (p0, p1);
+			}
+
+			[global::Android.Runtime.Register ("onEnabledChanged", "(Ljava/lang/String;Z)V", "GetOnEnabledChanged_Ljava_lang_String_ZHandler")]
+			public virtual unsafe void OnEnabledChanged (string p0, bool p1)
+			{
+				if (id_onEnabledChanged_Ljava_lang_String_Z == IntPtr.Zero)
+					id_onEnabledChanged_Ljava_lang_String_Z = JNIEnv.GetMethodID (class_ref, "onEnabledChanged", "(Ljava/lang/String;Z)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (native_p0);
+					__args [1] = new JValue (p1);
+					if (((object) this).GetType () == ThresholdType) {
+						JNIEnv.CallVoidMethod (Handle, id_onEnabledChanged_Ljava_lang_String_Z, __args);
+					} else {
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onEnabledChanged", "(Ljava/lang/String;Z)V"), __args);
+					}
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+
+			static Delegate cb_onSelectedValueChanged_Ljava_lang_String_Lcom_jaltetor_wsdk_domain_camera_setting_model_SettingOption_;
+			static IntPtr id_onSelectedValueChanged_Ljava_lang_String_Lcom_jaltetor_wsdk_domain_camera_setting_model_SettingOption_;
 
 			/// <summary>
 			/// The delegate is built once and cached in a static field, so every Java call into
@@ -65,6 +123,8 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 				}
 			}
 
+			static Delegate cb_onSettingOptionsChanged_Ljava_lang_String_Ljava_util_List_;
+			static IntPtr id_onSettingOptionsChanged_Ljava_lang_String_Ljava_util_List_;
 			static Delegate GetOnSettingOptionsChanged_Ljava_lang_String_Ljava_util_List_Handler ()
 			{
 				if (cb_onSettingOptionsChanged_Ljava_lang_String_Ljava_util_List_ == null)

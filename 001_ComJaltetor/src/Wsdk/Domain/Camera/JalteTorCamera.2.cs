@@ -56,12 +56,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 		}
 
 		/// <summary>
-		/// The delegate is kept in a static field so that it lives as long as the native method
-		/// registration that points at it. Otherwise the garbage collector could reclaim it while
-		/// Java still holds it.
-		/// </summary>
-		static Delegate cb_isCameraAttached;
-		/// <summary>
 		/// This is created on first request and then reused, so every registration gets the same
 		/// delegate instance.
 		/// </summary>
@@ -84,7 +78,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			return __this.CameraAttached;
 		}
 
-		static Delegate cb_setCameraAttached_Z;
 		static Delegate GetSetCameraAttached_ZHandler ()
 		{
 			if (cb_setCameraAttached_Z == null)
@@ -140,11 +133,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		/// <summary>
-		/// Each Java accessor has its own cached delegate, and a null field means the delegate has
-		/// not been created yet.
-		/// </summary>
-		static Delegate cb_getCameraBatteryLevel;
 		static Delegate GetGetCameraBatteryLevelHandler ()
 		{
 			if (cb_getCameraBatteryLevel == null)
@@ -162,7 +150,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			return __this.CameraBatteryLevel;
 		}
 
-		static Delegate cb_setCameraBatteryLevel_I;
 		static Delegate GetSetCameraBatteryLevel_IHandler ()
 		{
 			if (cb_setCameraBatteryLevel_I == null)
@@ -214,11 +201,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		/// <summary>
-		/// This fine-grained level is a separate Java property from CameraBatteryLevel. Setting one
-		/// does not update the other in this binding.
-		/// </summary>
-		static Delegate cb_getCameraBatteryLevelFineGrained;
 		static Delegate GetGetCameraBatteryLevelFineGrainedHandler ()
 		{
 			if (cb_getCameraBatteryLevelFineGrained == null)
@@ -232,7 +214,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			return __this.CameraBatteryLevelFineGrained;
 		}
 
-		static Delegate cb_setCameraBatteryLevelFineGrained_I;
 		static Delegate GetSetCameraBatteryLevelFineGrained_IHandler ()
 		{
 			if (cb_setCameraBatteryLevelFineGrained_I == null)
@@ -280,10 +261,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		/// <summary>
-		/// The raw level is read-only here, unlike the other two battery properties.
-		/// </summary>
-		static Delegate cb_getCameraBatteryLevelRaw;
 		static Delegate GetGetCameraBatteryLevelRawHandler ()
 		{
 			if (cb_getCameraBatteryLevelRaw == null)
@@ -319,7 +296,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		static Delegate cb_isCameraBusy;
 		static Delegate GetIsCameraBusyHandler ()
 		{
 			if (cb_isCameraBusy == null)
@@ -333,7 +309,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			return __this.CameraBusy;
 		}
 
-		static Delegate cb_setCameraBusy_Z;
 		static Delegate GetSetCameraBusy_ZHandler ()
 		{
 			if (cb_setCameraBusy_Z == null)
@@ -381,11 +356,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		/// <summary>
-		/// This is created lazily, like the other handlers, and the result is reused for every
-		/// registration.
-		/// </summary>
-		static Delegate cb_getCameraModes;
 		static Delegate GetGetCameraModesHandler ()
 		{
 			if (cb_getCameraModes == null)
@@ -421,7 +391,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		static Delegate cb_isCameraOn;
 		static Delegate GetIsCameraOnHandler ()
 		{
 			if (cb_isCameraOn == null)
@@ -435,7 +404,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			return __this.CameraOn;
 		}
 
-		static Delegate cb_setCameraOn_Z;
 		static Delegate GetSetCameraOn_ZHandler ()
 		{
 			if (cb_setCameraOn_Z == null)
@@ -483,7 +451,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		static Delegate cb_isCameraReady;
 		static Delegate GetIsCameraReadyHandler ()
 		{
 			if (cb_isCameraReady == null)
@@ -497,7 +464,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			return __this.CameraReady;
 		}
 
-		static Delegate cb_setCameraReady_Z;
 		static Delegate GetSetCameraReady_ZHandler ()
 		{
 			if (cb_setCameraReady_Z == null)
@@ -545,10 +511,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		/// <summary>
-		/// The serial number has only a getter handler because the property has no setter.
-		/// </summary>
-		static Delegate cb_getCameraSerialNumber;
 		static Delegate GetGetCameraSerialNumberHandler ()
 		{
 			if (cb_getCameraSerialNumber == null)
@@ -582,7 +544,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		static Delegate cb_getCameraTime;
 		static Delegate GetGetCameraTimeHandler ()
 		{
 			if (cb_getCameraTime == null)
@@ -598,7 +559,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			return JNIEnv.ToLocalJniHandle (__this.CameraTime);
 		}
 
-		static Delegate cb_setCameraTime_Ljava_util_Date_;
 		static Delegate GetSetCameraTime_Ljava_util_Date_Handler ()
 		{
 			if (cb_setCameraTime_Ljava_util_Date_ == null)
@@ -655,7 +615,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		static Delegate cb_getCameraVersion;
 		static Delegate GetGetCameraVersionHandler ()
 		{
 			if (cb_getCameraVersion == null)
@@ -691,11 +650,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		/// <summary>
-		/// This handler delegate is cached the same way as the others. It is kept alive for the
-		/// lifetime of the registration that uses it.
-		/// </summary>
-		static Delegate cb_getCameraVersionObj;
 		/// <summary>
 		/// This returns the cached delegate. Java only holds a native pointer to it, so the
 		/// delegate stays alive for as long as the registration exists.

@@ -3,60 +3,7 @@ using Android.Runtime;
 
 namespace Com.Jaltetor.Wsdk.Domain.Camera {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.jaltetor.wsdk.domain.camera']/class[@name='JalteTorCamera']"
-	[global::Android.Runtime.Register ("com/jaltetor/wsdk/domain/camera/JalteTorCamera", DoNotGenerateAcw=true)]
 	public partial class JalteTorCamera : global::Com.Jaltetor.Common.SafeStateObservable, global::Com.Jaltetor.Wsdk.Domain.Camera.Sender.ICameraCommandSender, global::Com.Jaltetor.Wsdk.Domain.Camera.Status.IRadioInfoState {
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.jaltetor.wsdk.domain.camera']/class[@name='JalteTorCamera']/method[@name='getPhotosOnCard' and count(parameter)=0]"
-		public virtual unsafe long PhotosOnCard {
-			// Register ties this getter to the Java method and its JNI signature. "()J" means no
-			// arguments and a long result. The handler name must match a static method on this
-			// class, or Java overrides of the method cannot be bound.
-			[Register ("getPhotosOnCard", "()J", "GetGetPhotosOnCardHandler")]
-			get {
-				// The method ID is looked up once and cached in a static field, so later calls
-				// skip the JNI lookup. Two threads may both see zero and look it up, which only
-				// stores the same ID twice.
-				if (id_getPhotosOnCard == IntPtr.Zero)
-					id_getPhotosOnCard = JNIEnv.GetMethodID (class_ref, "getPhotosOnCard", "()J");
-				// The try/finally has an empty finally and releases nothing. Exceptions raised by
-				// the Java call propagate to the caller unchanged.
-				try {
-
-					// Only an instance whose runtime type is exactly this class takes the virtual
-					// JNI call. A managed subclass has its own Java peer whose getPhotosOnCard
-					// dispatches back into managed code, so a virtual call from here would
-					// re-enter this override and recurse. The else branch makes a nonvirtual call
-					// against ThresholdClass to reach the Java implementation directly.
-					if (GetType () == ThresholdType)
-						return JNIEnv.CallLongMethod  (Handle, id_getPhotosOnCard);
-					else
-						return JNIEnv.CallNonvirtualLongMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPhotosOnCard", "()J"));
-				} finally {
-				}
-			}
-			// "(J)V" means the setter takes one long and returns void. The handler named here is
-			// not shown among the members of this class.
-			[Register ("setPhotosOnCard", "(J)V", "GetSetPhotosOnCard_JHandler")]
-			set {
-				if (id_setPhotosOnCard_J == IntPtr.Zero)
-					id_setPhotosOnCard_J = JNIEnv.GetMethodID (class_ref, "setPhotosOnCard", "(J)V");
-				try {
-					// One JValue holds the single long argument. Java's long and C#'s long are
-					// both 64-bit, so the value passes unchanged with no overflow or truncation.
-					JValue* __args = stackalloc JValue [1];
-					__args [0] = new JValue (value);
-					// Same dispatch rule as the getter. The nonvirtual path looks up its method ID
-					// on every call against ThresholdClass and does not use the cached
-					// id_setPhotosOnCard_J, which is resolved against class_ref.
-					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod (Handle, id_setPhotosOnCard_J, __args);
-					else
-						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPhotosOnCard", "(J)V"), __args);
-				} finally {
-				}
-			}
-		}
-
-		static Delegate cb_getPlayBackPosition;
 		/// <summary>
 		/// The delegate is created on first request and cached, so exactly one instance stays
 		/// reachable. If the garbage collector reclaimed a delegate that Java still holds as a
@@ -105,7 +52,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		static Delegate cb_getPreviewStreamBufferingThresholdUs;
 		static Delegate GetGetPreviewStreamBufferingThresholdUsHandler ()
 		{
 			if (cb_getPreviewStreamBufferingThresholdUs == null)
@@ -145,7 +91,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		static Delegate cb_isPreviewSupported;
 		static Delegate GetIsPreviewSupportedHandler ()
 		{
 			if (cb_isPreviewSupported == null)
@@ -163,7 +108,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			return __this.PreviewSupported;
 		}
 
-		static Delegate cb_setPreviewSupported_Z;
 		static Delegate GetSetPreviewSupported_ZHandler ()
 		{
 			if (cb_setPreviewSupported_Z == null)
@@ -216,7 +160,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		static Delegate cb_getRemainingSpace;
 		static Delegate GetGetRemainingSpaceHandler ()
 		{
 			if (cb_getRemainingSpace == null)
@@ -234,7 +177,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			return __this.RemainingSpace;
 		}
 
-		static Delegate cb_setRemainingSpace_J;
 		static Delegate GetSetRemainingSpace_JHandler ()
 		{
 			if (cb_setRemainingSpace_J == null)
@@ -286,7 +228,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		static Delegate cb_isSdBusy;
 		static Delegate GetIsSdBusyHandler ()
 		{
 			if (cb_isSdBusy == null)
@@ -304,7 +245,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			return __this.SdBusy;
 		}
 
-		static Delegate cb_setSdBusy_Z;
 		static Delegate GetSetSdBusy_ZHandler ()
 		{
 			if (cb_setSdBusy_Z == null)
@@ -351,7 +291,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		static Delegate cb_isSdError;
 		static Delegate GetIsSdErrorHandler ()
 		{
 			if (cb_isSdError == null)
@@ -365,7 +304,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			return __this.SdError;
 		}
 
-		static Delegate cb_setSdError_Z;
 		static Delegate GetSetSdError_ZHandler ()
 		{
 			if (cb_setSdError_Z == null)
@@ -412,7 +350,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		static Delegate cb_isSdFull;
 		static Delegate GetIsSdFullHandler ()
 		{
 			if (cb_isSdFull == null)
@@ -426,7 +363,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			return __this.SdFull;
 		}
 
-		static Delegate cb_setSdFull_Z;
 		static Delegate GetSetSdFull_ZHandler ()
 		{
 			if (cb_setSdFull_Z == null)
@@ -473,7 +409,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		static Delegate cb_isSdMissing;
 		static Delegate GetIsSdMissingHandler ()
 		{
 			if (cb_isSdMissing == null)
@@ -487,7 +422,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			return __this.SdMissing;
 		}
 
-		static Delegate cb_setSdMissing_Z;
 		static Delegate GetSetSdMissing_ZHandler ()
 		{
 			if (cb_setSdMissing_Z == null)
@@ -534,7 +468,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		static Delegate cb_getSecondaryCameraAvailablePhotoCount;
 		static Delegate GetGetSecondaryCameraAvailablePhotoCountHandler ()
 		{
 			if (cb_getSecondaryCameraAvailablePhotoCount == null)
@@ -570,7 +503,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		static Delegate cb_getSecondaryCameraAvailableVideoMinutes;
 		static Delegate GetGetSecondaryCameraAvailableVideoMinutesHandler ()
 		{
 			if (cb_getSecondaryCameraAvailableVideoMinutes == null)
@@ -604,7 +536,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		static Delegate cb_getSecondaryCameraBatteryLevel;
 		static Delegate GetGetSecondaryCameraBatteryLevelHandler ()
 		{
 			if (cb_getSecondaryCameraBatteryLevel == null)
@@ -638,7 +569,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		static Delegate cb_getSecondaryCameraStoredPhotoCount;
 		static Delegate GetGetSecondaryCameraStoredPhotoCountHandler ()
 		{
 			if (cb_getSecondaryCameraStoredPhotoCount == null)
@@ -672,7 +602,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		static Delegate cb_getSecondaryCameraStoredVideoCount;
 		static Delegate GetGetSecondaryCameraStoredVideoCountHandler ()
 		{
 			if (cb_getSecondaryCameraStoredVideoCount == null)
@@ -706,11 +635,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera {
 			}
 		}
 
-		/// <summary>
-		/// The callback for the getter returning the setting gateway is cached like the others, so
-		/// it stays reachable while Java may call it.
-		/// </summary>
-		static Delegate cb_getSettingGateway;
 #pragma warning disable 0169
 		static Delegate GetGetSettingGatewayHandler ()
 		{

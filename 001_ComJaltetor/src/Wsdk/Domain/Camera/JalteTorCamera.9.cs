@@ -24,7 +24,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 			// it has not been resolved yet. Two threads racing here both resolve the same ID, so
 			// the duplicate write is harmless.
 			if (JalteTorCamera.id_isObserver_Lcom_jaltetor_wsdk_domain_camera_ICameraObserver_ == IntPtr.Zero)
-				JalteTorCamera.id_isObserver_Lcom_jaltetor_wsdk_domain_camera_ICameraObserver_ = JNIEnv.GetMethodID(this.class_ref, "isObserver", "(Lcom/jaltetor/wsdk/domain/camera/ICameraObserver;)Z");
+				JalteTorCamera.id_isObserver_Lcom_jaltetor_wsdk_domain_camera_ICameraObserver_ = JNIEnv.GetMethodID(JalteTorCamera.class_ref, "isObserver", "(Lcom/jaltetor/wsdk/domain/camera/ICameraObserver;)Z");
 			bool result;
 			try
 			{
@@ -36,7 +36,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 				// pick the implementation. A managed subclass instead gets a nonvirtual call
 				// pinned to ThresholdClass. Otherwise Java would dispatch back into the subclass
 				// override, and an override that calls base would loop.
-				result = ((base.GetType() == JalteTorCamera.ThresholdType) ? JNIEnv.CallBooleanMethod(base.Handle, JalteTorCamera.id_isObserver_Lcom_jaltetor_wsdk_domain_camera_ICameraObserver_, array) : JNIEnv.CallNonvirtualBooleanMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "isObserver", "(Lcom/jaltetor/wsdk/domain/camera/ICameraObserver;)Z"), array));
+				result = ((base.GetType() == this.ThresholdType) ? JNIEnv.CallBooleanMethod(base.Handle, JalteTorCamera.id_isObserver_Lcom_jaltetor_wsdk_domain_camera_ICameraObserver_, array) : JNIEnv.CallNonvirtualBooleanMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "isObserver", "(Lcom/jaltetor/wsdk/domain/camera/ICameraObserver;)Z"), array));
 			}
 			finally
 			{
@@ -74,7 +74,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 		public virtual bool InvokeIsProtuneCustom(CameraModes.ModeGroup p0)
 		{
 			if (JalteTorCamera.id_isProtuneCustom_Lcom_jaltetor_wsdk_domain_camera_constants_CameraModes_ModeGroup_ == IntPtr.Zero)
-				JalteTorCamera.id_isProtuneCustom_Lcom_jaltetor_wsdk_domain_camera_constants_CameraModes_ModeGroup_ = JNIEnv.GetMethodID(this.class_ref, "isProtuneCustom", "(Lcom/jaltetor/wsdk/domain/camera/constants/CameraModes$ModeGroup;)Z");
+				JalteTorCamera.id_isProtuneCustom_Lcom_jaltetor_wsdk_domain_camera_constants_CameraModes_ModeGroup_ = JNIEnv.GetMethodID(JalteTorCamera.class_ref, "isProtuneCustom", "(Lcom/jaltetor/wsdk/domain/camera/constants/CameraModes$ModeGroup;)Z");
 			bool result;
 			try
 			{
@@ -84,7 +84,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 				};
 				// Same rule as isObserver: a subclass gets a nonvirtual call so the Java base
 				// logic runs instead of the managed override.
-				result = ((base.GetType() == JalteTorCamera.ThresholdType) ? JNIEnv.CallBooleanMethod(base.Handle, JalteTorCamera.id_isProtuneCustom_Lcom_jaltetor_wsdk_domain_camera_constants_CameraModes_ModeGroup_, array) : JNIEnv.CallNonvirtualBooleanMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "isProtuneCustom", "(Lcom/jaltetor/wsdk/domain/camera/constants/CameraModes$ModeGroup;)Z"), array));
+				result = ((base.GetType() == this.ThresholdType) ? JNIEnv.CallBooleanMethod(base.Handle, JalteTorCamera.id_isProtuneCustom_Lcom_jaltetor_wsdk_domain_camera_constants_CameraModes_ModeGroup_, array) : JNIEnv.CallNonvirtualBooleanMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "isProtuneCustom", "(Lcom/jaltetor/wsdk/domain/camera/constants/CameraModes$ModeGroup;)Z"), array));
 			}
 			finally
 			{
@@ -114,7 +114,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 		public virtual bool InvokeIsProtuneOn(CameraModes.ModeGroup p0)
 		{
 			if (JalteTorCamera.id_isProtuneOn_Lcom_jaltetor_wsdk_domain_camera_constants_CameraModes_ModeGroup_ == IntPtr.Zero)
-				JalteTorCamera.id_isProtuneOn_Lcom_jaltetor_wsdk_domain_camera_constants_CameraModes_ModeGroup_ = JNIEnv.GetMethodID(this.class_ref, "isProtuneOn", "(Lcom/jaltetor/wsdk/domain/camera/constants/CameraModes$ModeGroup;)Z");
+				JalteTorCamera.id_isProtuneOn_Lcom_jaltetor_wsdk_domain_camera_constants_CameraModes_ModeGroup_ = JNIEnv.GetMethodID(JalteTorCamera.class_ref, "isProtuneOn", "(Lcom/jaltetor/wsdk/domain/camera/constants/CameraModes$ModeGroup;)Z");
 			bool result;
 			try
 			{
@@ -122,7 +122,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 				{
 					 new JValue(p0)
 				};
-				result = ((base.GetType() == JalteTorCamera.ThresholdType) ? JNIEnv.CallBooleanMethod(base.Handle, JalteTorCamera.id_isProtuneOn_Lcom_jaltetor_wsdk_domain_camera_constants_CameraModes_ModeGroup_, array) : JNIEnv.CallNonvirtualBooleanMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "isProtuneOn", "(Lcom/jaltetor/wsdk/domain/camera/constants/CameraModes$ModeGroup;)Z"), array));
+				result = ((base.GetType() == this.ThresholdType) ? JNIEnv.CallBooleanMethod(base.Handle, JalteTorCamera.id_isProtuneOn_Lcom_jaltetor_wsdk_domain_camera_constants_CameraModes_ModeGroup_, array) : JNIEnv.CallNonvirtualBooleanMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "isProtuneOn", "(Lcom/jaltetor/wsdk/domain/camera/constants/CameraModes$ModeGroup;)Z"), array));
 			}
 			finally
 			{
@@ -152,7 +152,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 		public virtual bool InvokeIsSpotMeterOn(CameraModes.ModeGroup p0)
 		{
 			if (JalteTorCamera.id_isSpotMeterOn_Lcom_jaltetor_wsdk_domain_camera_constants_CameraModes_ModeGroup_ == IntPtr.Zero)
-				JalteTorCamera.id_isSpotMeterOn_Lcom_jaltetor_wsdk_domain_camera_constants_CameraModes_ModeGroup_ = JNIEnv.GetMethodID(this.class_ref, "isSpotMeterOn", "(Lcom/jaltetor/wsdk/domain/camera/constants/CameraModes$ModeGroup;)Z");
+				JalteTorCamera.id_isSpotMeterOn_Lcom_jaltetor_wsdk_domain_camera_constants_CameraModes_ModeGroup_ = JNIEnv.GetMethodID(JalteTorCamera.class_ref, "isSpotMeterOn", "(Lcom/jaltetor/wsdk/domain/camera/constants/CameraModes$ModeGroup;)Z");
 			bool result;
 			try
 			{
@@ -160,7 +160,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 				{
 					 new JValue(p0)
 				};
-				result = ((base.GetType() == JalteTorCamera.ThresholdType) ? JNIEnv.CallBooleanMethod(base.Handle, JalteTorCamera.id_isSpotMeterOn_Lcom_jaltetor_wsdk_domain_camera_constants_CameraModes_ModeGroup_, array) : JNIEnv.CallNonvirtualBooleanMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "isSpotMeterOn", "(Lcom/jaltetor/wsdk/domain/camera/constants/CameraModes$ModeGroup;)Z"), array));
+				result = ((base.GetType() == this.ThresholdType) ? JNIEnv.CallBooleanMethod(base.Handle, JalteTorCamera.id_isSpotMeterOn_Lcom_jaltetor_wsdk_domain_camera_constants_CameraModes_ModeGroup_, array) : JNIEnv.CallNonvirtualBooleanMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "isSpotMeterOn", "(Lcom/jaltetor/wsdk/domain/camera/constants/CameraModes$ModeGroup;)Z"), array));
 			}
 			finally
 			{
@@ -192,14 +192,14 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 		public virtual void NotifyObservers(EnumSet p0)
 		{
 			if (JalteTorCamera.id_notifyObservers_Ljava_util_EnumSet_ == IntPtr.Zero)
-				JalteTorCamera.id_notifyObservers_Ljava_util_EnumSet_ = JNIEnv.GetMethodID(this.class_ref, "notifyObservers", "(Ljava/util/EnumSet;)V");
+				JalteTorCamera.id_notifyObservers_Ljava_util_EnumSet_ = JNIEnv.GetMethodID(JalteTorCamera.class_ref, "notifyObservers", "(Ljava/util/EnumSet;)V");
 			try
 			{
 				JValue[] array = new JValue[]
 				{
 					 new JValue(p0)
 				};
-				if (base.GetType() == JalteTorCamera.ThresholdType)
+				if (base.GetType() == this.ThresholdType)
 					JNIEnv.CallVoidMethod(base.Handle, JalteTorCamera.id_notifyObservers_Ljava_util_EnumSet_, array);
 				else
 					JNIEnv.CallNonvirtualVoidMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "notifyObservers", "(Ljava/util/EnumSet;)V"), array);
@@ -230,10 +230,10 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 		public virtual void NotifyStatusObservers()
 		{
 			if (JalteTorCamera.id_notifyStatusObservers == IntPtr.Zero)
-				JalteTorCamera.id_notifyStatusObservers = JNIEnv.GetMethodID(this.class_ref, "notifyStatusObservers", "()V");
+				JalteTorCamera.id_notifyStatusObservers = JNIEnv.GetMethodID(JalteTorCamera.class_ref, "notifyStatusObservers", "()V");
 			try
 			{
-				if (base.GetType() == JalteTorCamera.ThresholdType)
+				if (base.GetType() == this.ThresholdType)
 					JNIEnv.CallVoidMethod(base.Handle, JalteTorCamera.id_notifyStatusObservers);
 				else
 					JNIEnv.CallNonvirtualVoidMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "notifyStatusObservers", "()V"));
@@ -268,7 +268,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 		public virtual CameraCommandResult Process(ICameraCommand p0)
 		{
 			if (JalteTorCamera.id_process_Lcom_jaltetor_wsdk_domain_camera_operation_ICameraCommand_ == IntPtr.Zero)
-				JalteTorCamera.id_process_Lcom_jaltetor_wsdk_domain_camera_operation_ICameraCommand_ = JNIEnv.GetMethodID(this.class_ref, "process", "(Lcom/jaltetor/wsdk/domain/camera/operation/ICameraCommand;)Lcom/jaltetor/wsdk/domain/camera/operation/CameraCommandResult;");
+				JalteTorCamera.id_process_Lcom_jaltetor_wsdk_domain_camera_operation_ICameraCommand_ = JNIEnv.GetMethodID(JalteTorCamera.class_ref, "process", "(Lcom/jaltetor/wsdk/domain/camera/operation/ICameraCommand;)Lcom/jaltetor/wsdk/domain/camera/operation/CameraCommandResult;");
 			CameraCommandResult result;
 			try
 			{
@@ -279,7 +279,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 				// The returned local reference is handed to the wrapper with TransferLocalRef, so
 				// the wrapper owns and frees it. Releasing it again here would double-free, and
 				// DoNotTransfer would leak one local reference per command.
-				result = ((base.GetType() == JalteTorCamera.ThresholdType) ? global::Java.Lang.Object.GetObject<CameraCommandResult>(JNIEnv.CallObjectMethod(base.Handle, JalteTorCamera.id_process_Lcom_jaltetor_wsdk_domain_camera_operation_ICameraCommand_, array), JniHandleOwnership.TransferLocalRef) : global::Java.Lang.Object.GetObject<CameraCommandResult>(JNIEnv.CallNonvirtualObjectMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "process", "(Lcom/jaltetor/wsdk/domain/camera/operation/ICameraCommand;)Lcom/jaltetor/wsdk/domain/camera/operation/CameraCommandResult;"), array), JniHandleOwnership.TransferLocalRef));
+				result = ((base.GetType() == this.ThresholdType) ? global::Java.Lang.Object.GetObject<CameraCommandResult>(JNIEnv.CallObjectMethod(base.Handle, JalteTorCamera.id_process_Lcom_jaltetor_wsdk_domain_camera_operation_ICameraCommand_, array), JniHandleOwnership.TransferLocalRef) : global::Java.Lang.Object.GetObject<CameraCommandResult>(JNIEnv.CallNonvirtualObjectMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "process", "(Lcom/jaltetor/wsdk/domain/camera/operation/ICameraCommand;)Lcom/jaltetor/wsdk/domain/camera/operation/CameraCommandResult;"), array), JniHandleOwnership.TransferLocalRef));
 			}
 			finally
 			{
@@ -309,14 +309,14 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 		public virtual void RegisterObserver(ICameraObserver p0)
 		{
 			if (JalteTorCamera.id_registerObserver_Lcom_jaltetor_wsdk_domain_camera_ICameraObserver_ == IntPtr.Zero)
-				JalteTorCamera.id_registerObserver_Lcom_jaltetor_wsdk_domain_camera_ICameraObserver_ = JNIEnv.GetMethodID(this.class_ref, "registerObserver", "(Lcom/jaltetor/wsdk/domain/camera/ICameraObserver;)V");
+				JalteTorCamera.id_registerObserver_Lcom_jaltetor_wsdk_domain_camera_ICameraObserver_ = JNIEnv.GetMethodID(JalteTorCamera.class_ref, "registerObserver", "(Lcom/jaltetor/wsdk/domain/camera/ICameraObserver;)V");
 			try
 			{
 				JValue[] array = new JValue[]
 				{
 					 new JValue(p0)
 				};
-				if (base.GetType() == JalteTorCamera.ThresholdType)
+				if (base.GetType() == this.ThresholdType)
 					JNIEnv.CallVoidMethod(base.Handle, JalteTorCamera.id_registerObserver_Lcom_jaltetor_wsdk_domain_camera_ICameraObserver_, array);
 				else
 					JNIEnv.CallNonvirtualVoidMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "registerObserver", "(Lcom/jaltetor/wsdk/domain/camera/ICameraObserver;)V"), array);
@@ -348,14 +348,14 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 		public virtual void RegisterSettingObserver(ISettingObserver p0)
 		{
 			if (JalteTorCamera.id_registerSettingObserver_Lcom_jaltetor_wsdk_domain_camera_setting_ISettingObserver_ == IntPtr.Zero)
-				JalteTorCamera.id_registerSettingObserver_Lcom_jaltetor_wsdk_domain_camera_setting_ISettingObserver_ = JNIEnv.GetMethodID(this.class_ref, "registerSettingObserver", "(Lcom/jaltetor/wsdk/domain/camera/setting/ISettingObserver;)V");
+				JalteTorCamera.id_registerSettingObserver_Lcom_jaltetor_wsdk_domain_camera_setting_ISettingObserver_ = JNIEnv.GetMethodID(JalteTorCamera.class_ref, "registerSettingObserver", "(Lcom/jaltetor/wsdk/domain/camera/setting/ISettingObserver;)V");
 			try
 			{
 				JValue[] array = new JValue[]
 				{
 					 new JValue(p0)
 				};
-				if (base.GetType() == JalteTorCamera.ThresholdType)
+				if (base.GetType() == this.ThresholdType)
 					JNIEnv.CallVoidMethod(base.Handle, JalteTorCamera.id_registerSettingObserver_Lcom_jaltetor_wsdk_domain_camera_setting_ISettingObserver_, array);
 				else
 					JNIEnv.CallNonvirtualVoidMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "registerSettingObserver", "(Lcom/jaltetor/wsdk/domain/camera/setting/ISettingObserver;)V"), array);
@@ -386,10 +386,10 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 		public virtual void RestartCommandSender()
 		{
 			if (JalteTorCamera.id_restartCommandSender == IntPtr.Zero)
-				JalteTorCamera.id_restartCommandSender = JNIEnv.GetMethodID(this.class_ref, "restartCommandSender", "()V");
+				JalteTorCamera.id_restartCommandSender = JNIEnv.GetMethodID(JalteTorCamera.class_ref, "restartCommandSender", "()V");
 			try
 			{
-				if (base.GetType() == JalteTorCamera.ThresholdType)
+				if (base.GetType() == this.ThresholdType)
 					JNIEnv.CallVoidMethod(base.Handle, JalteTorCamera.id_restartCommandSender);
 				else
 					JNIEnv.CallNonvirtualVoidMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "restartCommandSender", "()V"));
@@ -424,7 +424,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 		public virtual bool SetAnalyticsReady(int p0)
 		{
 			if (JalteTorCamera.id_setAnalyticsReady_I == IntPtr.Zero)
-				JalteTorCamera.id_setAnalyticsReady_I = JNIEnv.GetMethodID(this.class_ref, "setAnalyticsReady", "(I)Z");
+				JalteTorCamera.id_setAnalyticsReady_I = JNIEnv.GetMethodID(JalteTorCamera.class_ref, "setAnalyticsReady", "(I)Z");
 			bool result;
 			try
 			{
@@ -432,7 +432,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 				{
 					 new JValue(p0)
 				};
-				if (base.GetType() == JalteTorCamera.ThresholdType)
+				if (base.GetType() == this.ThresholdType)
 					result = JNIEnv.CallBooleanMethod(base.Handle, JalteTorCamera.id_setAnalyticsReady_I, array);
 				else
 					result = JNIEnv.CallNonvirtualBooleanMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "setAnalyticsReady", "(I)Z"), array);
@@ -463,7 +463,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 		public virtual void SetBooleanSetting(string p0, bool p1)
 		{
 			if (JalteTorCamera.id_setBooleanSetting_Ljava_lang_String_Z == IntPtr.Zero)
-				JalteTorCamera.id_setBooleanSetting_Ljava_lang_String_Z = JNIEnv.GetMethodID(this.class_ref, "setBooleanSetting", "(Ljava/lang/String;Z)V");
+				JalteTorCamera.id_setBooleanSetting_Ljava_lang_String_Z = JNIEnv.GetMethodID(JalteTorCamera.class_ref, "setBooleanSetting", "(Ljava/lang/String;Z)V");
 			// NewString makes a local reference that must be freed. Otherwise repeated calls from
 			// a long-lived native thread can exhaust the local reference table.
 			IntPtr intPtr = JNIEnv.NewString(p0);
@@ -475,7 +475,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 					 new JValue(intPtr),
 					 new JValue(p1)
 				};
-				if (base.GetType() == JalteTorCamera.ThresholdType)
+				if (base.GetType() == this.ThresholdType)
 					JNIEnv.CallVoidMethod(base.Handle, JalteTorCamera.id_setBooleanSetting_Ljava_lang_String_Z, array);
 				else
 					JNIEnv.CallNonvirtualVoidMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "setBooleanSetting", "(Ljava/lang/String;Z)V"), array);
@@ -508,14 +508,14 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 		public virtual void SetMultiShotCountdown(long p0)
 		{
 			if (JalteTorCamera.id_setMultiShotCountdown_J == IntPtr.Zero)
-				JalteTorCamera.id_setMultiShotCountdown_J = JNIEnv.GetMethodID(this.class_ref, "setMultiShotCountdown", "(J)V");
+				JalteTorCamera.id_setMultiShotCountdown_J = JNIEnv.GetMethodID(JalteTorCamera.class_ref, "setMultiShotCountdown", "(J)V");
 			try
 			{
 				JValue[] array = new JValue[]
 				{
 					 new JValue(p0)
 				};
-				if (base.GetType() == JalteTorCamera.ThresholdType)
+				if (base.GetType() == this.ThresholdType)
 					JNIEnv.CallVoidMethod(base.Handle, JalteTorCamera.id_setMultiShotCountdown_J, array);
 				else
 					JNIEnv.CallNonvirtualVoidMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "setMultiShotCountdown", "(J)V"), array);
@@ -535,37 +535,5 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 				JalteTorCamera.cb_setPlayBackPosition_J = JNINativeWrapper.CreateDelegate(new Action<IntPtr, IntPtr, long>(JalteTorCamera.n_SetPlayBackPosition_J));
 			return JalteTorCamera.cb_setPlayBackPosition_J;
 		}
-
-		/// <summary>
-		/// Each static field holds a handler delegate and stays null until the Java runtime first
-		/// asks for that handler.
-		/// </summary>
-		private static Delegate cb_isObserver_Lcom_jaltetor_wsdk_domain_camera_ICameraObserver_;
-
-		private static Delegate cb_isProtuneCustom_Lcom_jaltetor_wsdk_domain_camera_constants_CameraModes_ModeGroup_;
-
-		private static Delegate cb_isProtuneOn_Lcom_jaltetor_wsdk_domain_camera_constants_CameraModes_ModeGroup_;
-
-		private static Delegate cb_isSpotMeterOn_Lcom_jaltetor_wsdk_domain_camera_constants_CameraModes_ModeGroup_;
-
-		private static Delegate cb_notifyObservers_Ljava_util_EnumSet_;
-
-		private static Delegate cb_notifyStatusObservers;
-
-		private static Delegate cb_process_Lcom_jaltetor_wsdk_domain_camera_operation_ICameraCommand_;
-
-		private static Delegate cb_registerObserver_Lcom_jaltetor_wsdk_domain_camera_ICameraObserver_;
-
-		private static Delegate cb_registerSettingObserver_Lcom_jaltetor_wsdk_domain_camera_setting_ISettingObserver_;
-
-		private static Delegate cb_restartCommandSender;
-
-		private static Delegate cb_setAnalyticsReady_I;
-
-		private static Delegate cb_setBooleanSetting_Ljava_lang_String_Z;
-
-		private static Delegate cb_setMultiShotCountdown_J;
-
-		private static Delegate cb_setPlayBackPosition_J;
 	}
 }

@@ -526,6 +526,24 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera.Constants {
 		}
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.jaltetor.wsdk.domain.camera.constants']/class[@name='CameraSettingEnum']/interface[@name='CameraSettingEnum.Value']"
+		[Register ("com/jaltetor/wsdk/domain/camera/constants/CameraSettingEnum$Value", "", "Com.Jaltetor.Wsdk.Domain.Camera.Constants.CameraSettingEnum/IValueInvoker")]
+		public partial interface IValue : global::Android.Runtime.IJavaObject {
+
+			[Register ("annotationType", "()Ljava/lang/Class;", "GetAnnotationTypeHandler:Com.Jaltetor.Wsdk.Domain.Camera.Constants.CameraSettingEnum/IValueInvoker, ClassLibrary1")]
+			global::Java.Lang.Class AnnotationType ();
+
+			[Register ("equals", "(Ljava/lang/Object;)Z", "GetEquals_Ljava_lang_Object_Handler:Com.Jaltetor.Wsdk.Domain.Camera.Constants.CameraSettingEnum/IValueInvoker, ClassLibrary1")]
+			bool Equals (global::Java.Lang.Object obj);
+
+			[Register ("hashCode", "()I", "GetGetHashCodeHandler:Com.Jaltetor.Wsdk.Domain.Camera.Constants.CameraSettingEnum/IValueInvoker, ClassLibrary1")]
+			int GetHashCode ();
+
+			[Register ("toString", "()Ljava/lang/String;", "GetToStringHandler:Com.Jaltetor.Wsdk.Domain.Camera.Constants.CameraSettingEnum/IValueInvoker, ClassLibrary1")]
+			string ToString ();
+
+		}
+
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.jaltetor.wsdk.domain.camera.constants']/class[@name='CameraSettingEnum']/interface[@name='CameraSettingEnum.Value']"
 		[Register ("com/jaltetor/wsdk/domain/camera/constants/CameraSettingEnum$Value", DoNotGenerateAcw=true)]
 		internal class IValueInvoker : global::Java.Lang.Object, IValue {
 

@@ -79,12 +79,12 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera.Connect.Model
 			global::Com.Jaltetor.Wsdk.Domain.Camera.Connect.Model.ConnectionResult __this = global::Java.Lang.Object.GetObject<Com.Jaltetor.Wsdk.Domain.Camera.Connect.Model.ConnectionResult> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The managed dictionary is turned into a Java Map handle that is handed back to the
 			// caller.
-			return global::Android.Runtime.JavaDictionary<global::Com.Jaltetor.Wsdk.Domain.Camera.Connect.GpNetworkType, global::Com.Jaltetor.Wsdk.Domain.Camera.Sender.ICameraCommandSender>.ToLocalJniHandle (__this.CommandSenders);
+			return global::Android.Runtime.JavaDictionary<global::Com.Jaltetor.Wsdk.Domain.Camera.GpNetworkType, global::Com.Jaltetor.Wsdk.Domain.Camera.Sender.ICameraCommandSender>.ToLocalJniHandle (__this.CommandSenders);
 		}
 #pragma warning restore 0169
 
 		static IntPtr id_getCommandSenders;
-		public unsafe virtual global::System.Collections.Generic.IDictionary<global::Com.Jaltetor.Wsdk.Domain.Camera.Connect.GpNetworkType, global::Com.Jaltetor.Wsdk.Domain.Camera.Sender.ICameraCommandSender> CommandSenders {
+		public unsafe virtual global::System.Collections.Generic.IDictionary<global::Com.Jaltetor.Wsdk.Domain.Camera.GpNetworkType, global::Com.Jaltetor.Wsdk.Domain.Camera.Sender.ICameraCommandSender> CommandSenders {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.jaltetor.wsdk.domain.camera.connect.model']/class[@name='ConnectionResult']/method[@name='getCommandSenders' and count(parameter)=0]"
 			[Register ("getCommandSenders", "()Ljava/util/Map;", "GetGetCommandSendersHandler")]
 			get {
@@ -95,9 +95,9 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera.Connect.Model
 					// and recurse forever. Subclasses therefore call the Java implementation
 					// non-virtually.
 					if (GetType () == ThresholdType)
-						return global::Android.Runtime.JavaDictionary<global::Com.Jaltetor.Wsdk.Domain.Camera.Connect.GpNetworkType, global::Com.Jaltetor.Wsdk.Domain.Camera.Sender.ICameraCommandSender>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getCommandSenders), JniHandleOwnership.TransferLocalRef);
+						return global::Android.Runtime.JavaDictionary<global::Com.Jaltetor.Wsdk.Domain.Camera.GpNetworkType, global::Com.Jaltetor.Wsdk.Domain.Camera.Sender.ICameraCommandSender>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getCommandSenders), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Android.Runtime.JavaDictionary<global::Com.Jaltetor.Wsdk.Domain.Camera.Connect.GpNetworkType, global::Com.Jaltetor.Wsdk.Domain.Camera.Sender.ICameraCommandSender>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCommandSenders", "()Ljava/util/Map;")), JniHandleOwnership.TransferLocalRef);
+						return global::Android.Runtime.JavaDictionary<global::Com.Jaltetor.Wsdk.Domain.Camera.GpNetworkType, global::Com.Jaltetor.Wsdk.Domain.Camera.Sender.ICameraCommandSender>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCommandSenders", "()Ljava/util/Map;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

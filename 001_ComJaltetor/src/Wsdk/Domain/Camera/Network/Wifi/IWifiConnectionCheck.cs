@@ -2,15 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace Com.Jaltetor.Wsdk.Domain.Camera.Network.Wifi {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.jaltetor.wsdk.domain.camera.network.wifi']/interface[@name='IWifiConnectionCheck']"
-	[Register ("com/jaltetor/wsdk/domain/camera/network/wifi/IWifiConnectionCheck", DoNotGenerateAcw=true)]
-	public partial interface IWifiConnectionCheck : IJavaObject {
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.jaltetor.wsdk.domain.camera.network.wifi']/interface[@name='IWifiConnectionCheck']/method[@name='checkWifiConnection' and count(parameter)=1 and parameter[1][@type='com.jaltetor.wsdk.domain.camera.network.wifi.IWifiConnectionCheck.IWifiConnectionCheckCallback']]"
-		[Register ("checkWifiConnection", "(Lcom/jaltetor/wsdk/domain/camera/network/wifi/IWifiConnectionCheck$IWifiConnectionCheckCallback;)V", "GetCheckWifiConnection_Lcom_jaltetor_wsdk_domain_camera_network_wifi_IWifiConnectionCheck_IWifiConnectionCheckCallback_Handler")]
-		void CheckWifiConnection (Com.Jaltetor.Wsdk.Domain.Camera.Network.Wifi.IWifiConnectionCheckWifiConnectionCheckCallback p0);
-
-	}
-
 	[global::Android.Runtime.Register ("com/jaltetor/wsdk/domain/camera/network/wifi/IWifiConnectionCheck", DoNotGenerateAcw=true)]
 	internal class IWifiConnectionCheckInvoker : global::Java.Lang.Object, IWifiConnectionCheck {
 

@@ -2,15 +2,6 @@ using System;
 using Android.Runtime;
 
 namespace Com.Jaltetor.Wsdk.Domain.Camera.Network.Wifi {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.jaltetor.wsdk.domain.camera.network.wifi']/interface[@name='IWifiConnectionCheck.IWifiConnectionCheckCallback']"
-	[Register ("com/jaltetor/wsdk/domain/camera/network/wifi/IWifiConnectionCheck$IWifiConnectionCheckCallback", DoNotGenerateAcw=true)]
-	public partial interface IWifiConnectionCheckWifiConnectionCheckCallback : IJavaObject {
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.jaltetor.wsdk.domain.camera.network.wifi']/interface[@name='IWifiConnectionCheck.IWifiConnectionCheckCallback']/method[@name='onConnectionCheckResult' and count(parameter)=1 and parameter[1][@type='boolean']]"
-		[Register ("onConnectionCheckResult", "(Z)V", "GetOnConnectionCheckResult_ZHandler")]
-		void OnConnectionCheckResult (bool p0);
-
-	}
-
 	[global::Android.Runtime.Register ("com/jaltetor/wsdk/domain/camera/network/wifi/IWifiConnectionCheck$IWifiConnectionCheckCallback", DoNotGenerateAcw=true)]
 	internal class IWifiConnectionCheckWifiConnectionCheckCallbackInvoker : global::Java.Lang.Object, IWifiConnectionCheckWifiConnectionCheckCallback {
 

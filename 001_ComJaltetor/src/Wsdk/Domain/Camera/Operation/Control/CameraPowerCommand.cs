@@ -5,7 +5,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera.Operation.Control
 	/// the requested state.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/jaltetor/wsdk/domain/camera/operation/control/CameraPowerCommand", DoNotGenerateAcw = true)]
-	public class CameraPowerCommand : global::Com.Jaltetor.Wsdk.Domain.Camera.Operation.Control.CameraCommandBase
+	public class CameraPowerCommand : global::Com.Jaltetor.Wsdk.Domain.Camera.Operation.CameraCommandBase
 	{
 		internal static global::System.IntPtr java_class_handle;
 		static global::System.IntPtr id_ctor_Z;

@@ -5,7 +5,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera.Operation.Media
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.jaltetor.wsdk.domain.camera.operation.media']/class[@name='DeleteFileCommand']"
 	[global::Android.Runtime.Register ("com/jaltetor/wsdk/domain/camera/operation/media/DeleteFileCommand", DoNotGenerateAcw=true)]
-	public partial class DeleteFileCommand : global::Com.Jaltetor.Wsdk.Domain.Camera.Operation.Media.CameraCommandBase {
+	public partial class DeleteFileCommand : global::Com.Jaltetor.Wsdk.Domain.Camera.Operation.CameraCommandBase {
 
 		/// <summary>
 		/// "new" hides the base command's class handle, so lookups resolve DeleteFileCommand

@@ -7,7 +7,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera.Operation.Media {
 	/// com/jaltetor/wsdk/domain/camera/operation/media/DeleteLastFileCommand
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/jaltetor/wsdk/domain/camera/operation/media/DeleteLastFileCommand", DoNotGenerateAcw=true)]
-	public class DeleteLastFileCommand : global::Com.Jaltetor.Wsdk.Domain.Camera.Operation.Media.CameraCommandBase {
+	public class DeleteLastFileCommand : global::Com.Jaltetor.Wsdk.Domain.Camera.Operation.CameraCommandBase {
 		/// <summary>
 		/// Cached global class reference filled on first use by FindClass; it hides the base
 		/// class's field so each binding resolves its own Java class.

@@ -9,7 +9,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera.Operation.Media {
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/jaltetor/wsdk/domain/camera/operation/media/GetCameraMediaCommand", DoNotGenerateAcw=true)]
 	[global::Java.Interop.JavaTypeParameters (new string [] {"T"})]
-	public class GetCameraMediaCommand : global::Com.Jaltetor.Wsdk.Domain.Camera.Operation.Media.CameraCommandBase {
+	public class GetCameraMediaCommand : global::Com.Jaltetor.Wsdk.Domain.Camera.Operation.CameraCommandBase {
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref {
 			get {

@@ -8,7 +8,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera.Operation.Media {
 	/// com/jaltetor/wsdk/domain/camera/operation/media/GetPhotoInfoCommand
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/jaltetor/wsdk/domain/camera/operation/media/GetPhotoInfoCommand", DoNotGenerateAcw=true)]
-	public class GetPhotoInfoCommand : global::Com.Jaltetor.Wsdk.Domain.Camera.Operation.Media.CameraCommandBase {
+	public class GetPhotoInfoCommand : global::Com.Jaltetor.Wsdk.Domain.Camera.Operation.CameraCommandBase {
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref {
 			get {

@@ -7,7 +7,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera.Operation.Media {
 	/// com/jaltetor/wsdk/domain/camera/operation/media/GetSdcardIdCommand
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/jaltetor/wsdk/domain/camera/operation/media/GetSdcardIdCommand", DoNotGenerateAcw=true)]
-	public class GetSdcardIdCommand : global::Com.Jaltetor.Wsdk.Domain.Camera.Operation.Media.CameraCommandBase {
+	public class GetSdcardIdCommand : global::Com.Jaltetor.Wsdk.Domain.Camera.Operation.CameraCommandBase {
 		/// <summary>
 		/// Cached class reference for this binding, hiding the base field so each command resolves
 		/// its own Java class.

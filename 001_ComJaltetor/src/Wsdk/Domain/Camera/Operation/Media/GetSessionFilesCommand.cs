@@ -10,7 +10,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera.Operation.Media {
 	/// </summary>
 	[global::Android.Runtime.Register ("com/jaltetor/wsdk/domain/camera/operation/media/GetSessionFilesCommand", DoNotGenerateAcw=true)]
 	[global::Java.Interop.JavaTypeParameters (new string[]{"T"})]
-	public class GetSessionFilesCommand : global::Com.Jaltetor.Wsdk.Domain.Camera.Operation.Media.CameraCommandBase {
+	public class GetSessionFilesCommand : global::Com.Jaltetor.Wsdk.Domain.Camera.Operation.CameraCommandBase {
 		// Cached Java class reference, filled on the first read of class_ref and reused after
 		// that; it hides the base class's field so each binding looks up its own Java class.
 		internal static new IntPtr java_class_handle;

@@ -9,7 +9,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera.Operation.Media {
 	/// Java class has to exist because no wrapper is generated.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/jaltetor/wsdk/domain/camera/operation/media/GetVideoInfoCommand", DoNotGenerateAcw=true)]
-	public class GetVideoInfoCommand : global::Com.Jaltetor.Wsdk.Domain.Camera.Operation.Media.CameraCommandBase {
+	public class GetVideoInfoCommand : global::Com.Jaltetor.Wsdk.Domain.Camera.Operation.CameraCommandBase {
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref {
 			get {

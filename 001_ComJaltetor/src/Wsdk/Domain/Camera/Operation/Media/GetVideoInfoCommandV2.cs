@@ -9,7 +9,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera.Operation.Media {
 	/// is built the same way as GetVideoInfoCommand but points at its own Java class.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/jaltetor/wsdk/domain/camera/operation/media/GetVideoInfoCommandV2", DoNotGenerateAcw=true)]
-	public class GetVideoInfoCommandV2 : global::Com.Jaltetor.Wsdk.Domain.Camera.Operation.Media.CameraCommandBase {
+	public class GetVideoInfoCommandV2 : global::Com.Jaltetor.Wsdk.Domain.Camera.Operation.CameraCommandBase {
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref {
 			get {

@@ -5,7 +5,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera.Operation.Setup
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.jaltetor.wsdk.domain.camera.operation.setup']/class[@name='SetWifiModeCurrentRC']"
 	[global::Android.Runtime.RegisterAttribute ("com/jaltetor/wsdk/domain/camera/operation/setup/SetWifiModeCurrentRC", DoNotGenerateAcw=true)]
-	public partial class SetWifiModeCurrentRC : global::Com.Jaltetor.Wsdk.Domain.Camera.Operation.Setup.CameraCommandDecorator {
+	public partial class SetWifiModeCurrentRC : global::Com.Jaltetor.Wsdk.Domain.Camera.Operation.CameraCommandDecorator {
 		/// <summary>
 		/// Cached JNI class handle; FindClass fills it on first use and reuses it after, so every
 		/// access through class_ref shares one lookup.

@@ -5,7 +5,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera.Operation.Setup
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.jaltetor.wsdk.domain.camera.operation.setup']/class[@name='SetWifiModeNewRC']"
 	[global::Android.Runtime.RegisterAttribute ("com/jaltetor/wsdk/domain/camera/operation/setup/SetWifiModeNewRC", DoNotGenerateAcw=true)]
-	public partial class SetWifiModeNewRC : global::Com.Jaltetor.Wsdk.Domain.Camera.Operation.Base.CameraCommandBase {
+	public partial class SetWifiModeNewRC : global::Com.Jaltetor.Wsdk.Domain.Camera.Operation.CameraCommandBase {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {

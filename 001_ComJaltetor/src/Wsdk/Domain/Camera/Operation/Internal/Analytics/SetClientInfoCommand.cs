@@ -4,7 +4,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera.Operation.Internal.Analytics
 	/// Binding for a Java command that sends client details to the camera.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/jaltetor/wsdk/domain/camera/operation/internal/analytics/SetClientInfoCommand", DoNotGenerateAcw=true)]
-	public class SetClientInfoCommand : global::Com.Jaltetor.Wsdk.Domain.Camera.Operation.Control.CameraCommandBase
+	public class SetClientInfoCommand : global::Com.Jaltetor.Wsdk.Domain.Camera.Operation.CameraCommandBase
 	{
 		internal static global::System.IntPtr java_class_handle;
 		static global::System.IntPtr id_ctor_BarrayBZLjava_lang_String_;

@@ -5,16 +5,6 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera.Operation.Media.Model {
 	
 	
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.jaltetor.wsdk.domain.camera.operation.media.model']/interface[@name='ICameraMediaFactory']"
-	[Register ("com/jaltetor/wsdk/domain/camera/operation/media/model/ICameraMediaFactory", "", "Com.Jaltetor.Wsdk.Domain.Camera.Operation.Media.Model.ICameraMediaFactoryInvoker")]
-	public interface ICameraMediaFactory : IJavaObject {
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.jaltetor.wsdk.domain.camera.operation.media.model']/interface[@name='ICameraMediaFactory']/method[@name='createCameraMedia' and count(parameter)=1 and parameter[1][@type='com.jaltetor.wsdk.domain.camera.operation.media.model.GpCameraMedia']]"
-		[Register ("createCameraMedia", "(Lcom/jaltetor/wsdk/domain/camera/operation/media/model/GpCameraMedia;)Ljava/lang/Object;:GetCreateCameraMedia_Lcom_jaltetor_wsdk_domain_camera_operation_media_model_GpCameraMedia_Handler:Com.Jaltetor.Wsdk.Domain.Camera.Operation.Media.Model.ICameraMediaFactoryInvoker, ClassLibrary1")]
-		Java.Lang.Object CreateCameraMedia (global::Com.Jaltetor.Wsdk.Domain.Camera.Operation.Media.Model.GpCameraMedia p0);
-		
-	}
-	
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.jaltetor.wsdk.domain.camera.operation.media.model']/interface[@name='ICameraMediaFactory']"
 	[global::Android.Runtime.Register ("com/jaltetor/wsdk/domain/camera/operation/media/model/ICameraMediaFactory", DoNotGenerateAcw=true)]
 	internal class ICameraMediaFactoryInvoker : global::Java.Lang.Object, ICameraMediaFactory {
 		
