@@ -1,0 +1,6 @@
+// Stand-in for the Android framework's android.net.Network.
+
+package android.net;
+
+public class Network {
+}

@@ -1,0 +1,6 @@
+// Stand-in for the Android framework's android.net.wifi.WifiInfo.
+
+package android.net.wifi;
+
+public class WifiInfo {
+}

@@ -1,0 +1,6 @@
+// Stand-in for the Android framework's android.util.Pair.
+
+package android.util;
+
+public class Pair {
+}

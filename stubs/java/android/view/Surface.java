@@ -1,0 +1,6 @@
+// Stand-in for the Android framework's android.view.Surface.
+
+package android.view;
+
+public class Surface {
+}

@@ -1,0 +1,6 @@
+// Stand-in for the Android framework's android.view.TextureView.
+
+package android.view;
+
+public class TextureView {
+}

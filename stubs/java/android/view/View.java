@@ -1,0 +1,6 @@
+// Stand-in for the Android framework's android.view.View.
+
+package android.view;
+
+public class View {
+}

@@ -1,0 +1,6 @@
+// Stand-in for com.jaltetor.media.GraphicsException of the bound camera SDK.
+
+package com.jaltetor.media;
+
+public class GraphicsException extends Exception {
+}

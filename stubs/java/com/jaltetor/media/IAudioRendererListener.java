@@ -1,0 +1,13 @@
+// Stand-in for com.jaltetor.media.IAudioRendererListener of the bound camera SDK.
+
+package com.jaltetor.media;
+
+import android.media.MediaCodec;
+
+public interface IAudioRendererListener extends IDecoderListener {
+    void onAudioTrackInitializationError(Exception p0);
+    void onAudioTrackWriteError(Exception p0);
+    void onCryptoError(MediaCodec.CryptoException p0);
+    void onDecoderInitializationError(Exception p0);
+    void onDecoderInitialized(String p0, long p1, long p2);
+}

@@ -1,0 +1,6 @@
+// Stand-in for com.jaltetor.media.gl.GlException of the bound camera SDK.
+
+package com.jaltetor.media.gl;
+
+public class GlException extends Exception {
+}

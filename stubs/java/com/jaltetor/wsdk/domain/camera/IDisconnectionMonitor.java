@@ -1,0 +1,34 @@
+// Stand-in for com.jaltetor.wsdk.domain.camera.IDisconnectionMonitor of the bound camera SDK.
+
+package com.jaltetor.wsdk.domain.camera;
+
+import android.content.Intent;
+import android.content.IntentFilter;
+
+public interface IDisconnectionMonitor {
+    IDisconnectionMonitor EMPTY = new IDisconnectionMonitor() {
+        public IntentFilter createIntentFilterForResult() { return null; }
+        public void disconnect() {}
+        public void reconnect() {}
+        public void start() {}
+        public void stop() {}
+        public IDisconnectionMonitor.GpNetworkInfo unpackBroadcast(Intent p0) { return null; }
+    };
+
+    IntentFilter createIntentFilterForResult();
+    void disconnect();
+    void reconnect();
+    void start();
+    void stop();
+    IDisconnectionMonitor.GpNetworkInfo unpackBroadcast(Intent p0);
+
+    public static class GpNetworkInfo {
+        public boolean Connected;
+        public String NetworkIdentifier;
+        public GpNetworkType NetworkType;
+        public int StatusCode;
+
+        public GpNetworkInfo(GpNetworkType p0, boolean p1, String p2) {}
+        public GpNetworkInfo(GpNetworkType p0, boolean p1, int p2, String p3) {}
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for com.jaltetor.wsdk.domain.camera.network.ble.BleConfig of the bound camera SDK.
+
+package com.jaltetor.wsdk.domain.camera.network.ble;
+
+public class BleConfig {
+    public BleConfig() {}
+
+    public static int getEnableNotificationWaitMs() { return 0; }
+    public static int getFinishDelayMs() { return 0; }
+    public static int getRequestTimeoutMs() { return 0; }
+    public static int getScanNotificationIntervalMs() { return 0; }
+    public static int getScanRestartIntervalMs() { return 0; }
+    public static boolean acknowledgeNotifications() { return false; }
+    public static boolean logCameraAddressAndName() { return false; }
+}

@@ -1,0 +1,18 @@
+// Stand-in for com.jaltetor.wsdk.domain.camera.status.IRadioInfoState of the bound camera SDK.
+
+package com.jaltetor.wsdk.domain.camera.status;
+
+import com.jaltetor.wsdk.domain.camera.GpNetworkType;
+import java.util.EnumSet;
+
+public interface IRadioInfoState {
+    IRadioInfoState EMPTY = new IRadioInfoState() {
+        public EnumSet getSupportedRadios() { return null; }
+        public GpRadioInfo getRadioInfo(GpNetworkType p0) { return null; }
+        public boolean setRadioEnabled(GpNetworkType p0, boolean p1) { return false; }
+    };
+
+    EnumSet getSupportedRadios();
+    GpRadioInfo getRadioInfo(GpNetworkType p0);
+    boolean setRadioEnabled(GpNetworkType p0, boolean p1);
+}

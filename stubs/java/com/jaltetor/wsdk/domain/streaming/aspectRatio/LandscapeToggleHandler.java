@@ -1,0 +1,12 @@
+// Stand-in for com.jaltetor.wsdk.domain.streaming.aspectRatio.LandscapeToggleHandler of the bound camera SDK.
+
+package com.jaltetor.wsdk.domain.streaming.aspectRatio;
+
+import android.view.View;
+import android.view.ViewGroup;
+
+public class LandscapeToggleHandler extends AspectRatioHandler {
+    public LandscapeToggleHandler(View p0, View p1) { super(p0, p1); }
+
+    public void adjustLayout(ViewGroup.LayoutParams p0, int p1, int p2) {}
+}
