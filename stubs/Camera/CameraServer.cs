@@ -51,12 +51,15 @@ namespace CameraStandIn {
 			probe.Stop ();
 			listener.Prefixes.Add ("http://127.0.0.1:" + Port + "/");
 			listener.Start ();
-			AddRoutes ();
+			AddStatusRoutes ();
+			AddCommandRoutes ();
 			thread = new Thread (Serve) { IsBackground = true, Name = "camera stand-in" };
 			thread.Start ();
 		}
 
-		partial void AddRoutes ();
+		// The connect/status part and the commands/media part of the protocol each add their routes.
+		partial void AddStatusRoutes ();
+		partial void AddCommandRoutes ();
 
 		public void On (string pathPrefix, Func<CameraRequest, CameraResponse> handler)
 		{
