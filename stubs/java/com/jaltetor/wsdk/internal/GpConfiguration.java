@@ -4,13 +4,17 @@ package com.jaltetor.wsdk.internal;
 
 import android.content.Context;
 
+// The SDK's tuning values, one instance per process.
 public class GpConfiguration {
-    public static GpConfiguration getInstance() { return null; }
+    private static final GpConfiguration INSTANCE = new GpConfiguration();
+
+    public static GpConfiguration getInstance() { return INSTANCE; }
     public boolean isCameraVideoStreamingDisabled() { return false; }
     public boolean isPreviewStreamMultipleVclSlicesEnabled() { return false; }
-    public int getMaxLtpDatagramSize() { return 0; }
-    public int getPreviewStreamVideoBitrate() { return 0; }
-    public int getWifiStatusUpdaterPollingInterval() { return 0; }
+    public int getMaxLtpDatagramSize() { return 1472; }
+    public int getPreviewStreamVideoBitrate() { return 800000; }
+    public int getWifiStatusUpdaterPollingInterval() { return 500; }
     public boolean alwaysUseHttpAsyncStatusUpdater() { return false; }
-    public boolean isAppThirdParty(Context p0) { return false; }
+    // A third-party app is one whose context is not the SDK's own application.
+    public boolean isAppThirdParty(Context p0) { return true; }
 }

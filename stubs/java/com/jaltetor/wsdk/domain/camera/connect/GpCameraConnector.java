@@ -4,33 +4,106 @@ package com.jaltetor.wsdk.domain.camera.connect;
 
 import android.content.Context;
 import android.os.Handler;
+import com.jaltetor.wsdk.domain.camera.CameraCollection;
+import com.jaltetor.wsdk.domain.camera.GpNetworkType;
+import com.jaltetor.wsdk.domain.camera.IDisconnectionMonitor;
+import com.jaltetor.wsdk.domain.camera.JalteTorCamera;
+import com.jaltetor.wsdk.domain.camera.connect.model.ConnectionResult;
 import com.jaltetor.wsdk.domain.camera.connect.model.GpConnectionRequest;
 import com.jaltetor.wsdk.domain.camera.connect.model.GpConnectionResponse;
 import com.jaltetor.wsdk.domain.camera.connect.model.GpWifiNetworkConfiguration;
+import com.jaltetor.wsdk.domain.camera.discover.contract.IConnectable;
 import com.jaltetor.wsdk.domain.camera.discover.contract.IConnectionListener;
 import com.jaltetor.wsdk.domain.camera.discover.contract.IWifiPairingHelper;
 import com.jaltetor.wsdk.domain.camera.setting.ILabelLookup;
+import java.util.EnumSet;
+import java.util.HashMap;
+import java.util.Map;
 
 public class GpCameraConnector {
-    public static String TAG;
+    public static String TAG = "GpCameraConnector";
 
-    public GpCameraConnector(Context p0, ILabelLookup p1) {}
-    public GpCameraConnector(Context p0) {}
+    // GpConnectionStateEnum, in the order its IntDef names them: Unknown, Connecting, Connected, Disconnected, ConnectFailed, ...
+    private static final int CONNECTING = 1;
+    private static final int CONNECTED = 2;
+    private static final int DISCONNECTED = 3;
+    private static final int CONNECT_FAILED = 4;
+    private static final int INVALID_PARAMETERS = 14;
 
-    public GpConnectionResponse cancelConnect(GpConnectionRequest p0, IConnectionListener p1) { return null; }
-    public GpConnectionResponse connect(GpConnectionRequest p0, IConnectionListener p1) { return null; }
-    public GpConnectionResponse connectOnCurrentWifiNetwork(GpWifiNetworkConfiguration p0, IConnectionListener p1) { return null; }
-    public GpConnectionResponse connectOnCurrentWifiNetwork(IConnectionListener p0) { return null; }
-    public void setWifiPassword(String p0, String p1) {}
+    private final Context context;
+    private final ILabelLookup labels;
+    private final Map passwords = new HashMap();
+    private GpWifiNetworkConfiguration currentWifi;
 
-    public static class CameraNotInitializedException extends Exception {
-        public CameraNotInitializedException(String p0) {}
+    public GpCameraConnector(Context p0, ILabelLookup p1) {
+        context = p0;
+        labels = p1;
+    }
+    public GpCameraConnector(Context p0) { this(p0, null); }
+
+    public GpConnectionResponse cancelConnect(GpConnectionRequest p0, IConnectionListener p1) {
+        for (Object c : p0.getConnectables()) ((IConnectable) c).cancelConnection();
+        if (p1 != null) p1.onConnectionStatusChanged(DISCONNECTED);
+        return new GpConnectionResponse(DISCONNECTED, null);
     }
 
-    public static class HandlerListener implements IConnectionListener {
-        public HandlerListener(Handler p0, IConnectionListener p1) {}
+    public GpConnectionResponse connect(GpConnectionRequest p0, IConnectionListener p1) {
+        return connect(p0, p1, IDisconnectionMonitor.EMPTY);
+    }
 
-        public void onConnectionStatusChanged(int p0) {}
-        public void onWifiPairingNeeded(IWifiPairingHelper p0, int p1) {}
+    public GpConnectionResponse connectOnCurrentWifiNetwork(GpWifiNetworkConfiguration p0, IConnectionListener p1) {
+        if (p0 == null) return finish(p1, INVALID_PARAMETERS, null);
+        currentWifi = p0;
+        GpConnectionRequest request = new GpConnectionRequest(context, EnumSet.of(GpNetworkType.WIFI), null);
+        request.setWifi(p0, false, p0.getCameraNetworkDetector());
+        return connect(request, p1, p0.getDisconnectionMonitor());
+    }
+
+    // The phone stays on the network of the last configuration this connector was given.
+    public GpConnectionResponse connectOnCurrentWifiNetwork(IConnectionListener p0) {
+        return connectOnCurrentWifiNetwork(currentWifi, p0);
+    }
+
+    public void setWifiPassword(String p0, String p1) { passwords.put(p0, p1); }
+
+    // Tries each of the request's radios in priority order; the radios that connect give the camera its command senders.
+    private GpConnectionResponse connect(GpConnectionRequest request, IConnectionListener listener, IDisconnectionMonitor monitor) {
+        if (listener != null) listener.onConnectionStatusChanged(CONNECTING);
+        Map senders = new HashMap();
+        int status = INVALID_PARAMETERS;
+        for (Object o : request.getConnectables()) {
+            ConnectionResult r = ((IConnectable) o).connect(listener);
+            if (r.isSuccess()) senders.putAll(r.getCommandSenders());
+            else status = r.getStatus();
+            if (status == DISCONNECTED) return finish(listener, status, null);
+        }
+        if (senders.isEmpty()) return finish(listener, status, null);
+        JalteTorCamera camera;
+        try {
+            camera = new JalteTorCamera(context, senders, monitor);
+        } catch (CameraNotInitializedException e) {
+            return finish(listener, CONNECT_FAILED, null);
+        }
+        CameraCollection.getInstance().add(camera);
+        return finish(listener, CONNECTED, camera.getGuid());
+    }
+
+    private static GpConnectionResponse finish(IConnectionListener listener, int status, String guid) {
+        if (listener != null) listener.onConnectionStatusChanged(status);
+        return new GpConnectionResponse(status, guid);
+    }
+
+    public static class CameraNotInitializedException extends Exception {
+        public CameraNotInitializedException(String p0) { super(p0); }
+    }
+
+    // In the stand-in the handler's thread is the caller's: the calls go straight through.
+    public static class HandlerListener implements IConnectionListener {
+        private final IConnectionListener listener;
+
+        public HandlerListener(Handler p0, IConnectionListener p1) { listener = p1; }
+
+        public void onConnectionStatusChanged(int p0) { listener.onConnectionStatusChanged(p0); }
+        public void onWifiPairingNeeded(IWifiPairingHelper p0, int p1) { listener.onWifiPairingNeeded(p0, p1); }
     }
 }

@@ -14,7 +14,7 @@ import com.jaltetor.wsdk.domain.camera.response.CameraHttpResponse;
 public class GpControlHttpCommandSender extends HttpSenderBase {
     public static String TAG;
 
-    public GpControlHttpCommandSender(Context p0, String p1, String p2, IHttpClient p3) { super((Context) null, (String) null); }
+    public GpControlHttpCommandSender(Context p0, String p1, String p2, IHttpClient p3) { super(p0, p1); }
 
     public String encodeBytes(byte[] p0) { return null; }
     public HttpResponse fetchSettings() { return null; }

@@ -10,9 +10,9 @@ import com.jaltetor.wsdk.domain.camera.sender.ICameraCommandSender;
 public abstract class HttpSenderBase implements ICameraCommandSender {
     public String mIpAddress;
 
-    public HttpSenderBase(Context p0, String p1) {}
+    public HttpSenderBase(Context p0, String p1) { mIpAddress = p1; }
 
-    public String getIpAddress() { return null; }
+    public String getIpAddress() { return mIpAddress; }
     public void finish() {}
     public void restartCommandSender() {}
     public CameraCommandResult Process(ICameraCommand p0) { return null; }

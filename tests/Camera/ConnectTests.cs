@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using Android.Content;
+using CameraStandIn;
+using Com.Jaltetor.Wsdk.Domain.Camera;
+using Com.Jaltetor.Wsdk.Domain.Camera.Connect;
+using Com.Jaltetor.Wsdk.Domain.Camera.Connect.Model;
+using Com.Jaltetor.Wsdk.Domain.Camera.Discover.Contract;
+using Xunit;
+
+namespace Tests.Camera {
+
+	// GpConnectionStateEnum, in the order its IntDef names them.
+	static class ConnectionState {
+		public const int Connecting = 1, Connected = 2, Disconnected = 3, ConnectFailed = 4, InvalidParameters = 14;
+	}
+
+	class ConnectionListener : Java.Lang.Object, IConnectionListener {
+		readonly List<int> statuses = new List<int> ();
+		public int [] Statuses { get { lock (statuses) return statuses.ToArray (); } }
+		public void OnConnectionStatusChanged (int p0) { lock (statuses) statuses.Add (p0); }
+		public void OnWifiPairingNeeded (IWifiPairingHelper p0, int p1) {}
+	}
+
+	static class Connected {
+		// Connects to the camera stand-in over Wi-Fi as a caller does, and gives the camera it got.
+		public static JalteTorCamera To (CameraServer server, IDisconnectionMonitor monitor = null)
+		{
+			var config = new GpWifiNetworkConfiguration.Builder ().SetSsid ("CAM-" + server.Port).SetIpAddress (server.Address);
+			if (monitor != null)
+				config.SetDisconnectionMonitor (monitor);
+			new GpCameraConnector (new Context ()).ConnectOnCurrentWifiNetwork (config.Build (), new ConnectionListener ());
+			return CameraCollection.Instance.Get (server.Info ["guid"]);
+		}
+	}
+
+	public class ConnectTests {
+		[Fact]
+		public void ConnectOnCurrentWifiNetworkGivesAConnectedCamera ()
+		{
+			using var server = new CameraServer ();
+			server.Info ["name"] = "Kitchen";
+			server.Status ["cameraBatteryLevel"] = 3;
+			var config = new GpWifiNetworkConfiguration.Builder ().SetSsid ("CAM-1").SetIpAddress (server.Address).Build ();
+			var listener = new ConnectionListener ();
+
+			var response = new GpCameraConnector (new Context ()).ConnectOnCurrentWifiNetwork (config, listener);
+
+			Assert.Equal (new [] { ConnectionState.Connecting, ConnectionState.Connected }, listener.Statuses);
+			var camera = CameraCollection.Instance.Get (server.Info ["guid"]);
+			Assert.NotNull (camera);
+			Assert.Equal ("Kitchen", camera.Name);
+			Assert.Equal (3, camera.CameraBatteryLevel);
+			Assert.Equal (server.Address, camera.IpAddress);
+			Assert.Contains (camera, CameraCollection.Instance.GetConnectedCameras (GpNetworkType.Wifi));
+			Assert.Contains (server.Info ["guid"], response.ToString ());
+			Assert.Contains (server.Requests, r => r == "/camera/info");
+		}
+	}
+}
