@@ -26,7 +26,7 @@ namespace CameraStandIn {
 			new CameraResponse { Status = status, ContentType = type, Body = Encoding.UTF8.GetBytes (body ?? "") };
 	}
 
-	// Routes are matched by path prefix, longest first; partial classes add the routes of each part of the protocol.
+	// Routes are matched by path prefix, longest first (a later route for the same prefix replaces the earlier); partial classes add the routes of each part of the protocol.
 	public partial class CameraServer : IDisposable {
 		readonly HttpListener listener = new HttpListener ();
 		readonly List<(string prefix, Func<CameraRequest, CameraResponse> handler)> routes = new List<(string, Func<CameraRequest, CameraResponse>)> ();
@@ -64,6 +64,7 @@ namespace CameraStandIn {
 		public void On (string pathPrefix, Func<CameraRequest, CameraResponse> handler)
 		{
 			lock (routes) {
+				routes.RemoveAll (r => r.prefix == pathPrefix);
 				routes.Add ((pathPrefix, handler));
 				routes.Sort ((a, b) => b.prefix.Length.CompareTo (a.prefix.Length));
 			}
@@ -86,6 +87,9 @@ namespace CameraStandIn {
 		{
 			try {
 				if (!Answering) {
+					// The listener still sends headers on Abort: promise a body that never comes, so the client sees a broken answer.
+					ctx.Response.StatusCode = 503;
+					ctx.Response.ContentLength64 = 1;
 					ctx.Response.Abort ();
 					return;
 				}

@@ -39,15 +39,16 @@ namespace Tests.Camera {
 
 	public class ConnectTests {
 		[Fact]
-		public void ConnectOnCurrentWifiNetworkGivesAConnectedCamera ()
+		public void ConnectGivesAConnectedCameraInTheCollection ()
 		{
 			using var server = new CameraServer ();
 			server.Info ["name"] = "Kitchen";
 			server.Status ["cameraBatteryLevel"] = 3;
-			var config = new GpWifiNetworkConfiguration.Builder ().SetSsid ("CAM-1").SetIpAddress (server.Address).Build ();
+			var request = new GpConnectionRequest (new Context (), Java.Util.EnumSet.Of (GpNetworkType.Wifi), null);
+			request.SetWifi (new GpWifiNetworkConfiguration.Builder ().SetSsid ("CAM-1").SetIpAddress (server.Address).Build (), false, null);
 			var listener = new ConnectionListener ();
 
-			var response = new GpCameraConnector (new Context ()).ConnectOnCurrentWifiNetwork (config, listener);
+			var response = new GpCameraConnector (new Context ()).Connect (request, listener);
 
 			Assert.Equal (new [] { ConnectionState.Connecting, ConnectionState.Connected }, listener.Statuses);
 			var camera = CameraCollection.Instance.Get (server.Info ["guid"]);
@@ -57,7 +58,51 @@ namespace Tests.Camera {
 			Assert.Equal (server.Address, camera.IpAddress);
 			Assert.Contains (camera, CameraCollection.Instance.GetConnectedCameras (GpNetworkType.Wifi));
 			Assert.Contains (server.Info ["guid"], response.ToString ());
-			Assert.Contains (server.Requests, r => r == "/camera/info");
+		}
+
+		[Fact]
+		public void ACameraThatDoesNotAnswerGivesAFailedConnect ()
+		{
+			using var server = new CameraServer { Answering = false };
+			var listener = new ConnectionListener ();
+
+			var response = new GpCameraConnector (new Context ()).ConnectOnCurrentWifiNetwork (
+				new GpWifiNetworkConfiguration.Builder ().SetIpAddress (server.Address).Build (), listener);
+
+			Assert.Equal (new [] { ConnectionState.Connecting, ConnectionState.ConnectFailed }, listener.Statuses);
+			Assert.Null (CameraCollection.Instance.Get (server.Info ["guid"]));
+			Assert.DoesNotContain (server.Info ["guid"], response.ToString ());
+		}
+
+		[Fact]
+		public void WithoutACameraAddressTheRequestIsInvalid ()
+		{
+			var listener = new ConnectionListener ();
+
+			new GpCameraConnector (new Context ()).ConnectOnCurrentWifiNetwork (listener);
+
+			Assert.Equal (new [] { ConnectionState.InvalidParameters }, listener.Statuses);
+		}
+
+		[Fact]
+		public void CancelConnectStopsAConnectInProgress ()
+		{
+			using var server = new CameraServer ();
+			using var answer = new ManualResetEventSlim ();
+			server.On ("/camera/info", r => { answer.Wait (5000); return CameraResponse.Text (200, "guid=" + server.Info ["guid"] + "\n"); });
+			var request = new GpConnectionRequest (new Context (), Java.Util.EnumSet.Of (GpNetworkType.Wifi), null);
+			request.SetWifi (new GpWifiNetworkConfiguration.Builder ().SetIpAddress (server.Address).Build (), false, null);
+			var connector = new GpCameraConnector (new Context ());
+			var listener = new ConnectionListener ();
+
+			var connecting = Task.Run (() => connector.Connect (request, listener));
+			Assert.True (SpinWait.SpinUntil (() => server.Requests.Contains ("/camera/info"), 3000));
+			connector.CancelConnect (request, new ConnectionListener ());
+
+			Assert.True (connecting.Wait (2000), "the connect still runs after the cancel");
+			answer.Set ();
+			Assert.Equal (new [] { ConnectionState.Connecting, ConnectionState.Disconnected }, listener.Statuses);
+			Assert.Null (CameraCollection.Instance.Get (server.Info ["guid"]));
 		}
 	}
 }

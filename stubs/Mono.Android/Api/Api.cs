@@ -373,6 +373,12 @@ namespace Java.Util {
 	public class EnumSet : Java.Lang.Object, IEnumerable {
 		protected EnumSet (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		public static EnumSet Of (Java.Lang.Object e)
+		{
+			IntPtr k = JNIEnv.FindClass ("java/util/EnumSet");
+			return Java.Lang.Object.GetObject<EnumSet> (JNIEnv.CallStaticObjectMethod (k, JNIEnv.GetStaticMethodID (k, "of", "(Ljava/lang/Enum;)Ljava/util/EnumSet;"), new JValue (e)), JniHandleOwnership.TransferLocalRef);
+		}
+
 		public int Count => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/util/Collection"), "size", "()I"));
 
 		public unsafe bool Contains (Java.Lang.Object o)
