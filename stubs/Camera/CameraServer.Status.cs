@@ -11,8 +11,9 @@ namespace CameraStandIn {
 		// The camera's identity (guid, name, model, modelString, version, serialNumber, wifiMacAddress, ssid, capabilities, ...).
 		public readonly ConcurrentDictionary<string, string> Info = new ConcurrentDictionary<string, string> ();
 
-		// The settings catalogue the camera hands out at GET /camera/definition; none when null.
-		public volatile string Definition;
+		// The settings catalogue the camera hands out at GET /camera/definition and /camera/blacklists
+		// (the text format LegacySettingParser reads); none when null.
+		public volatile string Definition, Blacklists;
 
 		partial void AddStatusRoutes ()
 		{
@@ -23,6 +24,9 @@ namespace CameraStandIn {
 			On ("/camera/definition", _ => Definition == null
 				? CameraResponse.Text (404, "no definition", "text/plain")
 				: CameraResponse.Text (200, Definition, "text/plain"));
+			On ("/camera/blacklists", _ => Blacklists == null
+				? CameraResponse.Text (404, "no blacklists", "text/plain")
+				: CameraResponse.Text (200, Blacklists, "text/plain"));
 		}
 
 		static CameraResponse Lines<T> (IEnumerable<KeyValuePair<string, T>> values)

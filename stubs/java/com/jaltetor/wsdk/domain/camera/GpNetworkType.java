@@ -5,5 +5,5 @@ package com.jaltetor.wsdk.domain.camera;
 public enum GpNetworkType {
     BLE, UNKNOWN, WIFI;
 
-    public int getValue() { return 0; }
+    public int getValue() { return ordinal(); }
 }

@@ -7,12 +7,12 @@ import android.content.IntentFilter;
 
 public interface IDisconnectionMonitor {
     IDisconnectionMonitor EMPTY = new IDisconnectionMonitor() {
-        public IntentFilter createIntentFilterForResult() { return null; }
+        public IntentFilter createIntentFilterForResult() { return new IntentFilter(); }
         public void disconnect() {}
         public void reconnect() {}
         public void start() {}
         public void stop() {}
-        public IDisconnectionMonitor.GpNetworkInfo unpackBroadcast(Intent p0) { return null; }
+        public IDisconnectionMonitor.GpNetworkInfo unpackBroadcast(Intent p0) { return new IDisconnectionMonitor.GpNetworkInfo(GpNetworkType.UNKNOWN, false, null); }
     };
 
     IntentFilter createIntentFilterForResult();
@@ -28,7 +28,12 @@ public interface IDisconnectionMonitor {
         public GpNetworkType NetworkType;
         public int StatusCode;
 
-        public GpNetworkInfo(GpNetworkType p0, boolean p1, String p2) {}
-        public GpNetworkInfo(GpNetworkType p0, boolean p1, int p2, String p3) {}
+        public GpNetworkInfo(GpNetworkType p0, boolean p1, String p2) { this(p0, p1, 0, p2); }
+        public GpNetworkInfo(GpNetworkType p0, boolean p1, int p2, String p3) {
+            NetworkType = p0;
+            Connected = p1;
+            StatusCode = p2;
+            NetworkIdentifier = p3;
+        }
     }
 }

@@ -21,10 +21,17 @@ import com.jaltetor.wsdk.domain.camera.setting.ISettingObserver;
 import com.jaltetor.wsdk.domain.camera.setting.ISettingSelectionChangedListener;
 import com.jaltetor.wsdk.domain.camera.setting.model.GpCommand;
 import com.jaltetor.wsdk.domain.camera.setting.model.JalteTorSetting;
+import com.jaltetor.wsdk.domain.camera.setting.model.SettingBlackList;
 import com.jaltetor.wsdk.domain.camera.setting.model.SettingOption;
 import com.jaltetor.wsdk.domain.camera.status.GpRadioInfo;
 import com.jaltetor.wsdk.domain.camera.status.IRadioInfoState;
 import com.jaltetor.wsdk.domain.camera.status.StatusUpdaterManager;
+import com.jaltetor.wsdk.domain.camera.network.wifi.LegacySettingParser;
+import com.jaltetor.wsdk.domain.camera.setting.model.WidgetType;
+import com.jaltetor.wsdk.domain.camera.setting.parser.ISettingFactory;
+import java.io.ByteArrayInputStream;
+import java.io.InputStream;
+import java.nio.charset.StandardCharsets;
 import java.util.ArrayList;
 import java.util.Collection;
 import java.util.Date;
@@ -44,6 +51,7 @@ import java.util.concurrent.CopyOnWriteArrayList;
 //   GET /camera/status    status values: the names of this class's status properties (cameraBatteryLevel, sdFull,
 //                         mode = CameraModes ordinal, shutterOn, photosOnCard, ...), each an int
 //   GET /camera/settings  setting values: CameraSettingEnum id = selected value
+// and its settings catalogue from GET /camera/definition and GET /camera/blacklists (LegacySettingParser's format).
 public class JalteTorCamera extends SafeStateObservable implements ICameraCommandSender, IRadioInfoState {
     public static String TAG = "JalteTorCamera";
 
@@ -51,12 +59,12 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
     private final Map senders;
     private final String ipAddress;
     private final Map info = new HashMap();
-    private final Map status = new HashMap();
-    private final Map settings = new HashMap();
+    final Map status = new HashMap();
+    final Map settings = new HashMap();
     private final Map settingModels = new LinkedHashMap();
     private final Map commandModels = new LinkedHashMap();
-    private final List sections = new ArrayList();
-    private final List blackLists = new ArrayList();
+    final Map sections = new LinkedHashMap();
+    final List blackLists = new ArrayList();
     private final List observers = new CopyOnWriteArrayList();
     private final List settingObservers = new CopyOnWriteArrayList();
     private final Map updaters = new HashMap();
@@ -73,6 +81,7 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
             if (!read("/camera/info", info, false)) throw new GpCameraConnector.CameraNotInitializedException("camera at " + ipAddress + " gave no info");
             read("/camera/status", status, true);
             read("/camera/settings", settings, true);
+            loadCatalogue();
         }
         if (info.get("guid") == null) info.put("guid", UUID.randomUUID().toString());
         statusUpdater = new StatusUpdaterManager(this, EnumSet.copyOf(senders.isEmpty() ? EnumSet.of(GpNetworkType.UNKNOWN) : senders.keySet()), monitor);
@@ -95,6 +104,35 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
         }
         return true;
     }
+
+    private void loadCatalogue() {
+        Pair definition = SingleConnectionHttpClient.Instance.sendGETHttpResponse("http://" + ipAddress + "/camera/definition", SingleConnectionHttpClient.DEFAULT_TIMEOUT);
+        if (!Integer.valueOf(200).equals(definition.first) || definition.second == null) return;
+        Pair lists = SingleConnectionHttpClient.Instance.sendGETHttpResponse("http://" + ipAddress + "/camera/blacklists", SingleConnectionHttpClient.DEFAULT_TIMEOUT);
+        LegacySettingParser parser = new LegacySettingParser(context, getModel(), getCameraVersionObj());
+        Map parsed = parser.parseSettingSections(text((String) definition.second), Integer.valueOf(200).equals(lists.first) ? text((String) lists.second) : null, new ISettingFactory() {
+            public GpCommand createCommand(String key, String label, WidgetType type) {
+                GpCommand c = new GpCommand(key, label);
+                commandModels.put(key, c);
+                return c;
+            }
+            public Object createOption(Object setting, int value, String label) { return null; }
+            public Object createSetting(String key, String label, String type) { return null; }
+            public Object createSettingCategory(String id, String label) { return null; }
+            public void setDisplayName(Object o, String name) {}
+            public void setType(Object o, String type) {}
+        });
+        sections.putAll(parsed);
+        blackLists.addAll(parser.getBlackLists());
+        for (Object s : parser.getSettingFlatList(parsed)) {
+            JalteTorSetting setting = (JalteTorSetting) s;
+            settingModels.put(setting.getKey(), setting);
+            if (settings.containsKey(setting.getKey())) setting.setSelectedValue((Integer) settings.get(setting.getKey()));
+        }
+        syncBlacklists();
+    }
+
+    private static InputStream text(String s) { return s == null ? null : new ByteArrayInputStream(s.getBytes(StandardCharsets.UTF_8)); }
 
     // --- state helpers ---
     private synchronized int st(String key) { Object v = status.get(key); return v == null ? 0 : (Integer) v; }
@@ -146,7 +184,7 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
     public boolean updateBlacklistsWithStatusChange(String p0, int p1) {
         boolean any = false;
         for (Object o : blackLists)
-            if (((com.jaltetor.wsdk.domain.camera.setting.model.SettingBlackList) o).getStatusConditions().containsKey(p0)) any = true;
+            if (((SettingBlackList) o).getStatusConditions().containsKey(p0)) any = true;
         if (any) syncBlacklists();
         return any;
     }
@@ -181,12 +219,14 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
         return true;
     }
 
+    // A value outside the setting's options is refused.
     private boolean applySetting(String key, int value) {
+        JalteTorSetting s = findSetting(key);
+        if (s != null && s.getOptions().size() > 0 && s.findOption(value) == null) return false;
         synchronized (this) {
             Object old = settings.put(key, value);
             if (old != null && (Integer) old == value) return false;
         }
-        JalteTorSetting s = findSetting(key);
         SettingOption option = null;
         if (s != null) {
             s.setSelectedValue(value);
@@ -206,7 +246,8 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
         for (Object o : settingModels.values()) {
             JalteTorSetting s = (JalteTorSetting) o;
             List before = new ArrayList(s.getOptionBlackList());
-            for (Object b : blackLists) ((com.jaltetor.wsdk.domain.camera.setting.model.SettingBlackList) b).syncBlackLists(s, values, statuses);
+            s.getOptionBlackList().clear();
+            for (Object b : blackLists) ((SettingBlackList) b).syncBlackLists(s, values, statuses);
             if (!before.equals(s.getOptionBlackList()))
                 for (Object ob : settingObservers) ((ISettingObserver) ob).onSettingOptionsChanged(s.getKey(), s.getOptions());
         }
@@ -252,7 +293,7 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
     public String getGuid() { return inf("guid"); }
     public boolean hasBlacklistsForStatusChange() {
         for (Object o : blackLists)
-            if (!((com.jaltetor.wsdk.domain.camera.setting.model.SettingBlackList) o).getStatusConditions().isEmpty()) return true;
+            if (!((SettingBlackList) o).getStatusConditions().isEmpty()) return true;
         return false;
     }
     public boolean hasDefaultWifiPassword() { return "1".equals(inf("defaultWifiPassword")); }
@@ -345,7 +386,7 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
     public int getSecondaryCameraStoredPhotoCount() { return st("secondaryCameraStoredPhotoCount"); }
     public int getSecondaryCameraStoredVideoCount() { return st("secondaryCameraStoredVideoCount"); }
     public GpSettingGateway getSettingGateway() { return null; }
-    public Collection getSettingsSections() { return new ArrayList(sections); }
+    public Collection getSettingsSections() { return new ArrayList(sections.keySet()); }
     public GpSetupGateway getSetupGateway() { return null; }
     public boolean isShutterOn() { return flag("shutterOn"); }
     public void setShutterOn(boolean p0) { put("shutterOn", p0 ? 1 : 0); }

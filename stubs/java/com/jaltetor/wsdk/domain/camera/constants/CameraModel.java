@@ -19,6 +19,6 @@ public class CameraModel {
 
     public CameraModel() {}
 
-    public static boolean isHero3(int p0) { return false; }
-    public static boolean isHero5(int p0) { return false; }
+    public static boolean isHero3(int p0) { return p0 == HERO_3_BLACKS || p0 == HERO_3_PLUS_BAWA || p0 == HERO_3_PLUS_ULUWATU || p0 == HERO_3_SHORES || p0 == HERO_3_TODOS; }
+    public static boolean isHero5(int p0) { return p0 == HERO_5_MARGARET_RIVER || p0 == HERO_5_STREAKY; }
 }

@@ -106,7 +106,17 @@ public class CameraSettingEnum {
 
     public CameraSettingEnum() {}
 
-    public static String toEnum(String p0) { return null; }
+    // The constant a text stands for: the text itself when it is one of the values, the value when it is one of the names; else null.
+    public static String toEnum(String p0) {
+        if (p0 == null) return null;
+        try {
+            for (java.lang.reflect.Field f : CameraSettingEnum.class.getFields())
+                if (f.getType() == String.class && (p0.equals(f.get(null)) || p0.equals(f.getName()))) return (String) f.get(null);
+        } catch (IllegalAccessException e) {
+            throw new IllegalStateException(e);
+        }
+        return null;
+    }
 
     public @interface Value {
     }

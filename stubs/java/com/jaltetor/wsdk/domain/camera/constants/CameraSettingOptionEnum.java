@@ -551,7 +551,8 @@ public class CameraSettingOptionEnum {
 
     public CameraSettingOptionEnum() {}
 
-    public static String createKey(String p0, int p1) { return null; }
+    // An option's key: "<setting id>_<option value>", the form of the constants above.
+    public static String createKey(String p0, int p1) { return p0 + "_" + p1; }
 
     public @interface Value {
     }

@@ -7,8 +7,8 @@ import java.util.EnumSet;
 
 public interface IRadioInfoState {
     IRadioInfoState EMPTY = new IRadioInfoState() {
-        public EnumSet getSupportedRadios() { return null; }
-        public GpRadioInfo getRadioInfo(GpNetworkType p0) { return null; }
+        public EnumSet getSupportedRadios() { return EnumSet.noneOf(GpNetworkType.class); }
+        public GpRadioInfo getRadioInfo(GpNetworkType p0) { return new GpRadioInfo(p0); }
         public boolean setRadioEnabled(GpNetworkType p0, boolean p1) { return false; }
     };
 

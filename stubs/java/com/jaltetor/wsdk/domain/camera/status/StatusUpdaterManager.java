@@ -18,8 +18,6 @@ import java.util.Map;
 // disconnection monitor hears disconnect() and the camera's observers hear CameraPower; when it answers again, reconnect().
 public class StatusUpdaterManager implements IRadioInfoState {
     public static String TAG = "StatusUpdaterManager";
-    // CameraStatusEnum: the one status set the updaters know.
-    private static final int STANDARD = 0;
 
     private final JalteTorCamera camera;
     private final EnumSet radios;
@@ -83,7 +81,10 @@ public class StatusUpdaterManager implements IRadioInfoState {
         return true;
     }
 
-    public boolean supportsStatus(int p0) { return p0 == STANDARD && (radios.contains(GpNetworkType.WIFI) || radios.contains(GpNetworkType.BLE)); }
+    public boolean supportsStatus(int p0) {
+        return radios.contains(GpNetworkType.WIFI) && SupportedStatusProvider.createGpControlHttpSupportedStatus().indexOfKey(p0) >= 0
+            || radios.contains(GpNetworkType.BLE) && SupportedStatusProvider.createBleSupportedStatus().indexOfKey(p0) >= 0;
+    }
 
     private void poll() {
         Pair a = SingleConnectionHttpClient.Instance.sendGETHttpResponse("http://" + camera.getIpAddress() + "/camera/status", SingleConnectionHttpClient.DEFAULT_TIMEOUT);

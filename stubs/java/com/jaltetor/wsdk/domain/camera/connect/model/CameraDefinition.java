@@ -2,32 +2,74 @@
 
 package com.jaltetor.wsdk.domain.camera.connect.model;
 
+import com.jaltetor.wsdk.domain.camera.CameraCapability;
 import com.jaltetor.wsdk.domain.camera.GpNetworkType;
 import com.jaltetor.wsdk.domain.camera.GpVersion;
 import com.jaltetor.wsdk.domain.camera.ICameraModeMapper;
 import com.jaltetor.wsdk.domain.camera.operation.setup.model.CameraHardwareInfo;
+import com.jaltetor.wsdk.internal.GpConfiguration;
+import java.util.Collection;
 import java.util.EnumSet;
+import java.util.HashMap;
+import java.util.HashSet;
 import java.util.Map;
 import java.util.Set;
 
+// What a camera is: its hardware info, command map (command key -> how it is sent), the commands each radio
+// carries (GpNetworkType -> command keys), capabilities, mode mapper, preview buffering threshold and legacy settings.
 public class CameraDefinition {
-    public static CameraDefinition EMPTY;
+    public static CameraDefinition EMPTY = new CameraDefinition(null, new HashMap(), new HashMap(), EnumSet.noneOf(CameraCapability.class), null, 0);
 
-    public CameraDefinition(CameraHardwareInfo p0, Map p1, Map p2, EnumSet p3, ICameraModeMapper p4, long p5) {}
-    public CameraDefinition(CameraHardwareInfo p0, Map p1, Map p2, EnumSet p3, ICameraModeMapper p4, long p5, Map p6) {}
+    private final CameraHardwareInfo info;
+    private final Map commands;
+    private final Map radioCommands;
+    private final EnumSet capabilities;
+    private final ICameraModeMapper modeMapper;
+    private final long bufferingThreshold;
+    private final Map legacySettings;
 
-    public long getBufferingThreshold() { return 0; }
-    public String getCameraFirmwareVersion() { return null; }
-    public String getCameraGuid() { return null; }
-    public CameraHardwareInfo getCameraInfo() { return null; }
-    public ICameraModeMapper getCameraModeMapper() { return null; }
-    public EnumSet getCapabilities() { return null; }
-    public Map getCommandMap() { return null; }
-    public Map getLegacySettingMap() { return null; }
-    public EnumSet getSupportedRadios() { return null; }
-    public Set getSupportedCommands(GpNetworkType p0) { return null; }
-    public static CameraDefinition.VersionParseResult parseCameraVersion(String p0) { return null; }
-    public boolean supportsWifiAsyncStatusUpdates() { return false; }
+    public CameraDefinition(CameraHardwareInfo p0, Map p1, Map p2, EnumSet p3, ICameraModeMapper p4, long p5) { this(p0, p1, p2, p3, p4, p5, new HashMap()); }
+    public CameraDefinition(CameraHardwareInfo p0, Map p1, Map p2, EnumSet p3, ICameraModeMapper p4, long p5, Map p6) {
+        info = p0;
+        commands = p1 != null ? p1 : new HashMap();
+        radioCommands = p2 != null ? p2 : new HashMap();
+        capabilities = p3 != null ? p3 : EnumSet.noneOf(CameraCapability.class);
+        modeMapper = p4;
+        bufferingThreshold = p5;
+        legacySettings = p6 != null ? p6 : new HashMap();
+    }
+
+    public long getBufferingThreshold() { return bufferingThreshold; }
+    public String getCameraFirmwareVersion() { return info != null ? info.getFirmwareVersion() : null; }
+    public String getCameraGuid() { return info != null ? info.getSerial() : null; }
+    public CameraHardwareInfo getCameraInfo() { return info; }
+    public ICameraModeMapper getCameraModeMapper() { return modeMapper; }
+    public EnumSet getCapabilities() { return capabilities; }
+    public Map getCommandMap() { return commands; }
+    public Map getLegacySettingMap() { return legacySettings; }
+    public EnumSet getSupportedRadios() {
+        EnumSet r = EnumSet.noneOf(GpNetworkType.class);
+        r.addAll(radioCommands.keySet());
+        return r;
+    }
+    public Set getSupportedCommands(GpNetworkType p0) {
+        Object c = radioCommands.get(p0);
+        return c != null ? new HashSet((Collection) c) : new HashSet();
+    }
+
+    // "<model>.<version>" as a camera names its firmware: "HD4.02.05" gives model "HD4" and version "02.05".
+    public static CameraDefinition.VersionParseResult parseCameraVersion(String p0) {
+        VersionParseResult r = new VersionParseResult();
+        if (p0 == null || p0.trim().isEmpty()) return r;
+        String v = p0.trim();
+        int dot = v.indexOf('.');
+        r.modelString = dot < 0 ? v : v.substring(0, dot);
+        r.gpVersion = dot < 0 ? null : new GpVersion(v.substring(dot + 1));
+        return r;
+    }
+
+    // Taken to come with the HLS capability, or whenever the SDK is told to use them.
+    public boolean supportsWifiAsyncStatusUpdates() { return GpConfiguration.getInstance().alwaysUseHttpAsyncStatusUpdater() || capabilities.contains(CameraCapability.HAS_HLS); }
 
     public static class VersionParseResult {
         public GpVersion gpVersion;

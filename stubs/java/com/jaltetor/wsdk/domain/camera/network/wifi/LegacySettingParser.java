@@ -4,23 +4,181 @@ package com.jaltetor.wsdk.domain.camera.network.wifi;
 
 import android.content.Context;
 import com.jaltetor.wsdk.domain.camera.GpVersion;
+import com.jaltetor.wsdk.domain.camera.setting.model.GpCommand;
+import com.jaltetor.wsdk.domain.camera.setting.model.JalteTorSetting;
+import com.jaltetor.wsdk.domain.camera.setting.model.SettingBlackList;
+import com.jaltetor.wsdk.domain.camera.setting.model.SettingOption;
+import com.jaltetor.wsdk.domain.camera.setting.model.SettingSection;
+import com.jaltetor.wsdk.domain.camera.setting.model.WidgetType;
 import com.jaltetor.wsdk.domain.camera.setting.parser.ISettingFactory;
+import java.io.BufferedReader;
+import java.io.IOException;
 import java.io.InputStream;
+import java.io.InputStreamReader;
+import java.lang.reflect.Field;
+import java.nio.charset.StandardCharsets;
 import java.util.ArrayList;
+import java.util.Arrays;
+import java.util.Comparator;
+import java.util.LinkedHashMap;
 import java.util.List;
 import java.util.Map;
 
+// Reads a settings catalogue in the stand-in's own text format, one entry a line (blank lines and "#" lines skipped,
+// a label is the rest of its line):
+//   settings definition (first stream)        blacklists (second stream, may be absent)
+//     section <id> <label>                      blacklist
+//     setting <key> <widget> <value> <label>    when setting <key> <value>
+//     option <value> <label>                    when status <key> <value>
+//     command <key> <widget> <label>            block <setting key> <value>[,<value>...]
+// An option belongs to the setting above it, a setting or command to the section above it; lines that do not fit are left out.
 public class LegacySettingParser {
-    public static String TAG;
+    public static String TAG = "LegacySettingParser";
 
-    public LegacySettingParser(Context p0, int p1, GpVersion p2) {}
+    private final Context context;
+    private final int model;
+    private final GpVersion version;
+    private Map sections = new LinkedHashMap();
+    private ArrayList blackLists = new ArrayList();
 
-    public ArrayList getBlackLists() { return null; }
-    public Map getSettingSections() { return null; }
-    public static Map buildLabelLookup() { return null; }
-    public List getSettingFlatList(Map p0) { return null; }
-    public void initializeVisibility(Map p0) {}
-    public Map parseSettingSections(InputStream p0, InputStream p1, ISettingFactory p2) { return null; }
+    public LegacySettingParser(Context p0, int p1, GpVersion p2) {
+        context = p0;
+        model = p1;
+        version = p2;
+    }
+
+    public ArrayList getBlackLists() { return blackLists; }
+    public Map getSettingSections() { return sections; }
+
+    // Each legacy setting key (CameraSettingKeys) with the number of its label, in the keys' name order.
+    public static Map buildLabelLookup() {
+        Field[] fields = CameraSettingKeys.class.getFields();
+        Arrays.sort(fields, Comparator.comparing(Field::getName));
+        Map r = new LinkedHashMap();
+        try {
+            for (Field f : fields) r.put((String) f.get(null), r.size() + 1);
+        } catch (IllegalAccessException e) {
+            throw new IllegalStateException(e);
+        }
+        return r;
+    }
+
+    public List getSettingFlatList(Map p0) {
+        List r = new ArrayList();
+        for (Object settings : p0.values()) r.addAll((List) settings);
+        return r;
+    }
+
+    public void initializeVisibility(Map p0) {
+        for (Object s : getSettingFlatList(p0)) {
+            JalteTorSetting setting = (JalteTorSetting) s;
+            for (Object b : blackLists) ((SettingBlackList) b).syncBlackLists(setting, new LinkedHashMap(), new LinkedHashMap());
+            setting.checkVisibility();
+        }
+    }
+
+    public Map parseSettingSections(InputStream p0, InputStream p1, ISettingFactory p2) {
+        Map result = new LinkedHashMap();
+        SettingSection section = null;
+        JalteTorSetting setting = null;
+        Object made = null;
+        for (String[] l : lines(p0, 3)) {
+            switch (l[0]) {
+                case "section":
+                    if (l.length < 2) continue;
+                    section = new SettingSection(l[1], l.length > 2 ? l[2] : l[1]);
+                    result.put(section, new ArrayList());
+                    if (p2 != null) p2.createSettingCategory(section.getId(), section.getLabel());
+                    setting = null;
+                    break;
+                case "setting": {
+                    String[] s = split(l, 5);
+                    if (section == null || s.length < 4) continue;
+                    int value;
+                    try {
+                        value = Integer.parseInt(s[3]);
+                    } catch (NumberFormatException e) {
+                        continue;
+                    }
+                    String label = s.length > 4 ? s[4] : s[1];
+                    setting = new JalteTorSetting(s[1], label, s[2], value);
+                    section.addSettingKey(s[1]);
+                    ((List) result.get(section)).add(setting);
+                    if (p2 != null) {
+                        made = p2.createSetting(s[1], label, s[2]);
+                        p2.setDisplayName(made, label);
+                        p2.setType(made, s[2]);
+                    }
+                    break;
+                }
+                case "option": {
+                    if (setting == null || l.length < 2) continue;
+                    String[] s = split(l, 3);
+                    try {
+                        int value = Integer.parseInt(s[1]);
+                        String label = s.length > 2 ? s[2] : s[1];
+                        setting.addOption(new SettingOption(setting.getKey(), value, label));
+                        if (p2 != null) p2.createOption(made, value, label);
+                    } catch (NumberFormatException e) {
+                        // an option without a number is left out
+                    }
+                    break;
+                }
+                case "command": {
+                    String[] s = split(l, 4);
+                    if (section == null || s.length < 3) continue;
+                    String label = s.length > 3 ? s[3] : s[1];
+                    GpCommand c = p2 != null ? p2.createCommand(s[1], label, WidgetType.valueOfName(s[2])) : null;
+                    section.addCommandKey(c != null ? c.getKey() : s[1]);
+                    setting = null;
+                    break;
+                }
+                default:
+                    break;
+            }
+        }
+        ArrayList lists = new ArrayList();
+        SettingBlackList b = null;
+        for (String[] l : lines(p1, 4)) {
+            if (l[0].equals("blacklist")) lists.add(b = new SettingBlackList());
+            else if (b == null || l.length < 3) continue;
+            else if (l[0].equals("when") && l.length > 3) {
+                try {
+                    int v = Integer.parseInt(l[3]);
+                    if (l[1].equals("setting")) b.addSettingCondition(l[2], v);
+                    else if (l[1].equals("status")) b.addStatusCondition(l[2], v);
+                } catch (NumberFormatException e) {
+                    // a condition without a number is left out
+                }
+            } else if (l[0].equals("block")) {
+                for (String v : l[2].split(","))
+                    try {
+                        b.addAffected(l[1], Integer.parseInt(v.trim()));
+                    } catch (NumberFormatException e) {
+                        // a value that is not a number is left out
+                    }
+            }
+        }
+        sections = result;
+        blackLists = lists;
+        return result;
+    }
+
+    private static String[] split(String[] line, int parts) { return String.join(" ", line).split("\\s+", parts); }
+
+    private static List<String[]> lines(InputStream in, int parts) {
+        List<String[]> r = new ArrayList<>();
+        if (in == null) return r;
+        try (BufferedReader reader = new BufferedReader(new InputStreamReader(in, StandardCharsets.UTF_8))) {
+            for (String line; (line = reader.readLine()) != null; ) {
+                line = line.trim();
+                if (!line.isEmpty() && !line.startsWith("#")) r.add(line.split("\\s+", parts));
+            }
+        } catch (IOException e) {
+            // what was read stays
+        }
+        return r;
+    }
 
     public static class CameraSettingKeys {
         public static final String SETTING_ID_BEEPING_SOUND = "CAMERA_BEEPING_SOUND_ID";

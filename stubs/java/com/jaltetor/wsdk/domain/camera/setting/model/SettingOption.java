@@ -2,5 +2,17 @@
 
 package com.jaltetor.wsdk.domain.camera.setting.model;
 
+// One value a setting can take, with its label.
 public class SettingOption {
+    final String settingKey;
+    final int value;
+    final String label;
+
+    public SettingOption(String settingKey, int value, String label) {
+        this.settingKey = settingKey;
+        this.value = value;
+        this.label = label;
+    }
+
+    public String toString() { return label; }
 }
