@@ -15,10 +15,16 @@ namespace CameraStandIn {
 		// (the text format LegacySettingParser reads); none when null.
 		public volatile string Definition, Blacklists;
 
+		// The code the camera wants before it pairs ("pairing=1" in its info); none when null.
+		public volatile string PairingCode;
+
 		partial void AddStatusRoutes ()
 		{
 			Info ["guid"] = Guid.NewGuid ().ToString ();
-			On ("/camera/info", _ => Lines (Info));
+			On ("/camera/info", _ => PairingCode == null ? Lines (Info) : Lines (Info.Append (new KeyValuePair<string, string> ("pairing", "1"))));
+			On ("/camera/pair", r => r.Query.TryGetValue ("code", out var code) && code == PairingCode
+				? CameraResponse.Text (200, "paired", "text/plain")
+				: CameraResponse.Text (403, "wrong code", "text/plain"));
 			On ("/camera/status", _ => Lines (Status));
 			On ("/camera/settings", _ => Lines (Settings));
 			On ("/camera/definition", _ => Definition == null

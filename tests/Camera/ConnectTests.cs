@@ -15,14 +15,27 @@ namespace Tests.Camera {
 
 	// GpConnectionStateEnum, in the order its IntDef names them.
 	static class ConnectionState {
-		public const int Connecting = 1, Connected = 2, Disconnected = 3, ConnectFailed = 4, InvalidParameters = 14;
+		public const int Connecting = 1, Connected = 2, Disconnected = 3, ConnectFailed = 4, WifiPairingError = 7, WifiPairingWrongPin = 8, InvalidParameters = 14;
 	}
 
 	class ConnectionListener : Java.Lang.Object, IConnectionListener {
 		readonly List<int> statuses = new List<int> ();
+		readonly Queue<string> codes;
+		public readonly List<int> PairingAttemptsLeft = new List<int> ();
+
+		// Answers each pairing request with the next code; cancels the pairing when none is left.
+		public ConnectionListener (params string [] codes) { this.codes = new Queue<string> (codes); }
+
 		public int [] Statuses { get { lock (statuses) return statuses.ToArray (); } }
 		public void OnConnectionStatusChanged (int p0) { lock (statuses) statuses.Add (p0); }
-		public void OnWifiPairingNeeded (IWifiPairingHelper p0, int p1) {}
+		public void OnWifiPairingNeeded (IWifiPairingHelper p0, int p1)
+		{
+			PairingAttemptsLeft.Add (p1);
+			if (codes.Count > 0)
+				p0.EnterPairingCode (codes.Dequeue ());
+			else
+				p0.CancelPair ();
+		}
 	}
 
 	static class Connected {
@@ -103,6 +116,24 @@ namespace Tests.Camera {
 			answer.Set ();
 			Assert.Equal (new [] { ConnectionState.Connecting, ConnectionState.Disconnected }, listener.Statuses);
 			Assert.Null (CameraCollection.Instance.Get (server.Info ["guid"]));
+		}
+
+		[Theory]
+		[InlineData (new [] { "1234" }, new [] { 3 }, new [] { ConnectionState.Connecting, ConnectionState.Connected })]
+		[InlineData (new [] { "0000", "1234" }, new [] { 3, 2 }, new [] { ConnectionState.Connecting, ConnectionState.WifiPairingWrongPin, ConnectionState.Connected })]
+		[InlineData (new [] { "0000", "1111", "2222" }, new [] { 3, 2, 1 }, new [] { ConnectionState.Connecting, ConnectionState.WifiPairingWrongPin, ConnectionState.WifiPairingWrongPin, ConnectionState.WifiPairingWrongPin })]
+		[InlineData (new string [0], new [] { 3 }, new [] { ConnectionState.Connecting, ConnectionState.WifiPairingError })]
+		public void ACameraThatWantsPairingConnectsOnlyWithItsCode (string [] codes, int [] attemptsLeft, int [] statuses)
+		{
+			using var server = new CameraServer { PairingCode = "1234" };
+			var listener = new ConnectionListener (codes);
+
+			new GpCameraConnector (new Context ()).ConnectOnCurrentWifiNetwork (
+				new GpWifiNetworkConfiguration.Builder ().SetIpAddress (server.Address).Build (), listener);
+
+			Assert.Equal (attemptsLeft, listener.PairingAttemptsLeft);
+			Assert.Equal (statuses, listener.Statuses);
+			Assert.Equal (statuses.Last () == ConnectionState.Connected, CameraCollection.Instance.Get (server.Info ["guid"]) != null);
 		}
 	}
 }

@@ -10,8 +10,11 @@ import com.jaltetor.wsdk.domain.camera.connect.ConnectionSettings;
 import com.jaltetor.wsdk.domain.camera.discover.GpScanRecord;
 import com.jaltetor.wsdk.domain.camera.discover.contract.IConnectable;
 import com.jaltetor.wsdk.domain.camera.discover.contract.IConnectionListener;
+import com.jaltetor.wsdk.domain.camera.discover.contract.IWifiPairingHelper;
 import com.jaltetor.wsdk.domain.camera.network.wifi.GpControlHttpCommandSender;
 import com.jaltetor.wsdk.domain.contract.ICameraNetworkMonitor;
+import java.net.URLEncoder;
+import java.nio.charset.StandardCharsets;
 import java.util.ArrayList;
 import java.util.EnumSet;
 import java.util.List;
@@ -23,6 +26,9 @@ public class GpConnectionRequest {
     private static final int CONNECT_FAILED = 4;
     private static final int DISCONNECTED = 3;
     private static final int INVALID_PARAMETERS = 14;
+    private static final int WIFI_PAIRING_ERROR = 7;
+    private static final int WIFI_PAIRING_WRONG_PIN = 8;
+    private static final int PAIRING_ATTEMPTS = 3;
 
     private final Context context;
     private EnumSet networkTypes;
@@ -65,7 +71,9 @@ public class GpConnectionRequest {
         connectables = null;
     }
 
-    // Reaches the camera at the configuration's address: it is there when it answers GET /camera/info.
+    // Reaches the camera at the configuration's address: it is there when it answers GET /camera/info. When its info
+    // holds "pairing=1" the listener is asked for the camera's pairing code (with the attempts left), which goes to
+    // GET /camera/pair?code=<code>: 200 pairs, any other answer is a wrong code.
     private static class WifiConnectable implements IConnectable {
         private final Context context;
         private final GpWifiNetworkConfiguration config;
@@ -107,9 +115,45 @@ public class GpConnectionRequest {
             Pair a = answer[0];
             if (a == null || !Integer.valueOf(200).equals(a.first))
                 return ConnectionResult.createErrorResult(CONNECT_FAILED, "camera at " + config.getIpAddress() + " does not answer");
+            if (("\n" + a.second).contains("\npairing=1")) {
+                ConnectionResult paired = pair(p0);
+                if (paired != null) return paired;
+            }
             ConnectionResult r = new ConnectionResult.Builder().setSuccess().build();
             r.getCommandSenders().put(GpNetworkType.WIFI, new GpControlHttpCommandSender(context, config.getIpAddress(), config.getSsid(), SingleConnectionHttpClient.Instance));
             return r;
+        }
+
+        // null once paired, else the failed result.
+        private ConnectionResult pair(IConnectionListener listener) {
+            for (int left = PAIRING_ATTEMPTS; left > 0; left--) {
+                PairingHelper helper = new PairingHelper();
+                running = helper.answered;
+                if (listener != null) listener.onWifiPairingNeeded(helper, left);
+                try {
+                    helper.answered.await(SingleConnectionHttpClient.DEFAULT_TIMEOUT * 6L, TimeUnit.MILLISECONDS);
+                } catch (InterruptedException e) {
+                    cancelled = true;
+                }
+                running = null;
+                if (cancelled) return ConnectionResult.createErrorResult(DISCONNECTED, "connect cancelled");
+                if (helper.code == null) return ConnectionResult.createErrorResult(WIFI_PAIRING_ERROR, "pairing cancelled");
+                Pair a = SingleConnectionHttpClient.Instance.sendGETHttpResponse("http://" + config.getIpAddress() + "/camera/pair?code=" + URLEncoder.encode(helper.code, StandardCharsets.UTF_8), SingleConnectionHttpClient.DEFAULT_TIMEOUT);
+                if (Integer.valueOf(200).equals(a.first)) return null;
+                if (left > 1 && listener != null) listener.onConnectionStatusChanged(WIFI_PAIRING_WRONG_PIN);
+            }
+            return ConnectionResult.createErrorResult(WIFI_PAIRING_WRONG_PIN, "wrong pairing code");
+        }
+    }
+
+    private static class PairingHelper implements IWifiPairingHelper {
+        final CountDownLatch answered = new CountDownLatch(1);
+        volatile String code;
+
+        public void cancelPair() { answered.countDown(); }
+        public void enterPairingCode(String p0) {
+            code = p0;
+            answered.countDown();
         }
     }
 }
