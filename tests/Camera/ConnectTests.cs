@@ -15,7 +15,7 @@ namespace Tests.Camera {
 
 	// GpConnectionStateEnum, in the order its IntDef names them.
 	static class ConnectionState {
-		public const int Connecting = 1, Connected = 2, Disconnected = 3, ConnectFailed = 4, WifiPairingError = 7, WifiPairingWrongPin = 8, InvalidParameters = 14;
+		public const int Connecting = 1, Connected = 2, Disconnected = 3, ConnectFailed = 4, WifiPairingError = 7, WifiPairingWrongPin = 8, WifiConfigNotAvailable = 9, InvalidParameters = 14;
 	}
 
 	class ConnectionListener : Java.Lang.Object, IConnectionListener {
@@ -36,6 +36,12 @@ namespace Tests.Camera {
 			else
 				p0.CancelPair ();
 		}
+	}
+
+	class CameraNetwork : Java.Lang.Object, Com.Jaltetor.Wsdk.Domain.Contract.ICameraNetworkMonitor {
+		public bool OnIt;
+		public bool IsCurrentNetworkACamera => OnIt;
+		public bool ShouldMonitorWifiStrength () => false;
 	}
 
 	static class Connected {
@@ -134,6 +140,22 @@ namespace Tests.Camera {
 			Assert.Equal (attemptsLeft, listener.PairingAttemptsLeft);
 			Assert.Equal (statuses, listener.Statuses);
 			Assert.Equal (statuses.Last () == ConnectionState.Connected, CameraCollection.Instance.Get (server.Info ["guid"]) != null);
+		}
+
+		[Theory]
+		[InlineData (true, ConnectionState.Connected)]
+		[InlineData (false, ConnectionState.WifiConfigNotAvailable)]
+		public void AGivenNetworkMonitorMustFindThePhoneOnTheCamerasNetwork (bool onIt, int status)
+		{
+			using var server = new CameraServer ();
+			var listener = new ConnectionListener ();
+			var request = new GpConnectionRequest (new Context (), Java.Util.EnumSet.Of (GpNetworkType.Wifi), null);
+			request.SetWifi (new GpWifiNetworkConfiguration.Builder ().SetIpAddress (server.Address).Build (), false, new CameraNetwork { OnIt = onIt });
+
+			new GpCameraConnector (new Context ()).Connect (request, listener);
+
+			Assert.Equal (new [] { ConnectionState.Connecting, status }, listener.Statuses);
+			Assert.Equal (onIt, server.Requests.Contains ("/camera/info"));
 		}
 	}
 }

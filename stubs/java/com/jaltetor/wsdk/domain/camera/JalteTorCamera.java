@@ -409,8 +409,11 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
         settingObservers.clear();
     }
 
-    // Where a command of that key is sent over Wi-Fi.
-    public String getCommandUrl(String p0) { return ipAddress == null || p0 == null ? null : "http://" + ipAddress + "/command/" + p0; }
+    // Where a command of that key is sent over Wi-Fi: /command/<key without its GPCAMERA_ prefix, lower case>.
+    public String getCommandUrl(String p0) {
+        if (ipAddress == null || p0 == null) return null;
+        return "http://" + ipAddress + "/command/" + (p0.startsWith("GPCAMERA_") ? p0.substring(9) : p0).toLowerCase();
+    }
 
     public CameraModes.ModeGroup getModeGroup(CameraModes p0) {
         if (p0 == null) return CameraModes.ModeGroup.None;

@@ -28,6 +28,7 @@ public class GpConnectionRequest {
     private static final int INVALID_PARAMETERS = 14;
     private static final int WIFI_PAIRING_ERROR = 7;
     private static final int WIFI_PAIRING_WRONG_PIN = 8;
+    private static final int WIFI_CONFIG_NOT_AVAILABLE = 9;
     private static final int PAIRING_ATTEMPTS = 3;
 
     private final Context context;
@@ -53,7 +54,7 @@ public class GpConnectionRequest {
             for (GpNetworkType t : priority) {
                 if (!networkTypes.contains(t)) continue;
                 if (t == GpNetworkType.WIFI && wifi != null && wifi.getIpAddress() != null)
-                    connectables.add(new WifiConnectable(context, wifi));
+                    connectables.add(new WifiConnectable(context, wifi, wifiMonitor));
             }
         }
         return connectables;
@@ -77,12 +78,14 @@ public class GpConnectionRequest {
     private static class WifiConnectable implements IConnectable {
         private final Context context;
         private final GpWifiNetworkConfiguration config;
+        private final ICameraNetworkMonitor network;
         private volatile CountDownLatch running;
         private volatile boolean cancelled;
 
-        WifiConnectable(Context context, GpWifiNetworkConfiguration config) {
+        WifiConnectable(Context context, GpWifiNetworkConfiguration config, ICameraNetworkMonitor network) {
             this.context = context;
             this.config = config;
+            this.network = network;
         }
 
         public GpNetworkType getNetworkType() { return GpNetworkType.WIFI; }
@@ -95,6 +98,9 @@ public class GpConnectionRequest {
 
         public ConnectionResult connect(IConnectionListener p0) {
             if (config.getIpAddress() == null) return ConnectionResult.createErrorResult(INVALID_PARAMETERS, "no camera address");
+            // A network monitor that was given is asked whether the phone is on the camera's network.
+            if (network != ICameraNetworkMonitor.EMPTY && !network.isCurrentNetworkACamera())
+                return ConnectionResult.createErrorResult(WIFI_CONFIG_NOT_AVAILABLE, "the phone is not on the camera's network");
             cancelled = false;
             final CountDownLatch done = new CountDownLatch(1);
             final Pair[] answer = new Pair[1];
