@@ -84,7 +84,9 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
             loadCatalogue();
         }
         if (info.get("guid") == null) info.put("guid", UUID.randomUUID().toString());
-        statusUpdater = new StatusUpdaterManager(this, EnumSet.copyOf(senders.isEmpty() ? EnumSet.of(GpNetworkType.UNKNOWN) : senders.keySet()), monitor);
+        EnumSet radios = EnumSet.noneOf(GpNetworkType.class);
+        radios.addAll(senders.keySet());
+        statusUpdater = new StatusUpdaterManager(this, radios, monitor);
         facade = new CameraFacade(context, this);
     }
 
@@ -137,6 +139,7 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
     // --- state helpers ---
     private synchronized int st(String key) { Object v = status.get(key); return v == null ? 0 : (Integer) v; }
     private boolean flag(String key) { return st(key) != 0; }
+    private synchronized boolean has(String key) { return status.containsKey(key); }
     private synchronized void put(String key, long value) { status.put(key, (int) value); }
     private synchronized int setting(String key) { Object v = settings.get(key); return v == null ? 0 : (Integer) v; }
     private String inf(String key) { return (String) info.get(key); }
@@ -259,7 +262,7 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
     public void setCameraAttached(boolean p0) { put("cameraAttached", p0 ? 1 : 0); }
     public int getCameraBatteryLevel() { return st("cameraBatteryLevel"); }
     public void setCameraBatteryLevel(int p0) { put("cameraBatteryLevel", p0); }
-    public int getCameraBatteryLevelFineGrained() { return status.containsKey("cameraBatteryLevelFineGrained") ? st("cameraBatteryLevelFineGrained") : st("cameraBatteryLevel") * 100 / 3; }
+    public int getCameraBatteryLevelFineGrained() { return has("cameraBatteryLevelFineGrained") ? st("cameraBatteryLevelFineGrained") : st("cameraBatteryLevel") * 100 / 3; }
     public void setCameraBatteryLevelFineGrained(int p0) { put("cameraBatteryLevelFineGrained", p0); }
     public int getCameraBatteryLevelRaw() { return st("cameraBatteryLevel"); }
     public boolean isCameraBusy() { return flag("cameraBusy"); }
@@ -299,7 +302,7 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
     public boolean hasDefaultWifiPassword() { return "1".equals(inf("defaultWifiPassword")); }
     public int getHiLightCount() { return st("hiLightCount"); }
     public String getIpAddress() { return ipAddress; }
-    public boolean isBatteryLevelFineGrainedSupported() { return status.containsKey("cameraBatteryLevelFineGrained"); }
+    public boolean isBatteryLevelFineGrainedSupported() { return has("cameraBatteryLevelFineGrained"); }
     public boolean isCameraHot() { return flag("cameraHot"); }
     public boolean isCameraRollSupported() { return capability(CameraCapability.CAMERA_ROLL); }
     public boolean isClippingSupported() { return capability(CameraCapability.CLIPPING); }
@@ -357,7 +360,7 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
     public void setPhotosOnCard(long p0) { put("photosOnCard", p0); }
     public CameraModes getMode() {
         int m = st("mode");
-        return status.containsKey("mode") && m >= 0 && m < CameraModes.values().length ? CameraModes.values()[m] : CameraModes.Unknown;
+        return has("mode") && m >= 0 && m < CameraModes.values().length ? CameraModes.values()[m] : CameraModes.Unknown;
     }
     public void setMode(CameraModes p0) { put("mode", (p0 != null ? p0 : CameraModes.Unknown).ordinal()); }
     public int getPlayBackPosition() { return st("playBackPosition"); }
