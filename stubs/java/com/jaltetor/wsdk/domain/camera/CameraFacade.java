@@ -72,7 +72,7 @@ public class CameraFacade {
     public boolean isMediaAvailable() { return !camera.isSdMissing() && camera.getPhotosOnCard() + camera.getVideoOnCard() > 0; }
     public boolean isSDFull() { return camera.isSdFull(); }
     public boolean isSDMissing() { return camera.isSdMissing(); }
-    public boolean isSecondaryCameraBatteryLow() { return camera.getSecondaryCameraBatteryLevel() <= 1; }
+    public boolean isSecondaryCameraBatteryLow() { return camera.isCameraAttached() && camera.getSecondaryCameraBatteryLevel() <= 1; }
     public boolean isSecondarySDMissing() { return camera.isSecondarySdError(); }
     public boolean isSecondarySdFull() { return camera.isCameraAttached() && camera.getSecondaryCameraAvailablePhotoCount() == 0 && camera.getSecondaryCameraAvailableVideoMinutes() == 0; }
     public boolean isShutterAvailable() { return camera.isCameraOn() && !camera.isCameraBusy() && !camera.isSdMissing() && !camera.isSdFull(); }
@@ -93,7 +93,12 @@ public class CameraFacade {
     public String getShutterExposureText() { return settingText(CameraSettingEnum.PHOTO_EXPOSURE_TIME); }
     public String getTimeLapseSeconds() { return settingText(CameraSettingEnum.MULTI_SHOT_TIMELAPSE_RATE); }
     public String getTimeLapseText() { String s = getTimeLapseSeconds(); return s == null ? null : s + " s"; }
-    public String getVideoDetailsExpanded() { return getVideoResolutionText() + " " + getFrameRateText() + " " + getFieldOfViewText(false); }
+    public String getVideoDetailsExpanded() {
+        StringBuilder s = new StringBuilder();
+        for (String part : new String[] { getVideoResolutionText(), getFrameRateText(), getFieldOfViewText(false) })
+            if (part != null) s.append(s.length() > 0 ? " " : "").append(part);
+        return s.toString();
+    }
     public String getVideoLoopingText() { return settingText(CameraSettingEnum.VIDEO_LOOPING); }
     public String getVideoPlusPhotoRateText() { return settingText(CameraSettingEnum.VIDEO_PIV); }
     public String getVideoResolutionText() { return settingText(CameraSettingEnum.VIDEO_RESOLUTION); }
