@@ -143,6 +143,26 @@ namespace Tests.Camera {
 		}
 
 		[Theory]
+		[InlineData (9, 1, true)]
+		[InlineData (12, 1, true)]
+		[InlineData (4, 1, false)]
+		[InlineData (9, 0, false)]
+		[InlineData (9, null, false)]
+		public void ABlacklistHoldsWhileEveryConditionHasOneOfItsValues (int resolution, int? sdFull, bool holds)
+		{
+			var rule = new SettingBlackList ();
+			rule.AddSettingCondition (CameraSettingEnum.VideoResolution, 9);
+			rule.AddSettingCondition (CameraSettingEnum.VideoResolution, 12);
+			rule.AddStatusCondition ("sdFull", 1);
+			var settings = new Dictionary<string, Java.Lang.Number> { [CameraSettingEnum.VideoResolution] = new Java.Lang.Integer (resolution) };
+			var status = new Dictionary<string, Java.Lang.Number> ();
+			if (sdFull != null)
+				status ["sdFull"] = new Java.Lang.Integer (sdFull.Value);
+
+			Assert.Equal (holds, rule.IsValidFor (settings, status));
+		}
+
+		[Theory]
 		[InlineData ("select", "Select")]
 		[InlineData ("EDIT_TEXT", "EditText")]
 		[InlineData ("gauge", "Unknown")]

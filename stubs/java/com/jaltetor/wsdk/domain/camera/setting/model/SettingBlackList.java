@@ -3,10 +3,12 @@
 package com.jaltetor.wsdk.domain.camera.setting.model;
 
 import java.util.ArrayList;
+import java.util.HashSet;
 import java.util.LinkedHashMap;
 import java.util.Map;
 
-// A rule: while every setting and status condition holds, the affected option values of the affected settings are unavailable.
+// A rule: while every setting and status condition holds (the value is one of the condition's set), the affected
+// option values of the affected settings are unavailable.
 public class SettingBlackList {
     private static int nextId;
 
@@ -34,8 +36,14 @@ public class SettingBlackList {
     public void addAffected(String p0, ArrayList p1) {
         for (Object v : p1) addAffected(p0, ((Number) v).intValue());
     }
-    public void addSettingCondition(String p0, int p1) { settingConditions.put(p0, p1); }
-    public void addStatusCondition(String p0, int p1) { statusConditions.put(p0, p1); }
+    public void addSettingCondition(String p0, int p1) { add(settingConditions, p0, p1); }
+    public void addStatusCondition(String p0, int p1) { add(statusConditions, p0, p1); }
+
+    private static void add(Map conditions, String key, int value) {
+        HashSet values = (HashSet) conditions.get(key);
+        if (values == null) conditions.put(key, values = new HashSet());
+        values.add(value);
+    }
     public ArrayList getBlackListFor(String p0) {
         ArrayList values = (ArrayList) affected.get(p0);
         return values != null ? new ArrayList(values) : new ArrayList();
@@ -49,7 +57,7 @@ public class SettingBlackList {
         for (Object o : conditions.entrySet()) {
             Map.Entry c = (Map.Entry) o;
             Object v = values != null ? values.get(c.getKey()) : null;
-            if (!(v instanceof Number) || ((Number) v).intValue() != (Integer) c.getValue()) return false;
+            if (!(v instanceof Number) || !((HashSet) c.getValue()).contains(((Number) v).intValue())) return false;
         }
         return true;
     }
