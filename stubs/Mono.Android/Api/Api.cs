@@ -111,6 +111,7 @@ namespace Android.Graphics {
 
 		public int Width => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("android/graphics/Bitmap"), "getWidth", "()I"));
 		public int Height => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("android/graphics/Bitmap"), "getHeight", "()I"));
+		public int GetPixel (int x, int y) => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("android/graphics/Bitmap"), "getPixel", "(II)I"), new JValue (x), new JValue (y));
 
 		[Register ("android/graphics/Bitmap$Config", DoNotGenerateAcw = true)]
 		public sealed class Config : Java.Lang.Enum {
@@ -240,18 +241,41 @@ namespace Android.Views {
 	[Register ("android/view/Surface", DoNotGenerateAcw = true)]
 	public class Surface : Java.Lang.Object {
 		protected Surface (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public bool IsValid => JNIEnv.CallBooleanMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("android/view/Surface"), "isValid", "()Z"));
 	}
 
 	[Register ("android/view/View", DoNotGenerateAcw = true)]
 	public class View : Java.Lang.Object {
+		static IntPtr class_handle;
+		static IntPtr k => JNIEnv.FindClass ("android/view/View", ref class_handle);
+
 		public View () {}
 		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public int Width => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (k, "getWidth", "()I"));
+		public int Height => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (k, "getHeight", "()I"));
+
+		public ViewGroup.LayoutParams LayoutParameters {
+			get => Java.Lang.Object.GetObject<ViewGroup.LayoutParams> (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (k, "getLayoutParams", "()Landroid/view/ViewGroup$LayoutParams;")), JniHandleOwnership.TransferLocalRef);
+			set => JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (k, "setLayoutParams", "(Landroid/view/ViewGroup$LayoutParams;)V"), new JValue (value));
+		}
+
+		// The host's part: the parent lays the view out at these bounds.
+		public void Layout (int l, int t, int r, int b) => JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (k, "layout", "(IIII)V"), new JValue (l), new JValue (t), new JValue (r), new JValue (b));
 	}
 
 	[Register ("android/view/TextureView", DoNotGenerateAcw = true)]
 	public class TextureView : View {
+		static IntPtr class_handle;
+		static IntPtr k => JNIEnv.FindClass ("android/view/TextureView", ref class_handle);
+
 		public TextureView () {}
 		protected TextureView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// The host's part: the view is shown in a window at this size (its surface becomes available), then taken away.
+		public void AttachToWindow (int width, int height) => JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (k, "attachToWindow", "(II)V"), new JValue (width), new JValue (height));
+		public void DetachFromWindow () => JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (k, "detachFromWindow", "()V"));
 	}
 
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
@@ -260,7 +284,30 @@ namespace Android.Views {
 
 		[Register ("android/view/ViewGroup$LayoutParams", DoNotGenerateAcw = true)]
 		public class LayoutParams : Java.Lang.Object {
+			public const int MatchParent = -1;
+			public const int WrapContent = -2;
+
+			static IntPtr class_handle;
+			static IntPtr k => JNIEnv.FindClass ("android/view/ViewGroup$LayoutParams", ref class_handle);
+
 			protected LayoutParams (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+			public LayoutParams (int width, int height) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				IntPtr id = JNIEnv.GetMethodID (k, "<init>", "(II)V");
+				SetHandle (JNIEnv.StartCreateInstance (k, id, new JValue (width), new JValue (height)), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, k, id, new JValue (width), new JValue (height));
+			}
+
+			public int Width {
+				get => JNIEnv.GetIntField (Handle, JNIEnv.GetFieldID (k, "width", "I"));
+				set => JNIEnv.SetField (Handle, JNIEnv.GetFieldID (k, "width", "I"), value);
+			}
+
+			public int Height {
+				get => JNIEnv.GetIntField (Handle, JNIEnv.GetFieldID (k, "height", "I"));
+				set => JNIEnv.SetField (Handle, JNIEnv.GetFieldID (k, "height", "I"), value);
+			}
 		}
 	}
 }

@@ -3,6 +3,6 @@
 package android.media;
 
 public class MediaCodec {
-    public static class CryptoException {
+    public static class CryptoException extends RuntimeException {
     }
 }

@@ -3,4 +3,7 @@
 package com.jaltetor.media;
 
 public class GraphicsException extends Exception {
+    GraphicsException(String message) {
+        super(message);
+    }
 }

@@ -6,5 +6,8 @@ public class VideoMetadata {
     public FrameSize frameSize;
     public long[] frameTimestampsUs;
 
-    public VideoMetadata(long[] p0, FrameSize p1) {}
+    public VideoMetadata(long[] p0, FrameSize p1) {
+        frameTimestampsUs = p0;
+        frameSize = p1;
+    }
 }

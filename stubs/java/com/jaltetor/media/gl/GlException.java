@@ -3,4 +3,7 @@
 package com.jaltetor.media.gl;
 
 public class GlException extends Exception {
+    GlException(String message) {
+        super(message);
+    }
 }
