@@ -30,7 +30,6 @@ public class Bitmap {
     public Config getConfig() { return config; }
 
     public int getPixel(int x, int y) { return pixels[y * width + x]; }
-    public void setPixel(int x, int y, int color) { pixels[y * width + x] = color; }
 
     public void eraseColor(int color) {
         java.util.Arrays.fill(pixels, color);

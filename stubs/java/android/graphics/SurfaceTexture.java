@@ -17,10 +17,6 @@ public class SurfaceTexture {
 
     public SurfaceTexture(int texName) {}
 
-    public void setOnFrameAvailableListener(OnFrameAvailableListener listener) {
-        setOnFrameAvailableListener(listener, null);
-    }
-
     public synchronized void setOnFrameAvailableListener(OnFrameAvailableListener listener, Handler handler) {
         this.listener = listener;
         this.handler = handler;

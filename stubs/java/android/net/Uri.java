@@ -2,8 +2,6 @@
 
 package android.net;
 
-import java.io.File;
-
 public class Uri {
     private final String uri;
 
@@ -15,30 +13,12 @@ public class Uri {
         return new Uri(uriString);
     }
 
-    public static Uri fromFile(File file) {
-        return new Uri(file.toURI().toString());
-    }
-
-    public String getScheme() {
-        int i = uri.indexOf(':');
-        return i > 0 ? uri.substring(0, i) : null;
-    }
-
     public String getPath() {
         try {
             return new java.net.URI(uri).getPath();
         } catch (java.net.URISyntaxException e) {
             return null;
         }
-    }
-
-    public String getLastPathSegment() {
-        String p = getPath();
-        if (p == null)
-            return null;
-        while (p.endsWith("/"))
-            p = p.substring(0, p.length() - 1);
-        return p.isEmpty() ? null : p.substring(p.lastIndexOf('/') + 1);
     }
 
     @Override

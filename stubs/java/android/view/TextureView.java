@@ -21,10 +21,6 @@ public class TextureView extends View {
         this.listener = listener;
     }
 
-    public SurfaceTextureListener getSurfaceTextureListener() {
-        return listener;
-    }
-
     public SurfaceTexture getSurfaceTexture() {
         return texture;
     }
