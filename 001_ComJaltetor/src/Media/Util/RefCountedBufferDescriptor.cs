@@ -24,5 +24,27 @@ namespace Com.Jaltetor.Media.Util {
 
 		protected RefCountedBufferDescriptor (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		static IntPtr id_ctor;
+		[Register (".ctor", "(Lcom/jaltetor/media/util/Segment;)V", "")]
+		public unsafe RefCountedBufferDescriptor (global::Com.Jaltetor.Media.Util.Segment p0)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (GetType () != typeof (RefCountedBufferDescriptor)) {
+				SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Lcom/jaltetor/media/util/Segment;)V", __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, "(Lcom/jaltetor/media/util/Segment;)V", __args);
+				return;
+			}
+
+			if (id_ctor == IntPtr.Zero)
+				id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/jaltetor/media/util/Segment;)V");
+			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor, __args), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor, __args);
+		}
+
 	}
 }

@@ -2,5 +2,10 @@
 
 package com.jaltetor.media.util;
 
+/** A pool segment held by one reference until it is released. */
 public class RefCountedBufferDescriptor {
+    final Segment segment;
+    int refCount = 1;
+
+    public RefCountedBufferDescriptor(Segment p0) { segment = p0; }
 }
