@@ -55,12 +55,15 @@ namespace Tests.Media {
 		}
 
 		// A datagram in this stand-in's LTP layout (see LtpParser.java).
-		static byte [] Datagram (int datagram, bool endOfFrame, params byte [][] packets)
+		static byte [] Datagram (int datagram, bool endOfFrame, params byte [][] packets) => Datagram (datagram, endOfFrame, -1, packets);
+
+		static byte [] Datagram (int datagram, bool endOfFrame, int segmentSize, params byte [][] packets)
 		{
 			int size = packets.Sum (p => p.Length);
+			uint total = (uint) (segmentSize < 0 ? size : segmentSize);
 			var d = new List<byte> {
 				1, (byte) ((endOfFrame ? 0x80 : 0) | LtpConstants.PayloadTypePFrame), 0, 7,
-				0, 0, (byte) (size >> 8), (byte) size,
+				(byte) (total >> 24), (byte) (total >> 16), (byte) (total >> 8), (byte) total,
 				(byte) (datagram >> 8), (byte) datagram, (byte) (size >> 8), (byte) size };
 			foreach (var p in packets)
 				d.AddRange (p);
@@ -137,6 +140,7 @@ namespace Tests.Media {
 		{
 			var (video, _, _) = Demux (
 				Datagram (4, true, Ts (Video, 0, true, Bytes (1, 5))),   // middle of a segment: skipped
+				Datagram (0, true, LtpConstants.DefaultSegmentSizeMax + 1, Ts (Video, 0, true, Bytes (1, 5))), // segment too large: skipped
 				Datagram (0, true, Ts (Video, 1, true, Bytes (2, 5))),
 				Datagram (2, true, Ts (Video, 2, true, Bytes (3, 5))),   // 1 lost: back to looking for a start
 				Datagram (3, true, Ts (Video, 3, true, Bytes (4, 5))),
