@@ -9,6 +9,40 @@ namespace Android.App {
 	public class Activity : Android.Content.Context {
 		public Activity () {}
 		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr kc;
+		static IntPtr k => JNIEnv.FindClass ("android/app/Activity", ref kc);
+
+		// Stand-in set-up: what the user answers (permissions granted, the location setting, the button pressed on a dialog).
+		public unsafe void GrantPermission (string permission)
+		{
+			IntPtr s = JNIEnv.NewString (permission);
+			JValue* a = stackalloc JValue [1];
+			a [0] = new JValue (s);
+			try {
+				JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (k, "grantPermission", "(Ljava/lang/String;)V"), a);
+			} finally {
+				JNIEnv.DeleteLocalRef (s);
+			}
+		}
+
+		public string[] RequestedPermissions => (string[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (k, "getRequestedPermissions", "()[Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef, typeof (string));
+
+		public unsafe bool LocationEnabled {
+			set {
+				JValue* a = stackalloc JValue [1];
+				a [0] = new JValue (value);
+				JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (k, "setLocationEnabled", "(Z)V"), a);
+			}
+		}
+
+		public unsafe int DialogAnswer {
+			set {
+				JValue* a = stackalloc JValue [1];
+				a [0] = new JValue (value);
+				JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (k, "setDialogAnswer", "(I)V"), a);
+			}
+		}
 	}
 }
 
@@ -48,6 +82,22 @@ namespace Android.Content {
 	public class Context : Java.Lang.Object {
 		public Context () {}
 		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr kc;
+		public const string WifiService = "wifi";
+		public const string ConnectivityService = "connectivity";
+
+		public unsafe Java.Lang.Object GetSystemService (string name)
+		{
+			IntPtr s = JNIEnv.NewString (name);
+			JValue* a = stackalloc JValue [1];
+			a [0] = new JValue (s);
+			try {
+				return Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("android/content/Context", ref kc), "getSystemService", "(Ljava/lang/String;)Ljava/lang/Object;"), a), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (s);
+			}
+		}
 	}
 
 	[Register ("android/content/DialogInterface", "", "Android.Content.IDialogInterfaceInvoker")]
@@ -173,6 +223,14 @@ namespace Android.Net {
 		protected Network (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
 
+	[Register ("android/net/ConnectivityManager", DoNotGenerateAcw = true)]
+	public class ConnectivityManager : Java.Lang.Object {
+		protected ConnectivityManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr kc;
+		public Network BoundNetworkForProcess => Java.Lang.Object.GetObject<Network> (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("android/net/ConnectivityManager", ref kc), "getBoundNetworkForProcess", "()Landroid/net/Network;")), JniHandleOwnership.TransferLocalRef);
+	}
+
 	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
 	public class Uri : Java.Lang.Object {
 		protected Uri (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
@@ -198,12 +256,67 @@ namespace Android.Net.Wifi {
 	public class ScanResult : Java.Lang.Object {
 		public ScanResult () {}
 		protected ScanResult (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr kc;
+		static IntPtr F (string name, string sig) => JNIEnv.GetFieldID (JNIEnv.FindClass ("android/net/wifi/ScanResult", ref kc), name, sig);
+		public string Ssid {
+			get => JNIEnv.GetString (JNIEnv.GetObjectField (Handle, F ("SSID", "Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+			set { IntPtr s = JNIEnv.NewString (value); JNIEnv.SetField (Handle, F ("SSID", "Ljava/lang/String;"), s); JNIEnv.DeleteLocalRef (s); }
+		}
+		public string Bssid {
+			get => JNIEnv.GetString (JNIEnv.GetObjectField (Handle, F ("BSSID", "Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+			set { IntPtr s = JNIEnv.NewString (value); JNIEnv.SetField (Handle, F ("BSSID", "Ljava/lang/String;"), s); JNIEnv.DeleteLocalRef (s); }
+		}
 	}
 
 	[Register ("android/net/wifi/WifiConfiguration", DoNotGenerateAcw = true)]
 	public class WifiConfiguration : Java.Lang.Object {
 		public WifiConfiguration () {}
 		protected WifiConfiguration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr kc;
+		static IntPtr F (string name, string sig) => JNIEnv.GetFieldID (JNIEnv.FindClass ("android/net/wifi/WifiConfiguration", ref kc), name, sig);
+		public string Ssid {
+			get => JNIEnv.GetString (JNIEnv.GetObjectField (Handle, F ("SSID", "Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+			set { IntPtr s = JNIEnv.NewString (value); JNIEnv.SetField (Handle, F ("SSID", "Ljava/lang/String;"), s); JNIEnv.DeleteLocalRef (s); }
+		}
+		public string PreSharedKey => JNIEnv.GetString (JNIEnv.GetObjectField (Handle, F ("preSharedKey", "Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+		public int NetworkId => JNIEnv.GetIntField (Handle, F ("networkId", "I"));
+		// Stand-in: the package that added it ("android" for the system).
+		public string CreatorName {
+			get => JNIEnv.GetString (JNIEnv.GetObjectField (Handle, F ("creatorName", "Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+			set { IntPtr s = JNIEnv.NewString (value); JNIEnv.SetField (Handle, F ("creatorName", "Ljava/lang/String;"), s); JNIEnv.DeleteLocalRef (s); }
+		}
+	}
+
+	[Register ("android/net/wifi/WifiManager", DoNotGenerateAcw = true)]
+	public class WifiManager : Java.Lang.Object {
+		protected WifiManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr kc;
+		static IntPtr k => JNIEnv.FindClass ("android/net/wifi/WifiManager", ref kc);
+
+		public unsafe int AddNetwork (WifiConfiguration config)
+		{
+			JValue* a = stackalloc JValue [1];
+			a [0] = new JValue (config);
+			return JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (k, "addNetwork", "(Landroid/net/wifi/WifiConfiguration;)I"), a);
+		}
+
+		// Stand-in set-up: a network the phone can see, and the address the phone gets on the networks it joins.
+		public unsafe void AddScanResult (ScanResult result)
+		{
+			JValue* a = stackalloc JValue [1];
+			a [0] = new JValue (result);
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (k, "addScanResult", "(Landroid/net/wifi/ScanResult;)V"), a);
+		}
+
+		public unsafe void SetIpAddress (int address)
+		{
+			JValue* a = stackalloc JValue [1];
+			a [0] = new JValue (address);
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (k, "setIpAddress", "(I)V"), a);
+		}
 	}
 
 	[Register ("android/net/wifi/WifiInfo", DoNotGenerateAcw = true)]

@@ -2,5 +2,26 @@
 
 package android.content;
 
+import java.util.HashMap;
+import java.util.Map;
+
 public class Context {
+    public static final String WIFI_SERVICE = "wifi";
+    public static final String CONNECTIVITY_SERVICE = "connectivity";
+
+    private final Map<String, Object> services = new HashMap<>();
+
+    /** The app's package name: the owner of what the app adds to the phone's services. */
+    public String getPackageName() { return "app"; }
+
+    /** Each service is made on first request and kept: its state lives as long as the context. */
+    public synchronized Object getSystemService(String name) {
+        Object s = services.get(name);
+        if (s == null) {
+            if (WIFI_SERVICE.equals(name)) s = new android.net.wifi.WifiManager(getPackageName());
+            else if (CONNECTIVITY_SERVICE.equals(name)) s = new android.net.ConnectivityManager(this);
+            if (s != null) services.put(name, s);
+        }
+        return s;
+    }
 }

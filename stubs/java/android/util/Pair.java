@@ -2,5 +2,9 @@
 
 package android.util;
 
-public class Pair {
+public class Pair<F, S> {
+    public final F first;
+    public final S second;
+
+    public Pair(F first, S second) { this.first = first; this.second = second; }
 }
