@@ -54,7 +54,12 @@ public class DownloaderFactory {
         public void start() {
             try {
                 camera = InetAddress.getByName(host);
-                socket = new DatagramSocket(port);
+                // Listens on the phone's address on the camera's network.
+                DatagramSocket probe = new DatagramSocket();
+                probe.connect(camera, port);
+                InetAddress local = probe.getLocalAddress();
+                probe.close();
+                socket = new DatagramSocket(port, local);
                 socket.setSoTimeout(WAIT_MS);
             } catch (IOException e) {
                 listener.onError();
