@@ -14,11 +14,25 @@ public class BleCommandResult {
     public static final int ERROR_UNKNOWN = -100;
 
     public static class Builder {
-        public Builder() {}
+        private final BleCommandResult result = new BleCommandResult();
 
-        public BleCommandResult build() { return null; }
-        public BleCommandResult.Builder setError(int p0) { return null; }
-        public BleCommandResult.Builder setError(int p0, String p1) { return null; }
-        public BleCommandResult.Builder setSuccess() { return null; }
+        public Builder() {
+            result.ErrorCode = ERROR_UNKNOWN;
+        }
+
+        public BleCommandResult build() { return result; }
+        public BleCommandResult.Builder setError(int p0) { return setError(p0, null); }
+        public BleCommandResult.Builder setError(int p0, String p1) {
+            result.IsSuccess = false;
+            result.ErrorCode = p0;
+            result.ErrorMessage = p1;
+            return this;
+        }
+        public BleCommandResult.Builder setSuccess() {
+            result.IsSuccess = true;
+            result.ErrorCode = 0;
+            result.ErrorMessage = null;
+            return this;
+        }
     }
 }
