@@ -11,7 +11,7 @@ using Xunit;
 namespace Tests.Ble {
 	// Job 1: a BLE scan hands the caller the advertising cameras.
 	public class ScanTests {
-		class Listener : Java.Lang.Object, IBleDeviceScannerListener {
+		internal class Listener : Java.Lang.Object, IBleDeviceScannerListener {
 			public List<IBleScanResult> Last = new List<IBleScanResult> ();
 			public int Calls;
 			public void OnScanResult (IList<IBleScanResult> results)
