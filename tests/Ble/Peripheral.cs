@@ -52,7 +52,8 @@ namespace Tests.Ble {
 			IntPtr cls = JNIEnv.FindClass ("android/bluetooth/BluetoothAdapter");
 			try {
 				IntPtr r = JNIEnv.CallStaticObjectMethod (cls, JNIEnv.GetStaticMethodID (cls, "getReceived", "(Ljava/lang/String;)[[B"), new JValue (Str (Address)));
-				return (byte[][]) JNIEnv.GetArray (r, JniHandleOwnership.TransferLocalRef, typeof (byte[]));
+				var writes = (Java.Lang.Object[]) JNIEnv.GetArray (r, JniHandleOwnership.TransferLocalRef);
+				return Array.ConvertAll (writes, w => (byte[]) JNIEnv.GetArray (w.Handle, JniHandleOwnership.DoNotTransfer, typeof (byte)));
 			} finally {
 				JNIEnv.DeleteGlobalRef (cls);
 			}
