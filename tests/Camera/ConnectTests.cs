@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using Android.Content;
+using CameraStandIn;
+using Com.Jaltetor.Wsdk.Domain.Camera;
+using Com.Jaltetor.Wsdk.Domain.Camera.Connect;
+using Com.Jaltetor.Wsdk.Domain.Camera.Connect.Model;
+using Com.Jaltetor.Wsdk.Domain.Camera.Discover.Contract;
+using Xunit;
+
+namespace Tests.Camera {
+
+	// GpConnectionStateEnum, in the order its IntDef names them.
+	static class ConnectionState {
+		public const int Connecting = 1, Connected = 2, Disconnected = 3, ConnectFailed = 4, InvalidParameters = 14;
+	}
+
+	class ConnectionListener : Java.Lang.Object, IConnectionListener {
+		readonly List<int> statuses = new List<int> ();
+		public int [] Statuses { get { lock (statuses) return statuses.ToArray (); } }
+		public void OnConnectionStatusChanged (int p0) { lock (statuses) statuses.Add (p0); }
+		public void OnWifiPairingNeeded (IWifiPairingHelper p0, int p1) {}
+	}
+
+	static class Connected {
+		// Connects to the camera stand-in over Wi-Fi as a caller does, and gives the camera it got.
+		public static JalteTorCamera To (CameraServer server, IDisconnectionMonitor monitor = null)
+		{
+			var config = new GpWifiNetworkConfiguration.Builder ().SetSsid ("CAM-" + server.Port).SetIpAddress (server.Address);
+			if (monitor != null)
+				config.SetDisconnectionMonitor (monitor);
+			new GpCameraConnector (new Context ()).ConnectOnCurrentWifiNetwork (config.Build (), new ConnectionListener ());
+			return CameraCollection.Instance.Get (server.Info ["guid"]);
+		}
+	}
+
+	public class ConnectTests {
+		[Fact]
+		public void ConnectGivesAConnectedCameraInTheCollection ()
+		{
+			using var server = new CameraServer ();
+			server.Info ["name"] = "Kitchen";
+			server.Status ["cameraBatteryLevel"] = 3;
+			var request = new GpConnectionRequest (new Context (), Java.Util.EnumSet.Of (GpNetworkType.Wifi), null);
+			request.SetWifi (new GpWifiNetworkConfiguration.Builder ().SetSsid ("CAM-1").SetIpAddress (server.Address).Build (), false, null);
+			var listener = new ConnectionListener ();
+
+			var response = new GpCameraConnector (new Context ()).Connect (request, listener);
+
+			Assert.Equal (new [] { ConnectionState.Connecting, ConnectionState.Connected }, listener.Statuses);
+			var camera = CameraCollection.Instance.Get (server.Info ["guid"]);
+			Assert.NotNull (camera);
+			Assert.Equal ("Kitchen", camera.Name);
+			Assert.Equal (3, camera.CameraBatteryLevel);
+			Assert.Equal (server.Address, camera.IpAddress);
+			Assert.Contains (camera, CameraCollection.Instance.GetConnectedCameras (GpNetworkType.Wifi));
+			Assert.Contains (server.Info ["guid"], response.ToString ());
+		}
+
+		[Fact]
+		public void ACameraThatDoesNotAnswerGivesAFailedConnect ()
+		{
+			using var server = new CameraServer { Answering = false };
+			var listener = new ConnectionListener ();
+
+			var response = new GpCameraConnector (new Context ()).ConnectOnCurrentWifiNetwork (
+				new GpWifiNetworkConfiguration.Builder ().SetIpAddress (server.Address).Build (), listener);
+
+			Assert.Equal (new [] { ConnectionState.Connecting, ConnectionState.ConnectFailed }, listener.Statuses);
+			Assert.Null (CameraCollection.Instance.Get (server.Info ["guid"]));
+			Assert.DoesNotContain (server.Info ["guid"], response.ToString ());
+		}
+
+		[Fact]
+		public void WithoutACameraAddressTheRequestIsInvalid ()
+		{
+			var listener = new ConnectionListener ();
+
+			new GpCameraConnector (new Context ()).ConnectOnCurrentWifiNetwork (listener);
+
+			Assert.Equal (new [] { ConnectionState.InvalidParameters }, listener.Statuses);
+		}
+
+		[Fact]
+		public void CancelConnectStopsAConnectInProgress ()
+		{
+			using var server = new CameraServer ();
+			using var answer = new ManualResetEventSlim ();
+			server.On ("/camera/info", r => { answer.Wait (5000); return CameraResponse.Text (200, "guid=" + server.Info ["guid"] + "\n"); });
+			var request = new GpConnectionRequest (new Context (), Java.Util.EnumSet.Of (GpNetworkType.Wifi), null);
+			request.SetWifi (new GpWifiNetworkConfiguration.Builder ().SetIpAddress (server.Address).Build (), false, null);
+			var connector = new GpCameraConnector (new Context ());
+			var listener = new ConnectionListener ();
+
+			var connecting = Task.Run (() => connector.Connect (request, listener));
+			Assert.True (SpinWait.SpinUntil (() => server.Requests.Contains ("/camera/info"), 3000));
+			connector.CancelConnect (request, new ConnectionListener ());
+
+			Assert.True (connecting.Wait (2000), "the connect still runs after the cancel");
+			answer.Set ();
+			Assert.Equal (new [] { ConnectionState.Connecting, ConnectionState.Disconnected }, listener.Statuses);
+			Assert.Null (CameraCollection.Instance.Get (server.Info ["guid"]));
+		}
+	}
+}
