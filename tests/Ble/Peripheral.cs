@@ -61,6 +61,18 @@ namespace Tests.Ble {
 
 		public void Dispose () => Call ("removePeripheral", "(Ljava/lang/String;)V", new JValue (Str (Address)));
 
+		// The UUID the stand-in protocol gives a characteristic name (java.util.UUID.nameUUIDFromBytes).
+		public static string CharacteristicUuid (string name)
+		{
+			IntPtr cls = JNIEnv.FindClass ("java/util/UUID");
+			try {
+				IntPtr u = JNIEnv.CallStaticObjectMethod (cls, JNIEnv.GetStaticMethodID (cls, "nameUUIDFromBytes", "([B)Ljava/util/UUID;"), new JValue (JNIEnv.NewArray (System.Text.Encoding.UTF8.GetBytes (name))));
+				return Java.Lang.Object.GetObject<Java.Lang.Object> (u, JniHandleOwnership.TransferLocalRef).ToString ();
+			} finally {
+				JNIEnv.DeleteGlobalRef (cls);
+			}
+		}
+
 		static IntPtr Str (string s) => JNIEnv.NewString (s);
 
 		static void Call (string name, string signature, params JValue[] args)

@@ -6,9 +6,12 @@ import android.content.Context;
 import android.util.Pair;
 import com.jaltetor.common.SafeStateObservable;
 import com.jaltetor.wsdk.domain.camera.connect.GpCameraConnector;
+import com.jaltetor.wsdk.domain.camera.connect.InitHelperBle;
+import com.jaltetor.wsdk.domain.camera.connect.model.CameraDefinition;
 import com.jaltetor.wsdk.domain.camera.constants.CameraFields;
 import com.jaltetor.wsdk.domain.camera.constants.CameraModes;
 import com.jaltetor.wsdk.domain.camera.constants.CameraSettingEnum;
+import com.jaltetor.wsdk.domain.camera.network.ble.BleCommandSender;
 import com.jaltetor.wsdk.domain.camera.network.wifi.HttpSenderBase;
 import com.jaltetor.wsdk.domain.camera.operation.CameraCommandResult;
 import com.jaltetor.wsdk.domain.camera.operation.ICameraCommand;
@@ -16,6 +19,7 @@ import com.jaltetor.wsdk.domain.camera.operation.control.GpControlGateway;
 import com.jaltetor.wsdk.domain.camera.operation.media.GpMediaGateway;
 import com.jaltetor.wsdk.domain.camera.operation.setting.GpSettingGateway;
 import com.jaltetor.wsdk.domain.camera.operation.setup.GpSetupGateway;
+import com.jaltetor.wsdk.domain.camera.operation.setup.model.CameraHardwareInfo;
 import com.jaltetor.wsdk.domain.camera.sender.ICameraCommandSender;
 import com.jaltetor.wsdk.domain.camera.setting.ISettingObserver;
 import com.jaltetor.wsdk.domain.camera.setting.ISettingSelectionChangedListener;
@@ -73,6 +77,16 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
             if (!read("/camera/info", info, false)) throw new GpCameraConnector.CameraNotInitializedException("camera at " + ipAddress + " gave no info");
             read("/camera/status", status, true);
             read("/camera/settings", settings, true);
+        } else if (senders.get(GpNetworkType.BLE) instanceof BleCommandSender) {
+            // Over BLE alone, the camera's definition gives its identity.
+            BleCommandSender ble = (BleCommandSender) senders.get(GpNetworkType.BLE);
+            CameraDefinition d = new InitHelperBle(context, null).fetchCameraDefinition(ble);
+            if (d == null) throw new GpCameraConnector.CameraNotInitializedException("camera " + ble.getDevice().getBluetoothAddress() + " gave no definition over BLE");
+            CameraHardwareInfo hw = d.getCameraInfo();
+            String[] kv = { "guid", d.getCameraGuid(), "name", ble.getDevice().getBluetoothName(), "model", String.valueOf(hw.getModelNumber()), "modelString", hw.ModelName,
+                    "version", d.getCameraFirmwareVersion(), "serialNumber", hw.SerialNumber, "wifiMacAddress", hw.getWifiMacAddress(), "bluetoothAddress", hw.BluetoothAddress, "ssid", hw.getSsid() };
+            for (int i = 0; i < kv.length; i += 2) if (kv[i + 1] != null) info.put(kv[i], kv[i + 1]);
+            for (Object c : d.getCapabilities()) info.merge("capabilities", ((CameraCapability) c).name(), (x, y) -> x + "," + y);
         }
         if (info.get("guid") == null) info.put("guid", UUID.randomUUID().toString());
         statusUpdater = new StatusUpdaterManager(this, EnumSet.copyOf(senders.isEmpty() ? EnumSet.of(GpNetworkType.UNKNOWN) : senders.keySet()), monitor);

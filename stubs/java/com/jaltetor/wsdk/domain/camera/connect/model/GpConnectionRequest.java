@@ -2,6 +2,7 @@
 
 package com.jaltetor.wsdk.domain.camera.connect.model;
 
+import android.bluetooth.BluetoothAdapter;
 import android.content.Context;
 import android.util.Pair;
 import com.jaltetor.wsdk.domain.camera.GpNetworkType;
@@ -10,6 +11,7 @@ import com.jaltetor.wsdk.domain.camera.connect.ConnectionSettings;
 import com.jaltetor.wsdk.domain.camera.discover.GpScanRecord;
 import com.jaltetor.wsdk.domain.camera.discover.contract.IConnectable;
 import com.jaltetor.wsdk.domain.camera.discover.contract.IConnectionListener;
+import com.jaltetor.wsdk.domain.camera.network.ble.Wireless20DeviceFactory;
 import com.jaltetor.wsdk.domain.camera.network.wifi.GpControlHttpCommandSender;
 import com.jaltetor.wsdk.domain.contract.ICameraNetworkMonitor;
 import java.util.ArrayList;
@@ -31,6 +33,7 @@ public class GpConnectionRequest {
     private GpWifiNetworkConfiguration wifi;
     private ICameraNetworkMonitor wifiMonitor = ICameraNetworkMonitor.EMPTY;
     private String bleAddress;
+    private boolean blePairing;
     private ConnectionSettings settings = ConnectionSettings.DEFAULT;
     private List connectables;
 
@@ -48,6 +51,9 @@ public class GpConnectionRequest {
                 if (!networkTypes.contains(t)) continue;
                 if (t == GpNetworkType.WIFI && wifi != null && wifi.getIpAddress() != null)
                     connectables.add(new WifiConnectable(context, wifi));
+                if (t == GpNetworkType.BLE && bleAddress != null)
+                    connectables.add(new Wireless20DeviceFactory(context).setDevice(BluetoothAdapter.getDefaultAdapter().getRemoteDevice(bleAddress))
+                            .setConnectionSettings(settings).setCameraIsInPairingMode(blePairing));
             }
         }
         return connectables;
@@ -55,7 +61,7 @@ public class GpConnectionRequest {
     public EnumSet getNetworkTypes() { return networkTypes; }
     public synchronized void setNetworkTypes(EnumSet p0) { networkTypes = p0 != null ? p0 : EnumSet.noneOf(GpNetworkType.class); connectables = null; }
     public GpNetworkType[] getDefaultNetworkPriorityOrder() { return new GpNetworkType[] { GpNetworkType.WIFI, GpNetworkType.BLE }; }
-    public synchronized void setBle(String p0, boolean p1) { bleAddress = p0; networkTypes.add(GpNetworkType.BLE); connectables = null; }
+    public synchronized void setBle(String p0, boolean p1) { bleAddress = p0; blePairing = p1; networkTypes.add(GpNetworkType.BLE); connectables = null; }
     public void setConnectionSettings(ConnectionSettings p0) { settings = p0 != null ? p0 : ConnectionSettings.DEFAULT; }
     public synchronized void setNetworkPriorityOrder(GpNetworkType[] p0) { priority = p0 != null ? p0 : getDefaultNetworkPriorityOrder(); connectables = null; }
     public synchronized void setWifi(GpWifiNetworkConfiguration p0, boolean p1, ICameraNetworkMonitor p2) {
