@@ -72,7 +72,9 @@ namespace Tests.Ble {
 		{
 			using var camera = Peripheral.Camera ("BB:00:00:00:00:02", -50);
 			var scan = new ScanTests.Listener ();
-			new BleDeviceScannerFactory (new Wireless20DeviceFactory.BleScanFilterWifiMacAddress ("d8:96:85:01:02:03")).CreateScanner (new Context ()).StartScan (scan);
+			var scanner = new BleDeviceScannerFactory (new Wireless20DeviceFactory.BleScanFilterWifiMacAddress ("d8:96:85:01:02:03")).CreateScanner (new Context ());
+			scanner.StartScan (scan);
+			scanner.StopScan ();
 			var link = new BleDevice (new Context (), Assert.Single (scan.Last).BluetoothDevice);
 			var changed = new ManualResetEventSlim ();
 			link.CharacteristicChanged += (s, e) => changed.Set ();

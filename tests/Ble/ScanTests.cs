@@ -83,7 +83,9 @@ namespace Tests.Ble {
 			var filter = new Wireless20DeviceFactory.BleScanFilterWifiMacAddress ("D8-96-85-12-34-56");
 			var listener = new Listener ();
 
-			new BleDeviceScannerFactory (filter).CreateScanner (new Context ()).StartScan (listener);
+			var scanner = new BleDeviceScannerFactory (filter).CreateScanner (new Context ());
+			scanner.StartScan (listener);
+			scanner.StopScan ();
 
 			Assert.Equal ("AA:00:00:00:00:07", Assert.Single (listener.Last).Address);
 		}
@@ -95,7 +97,9 @@ namespace Tests.Ble {
 			using var near = Peripheral.Camera ("AA:00:00:00:00:09", -50);
 			var listener = new Listener ();
 
-			new BleDeviceScannerFactory (new Filter ()).CreateScanner (new Context ()).StartScan (listener);
+			var scanner = new BleDeviceScannerFactory (new Filter ()).CreateScanner (new Context ());
+			scanner.StartScan (listener);
+			scanner.StopScan ();
 
 			Assert.Equal ("AA:00:00:00:00:09", Assert.Single (listener.Last).Address);
 		}
@@ -110,7 +114,9 @@ namespace Tests.Ble {
 			using var camera = Peripheral.Camera ("AA:00:00:00:00:0B", -70);
 			var listener = new Listener ();
 
-			new BleDeviceScannerFactory ().CreateScanner (new Context ()).StartScan (listener);
+			var scanner = new BleDeviceScannerFactory ().CreateScanner (new Context ());
+			scanner.StartScan (listener);
+			scanner.StopScan ();
 
 			Assert.Equal ("AA:00:00:00:00:0B", Assert.Single (listener.Last).Address);
 		}

@@ -2,7 +2,6 @@
 
 package com.jaltetor.wsdk.domain.camera.network.ble;
 
-import android.bluetooth.BluetoothAdapter;
 import android.bluetooth.BluetoothDevice;
 import android.content.Context;
 import com.jaltetor.wsdk.domain.camera.GpNetworkType;
