@@ -30,6 +30,36 @@ namespace Tests.Ble {
 			return device;
 		}
 
+		// A caller's own request: Java runs its Process override and waits for it to finish.
+		class CallersRequest : BleGattRequest {
+			readonly bool answer;
+			public int Processed;
+			public CallersRequest (bool answer) : base ("caller's request", 300) { this.answer = answer; }
+			public override void Process ()
+			{
+				Processed++;
+				if (answer)
+					FinishWithSuccess ();
+			}
+			public bool Done => IsComplete && !HasError;
+		}
+
+		[Theory]
+		[InlineData (true)]
+		[InlineData (false)]      // never finishes: it times out with an error
+		public void ACallersOwnRequestRunsOverTheLink (bool answer)
+		{
+			using var camera = Peripheral.Camera ("BB:00:00:00:00:07", -50, wifiMac: "d8:96:85:44:55:07");
+			var device = Connect ("d8:96:85:44:55:07");
+			var request = new CallersRequest (answer);
+
+			device.ExecuteRequestAndWait (request);
+
+			Assert.Equal (1, request.Processed);
+			Assert.Equal (answer, request.Done);
+			device.Disconnect ();
+		}
+
 		[Fact]
 		public void AWireless20DeviceConnectsFiresItsEventsAndCarriesNotifications ()
 		{

@@ -229,7 +229,8 @@ namespace Android.Runtime {
 		// ---- Java objects for managed types ----
 
 		// The nearest Java class a managed type derives from, allocated (its constructor runs in
-		// FinishCreateInstance); a proxy when the type only adds Java interfaces to java.lang.Object.
+		// FinishCreateInstance): for a managed subclass, a Java subclass that sends its overrides to
+		// .NET; a proxy when the type only adds Java interfaces to java.lang.Object.
 		internal static IntPtr CreateForManagedType (Type type)
 		{
 			string baseName = null;
@@ -257,9 +258,63 @@ namespace Android.Runtime {
 				return NewProxy (ifaces.Distinct ().ToList ());
 			IntPtr kls = JNIEnv.FindClass (baseName ?? "java/lang/Object");
 			try {
+				var own = type.GetCustomAttribute<RegisterAttribute> (false);
+				if (baseName != null && baseName != "java/lang/Object" && (own == null || !own.DoNotGenerateAcw)) {
+					IntPtr sub = Subclass (kls, ifaces.Distinct ().ToList (), ManagedOverrides (type), type.AssemblyQualifiedName);
+					JNIEnv.DeleteGlobalRef (kls);
+					kls = sub;
+				}
 				return JNIEnv.AllocObject (kls);
 			} finally {
 				JNIEnv.DeleteGlobalRef (kls);
+			}
+		}
+
+		// The Java methods (name + signature) that a managed subclass overrides.
+		static List<string> ManagedOverrides (Type type)
+		{
+			var result = new List<string> ();
+			const BindingFlags declared = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+			for (Type c = type; c != null && c.GetCustomAttribute<RegisterAttribute> (false)?.DoNotGenerateAcw != true; c = c.BaseType) {
+				foreach (var m in c.GetMethods (declared)) {
+					var b = m.GetBaseDefinition ();
+					if (b == m)
+						continue;
+					var r = b.GetCustomAttribute<RegisterAttribute> (false)
+						?? b.DeclaringType.GetProperties (declared).FirstOrDefault (p => p.GetMethod == b || p.SetMethod == b)?.GetCustomAttribute<RegisterAttribute> (false);
+					if (!string.IsNullOrEmpty (r?.Signature))
+						result.Add (r.Name + r.Signature);
+				}
+			}
+			return result;
+		}
+
+		static IntPtr Subclass (IntPtr baseClass, List<string> interfaces, List<string> overrides, string key)
+		{
+			Init ();
+			IntPtr ifaces = JNIEnv.NewObjectArray (interfaces.Count, class_class);
+			for (int i = 0; i < interfaces.Count; i++) {
+				IntPtr k = JNIEnv.FindClass (interfaces [i]);
+				JNIEnv.SetObjectArrayElement (ifaces, i, k);
+				JNIEnv.DeleteGlobalRef (k);
+			}
+			IntPtr names = JNIEnv.NewArray (overrides.ToArray ());
+			IntPtr jkey = JNIEnv.NewString (key);
+			JValue* a = stackalloc JValue [4];
+			a [0] = new JValue (baseClass);
+			a [1] = new JValue (ifaces);
+			a [2] = new JValue (names);
+			a [3] = new JValue (jkey);
+			try {
+				IntPtr id = JNIEnv.GetStaticMethodID (runtime_class, "subclass", "(Ljava/lang/Class;[Ljava/lang/Class;[Ljava/lang/String;Ljava/lang/String;)Ljava/lang/Class;");
+				IntPtr local = JNIEnv.CallStaticObjectMethod (runtime_class, id, a);
+				IntPtr global = JNIEnv.NewGlobalRef (local);
+				JNIEnv.DeleteLocalRef (local);
+				return global;
+			} finally {
+				JNIEnv.DeleteLocalRef (ifaces);
+				JNIEnv.DeleteLocalRef (names);
+				JNIEnv.DeleteLocalRef (jkey);
 			}
 		}
 
