@@ -9,6 +9,40 @@ namespace Android.App {
 	public class Activity : Android.Content.Context {
 		public Activity () {}
 		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr kc;
+		static IntPtr k => JNIEnv.FindClass ("android/app/Activity", ref kc);
+
+		// Stand-in set-up: what the user answers (permissions granted, the location setting, the button pressed on a dialog).
+		public unsafe void GrantPermission (string permission)
+		{
+			IntPtr s = JNIEnv.NewString (permission);
+			JValue* a = stackalloc JValue [1];
+			a [0] = new JValue (s);
+			try {
+				JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (k, "grantPermission", "(Ljava/lang/String;)V"), a);
+			} finally {
+				JNIEnv.DeleteLocalRef (s);
+			}
+		}
+
+		public string[] RequestedPermissions => (string[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (k, "getRequestedPermissions", "()[Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef, typeof (string));
+
+		public unsafe bool LocationEnabled {
+			set {
+				JValue* a = stackalloc JValue [1];
+				a [0] = new JValue (value);
+				JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (k, "setLocationEnabled", "(Z)V"), a);
+			}
+		}
+
+		public unsafe int DialogAnswer {
+			set {
+				JValue* a = stackalloc JValue [1];
+				a [0] = new JValue (value);
+				JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (k, "setDialogAnswer", "(I)V"), a);
+			}
+		}
 	}
 }
 
@@ -48,6 +82,22 @@ namespace Android.Content {
 	public class Context : Java.Lang.Object {
 		public Context () {}
 		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr kc;
+		public const string WifiService = "wifi";
+		public const string ConnectivityService = "connectivity";
+
+		public unsafe Java.Lang.Object GetSystemService (string name)
+		{
+			IntPtr s = JNIEnv.NewString (name);
+			JValue* a = stackalloc JValue [1];
+			a [0] = new JValue (s);
+			try {
+				return Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("android/content/Context", ref kc), "getSystemService", "(Ljava/lang/String;)Ljava/lang/Object;"), a), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (s);
+			}
+		}
 	}
 
 	[Register ("android/content/DialogInterface", "", "Android.Content.IDialogInterfaceInvoker")]
@@ -111,6 +161,7 @@ namespace Android.Graphics {
 
 		public int Width => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("android/graphics/Bitmap"), "getWidth", "()I"));
 		public int Height => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("android/graphics/Bitmap"), "getHeight", "()I"));
+		public int GetPixel (int x, int y) => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("android/graphics/Bitmap"), "getPixel", "(II)I"), new JValue (x), new JValue (y));
 
 		[Register ("android/graphics/Bitmap$Config", DoNotGenerateAcw = true)]
 		public sealed class Config : Java.Lang.Enum {
@@ -173,6 +224,14 @@ namespace Android.Net {
 		protected Network (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
 
+	[Register ("android/net/ConnectivityManager", DoNotGenerateAcw = true)]
+	public class ConnectivityManager : Java.Lang.Object {
+		protected ConnectivityManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr kc;
+		public Network BoundNetworkForProcess => Java.Lang.Object.GetObject<Network> (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("android/net/ConnectivityManager", ref kc), "getBoundNetworkForProcess", "()Landroid/net/Network;")), JniHandleOwnership.TransferLocalRef);
+	}
+
 	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
 	public class Uri : Java.Lang.Object {
 		protected Uri (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
@@ -198,12 +257,67 @@ namespace Android.Net.Wifi {
 	public class ScanResult : Java.Lang.Object {
 		public ScanResult () {}
 		protected ScanResult (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr kc;
+		static IntPtr F (string name, string sig) => JNIEnv.GetFieldID (JNIEnv.FindClass ("android/net/wifi/ScanResult", ref kc), name, sig);
+		public string Ssid {
+			get => JNIEnv.GetString (JNIEnv.GetObjectField (Handle, F ("SSID", "Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+			set { IntPtr s = JNIEnv.NewString (value); JNIEnv.SetField (Handle, F ("SSID", "Ljava/lang/String;"), s); JNIEnv.DeleteLocalRef (s); }
+		}
+		public string Bssid {
+			get => JNIEnv.GetString (JNIEnv.GetObjectField (Handle, F ("BSSID", "Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+			set { IntPtr s = JNIEnv.NewString (value); JNIEnv.SetField (Handle, F ("BSSID", "Ljava/lang/String;"), s); JNIEnv.DeleteLocalRef (s); }
+		}
 	}
 
 	[Register ("android/net/wifi/WifiConfiguration", DoNotGenerateAcw = true)]
 	public class WifiConfiguration : Java.Lang.Object {
 		public WifiConfiguration () {}
 		protected WifiConfiguration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr kc;
+		static IntPtr F (string name, string sig) => JNIEnv.GetFieldID (JNIEnv.FindClass ("android/net/wifi/WifiConfiguration", ref kc), name, sig);
+		public string Ssid {
+			get => JNIEnv.GetString (JNIEnv.GetObjectField (Handle, F ("SSID", "Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+			set { IntPtr s = JNIEnv.NewString (value); JNIEnv.SetField (Handle, F ("SSID", "Ljava/lang/String;"), s); JNIEnv.DeleteLocalRef (s); }
+		}
+		public string PreSharedKey => JNIEnv.GetString (JNIEnv.GetObjectField (Handle, F ("preSharedKey", "Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+		public int NetworkId => JNIEnv.GetIntField (Handle, F ("networkId", "I"));
+		// Stand-in: the package that added it ("android" for the system).
+		public string CreatorName {
+			get => JNIEnv.GetString (JNIEnv.GetObjectField (Handle, F ("creatorName", "Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+			set { IntPtr s = JNIEnv.NewString (value); JNIEnv.SetField (Handle, F ("creatorName", "Ljava/lang/String;"), s); JNIEnv.DeleteLocalRef (s); }
+		}
+	}
+
+	[Register ("android/net/wifi/WifiManager", DoNotGenerateAcw = true)]
+	public class WifiManager : Java.Lang.Object {
+		protected WifiManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr kc;
+		static IntPtr k => JNIEnv.FindClass ("android/net/wifi/WifiManager", ref kc);
+
+		public unsafe int AddNetwork (WifiConfiguration config)
+		{
+			JValue* a = stackalloc JValue [1];
+			a [0] = new JValue (config);
+			return JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (k, "addNetwork", "(Landroid/net/wifi/WifiConfiguration;)I"), a);
+		}
+
+		// Stand-in set-up: a network the phone can see, and the address the phone gets on the networks it joins.
+		public unsafe void AddScanResult (ScanResult result)
+		{
+			JValue* a = stackalloc JValue [1];
+			a [0] = new JValue (result);
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (k, "addScanResult", "(Landroid/net/wifi/ScanResult;)V"), a);
+		}
+
+		public unsafe void SetIpAddress (int address)
+		{
+			JValue* a = stackalloc JValue [1];
+			a [0] = new JValue (address);
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (k, "setIpAddress", "(I)V"), a);
+		}
 	}
 
 	[Register ("android/net/wifi/WifiInfo", DoNotGenerateAcw = true)]
@@ -240,18 +354,41 @@ namespace Android.Views {
 	[Register ("android/view/Surface", DoNotGenerateAcw = true)]
 	public class Surface : Java.Lang.Object {
 		protected Surface (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public bool IsValid => JNIEnv.CallBooleanMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("android/view/Surface"), "isValid", "()Z"));
 	}
 
 	[Register ("android/view/View", DoNotGenerateAcw = true)]
 	public class View : Java.Lang.Object {
+		static IntPtr class_handle;
+		static IntPtr k => JNIEnv.FindClass ("android/view/View", ref class_handle);
+
 		public View () {}
 		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public int Width => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (k, "getWidth", "()I"));
+		public int Height => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (k, "getHeight", "()I"));
+
+		public ViewGroup.LayoutParams LayoutParameters {
+			get => Java.Lang.Object.GetObject<ViewGroup.LayoutParams> (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (k, "getLayoutParams", "()Landroid/view/ViewGroup$LayoutParams;")), JniHandleOwnership.TransferLocalRef);
+			set => JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (k, "setLayoutParams", "(Landroid/view/ViewGroup$LayoutParams;)V"), new JValue (value));
+		}
+
+		// The host's part: the parent lays the view out at these bounds.
+		public void Layout (int l, int t, int r, int b) => JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (k, "layout", "(IIII)V"), new JValue (l), new JValue (t), new JValue (r), new JValue (b));
 	}
 
 	[Register ("android/view/TextureView", DoNotGenerateAcw = true)]
 	public class TextureView : View {
+		static IntPtr class_handle;
+		static IntPtr k => JNIEnv.FindClass ("android/view/TextureView", ref class_handle);
+
 		public TextureView () {}
 		protected TextureView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// The host's part: the view is shown in a window at this size (its surface becomes available), then taken away.
+		public void AttachToWindow (int width, int height) => JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (k, "attachToWindow", "(II)V"), new JValue (width), new JValue (height));
+		public void DetachFromWindow () => JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (k, "detachFromWindow", "()V"));
 	}
 
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
@@ -260,7 +397,30 @@ namespace Android.Views {
 
 		[Register ("android/view/ViewGroup$LayoutParams", DoNotGenerateAcw = true)]
 		public class LayoutParams : Java.Lang.Object {
+			public const int MatchParent = -1;
+			public const int WrapContent = -2;
+
+			static IntPtr class_handle;
+			static IntPtr k => JNIEnv.FindClass ("android/view/ViewGroup$LayoutParams", ref class_handle);
+
 			protected LayoutParams (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+			public LayoutParams (int width, int height) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				IntPtr id = JNIEnv.GetMethodID (k, "<init>", "(II)V");
+				SetHandle (JNIEnv.StartCreateInstance (k, id, new JValue (width), new JValue (height)), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, k, id, new JValue (width), new JValue (height));
+			}
+
+			public int Width {
+				get => JNIEnv.GetIntField (Handle, JNIEnv.GetFieldID (k, "width", "I"));
+				set => JNIEnv.SetField (Handle, JNIEnv.GetFieldID (k, "width", "I"), value);
+			}
+
+			public int Height {
+				get => JNIEnv.GetIntField (Handle, JNIEnv.GetFieldID (k, "height", "I"));
+				set => JNIEnv.SetField (Handle, JNIEnv.GetFieldID (k, "height", "I"), value);
+			}
 		}
 	}
 }

@@ -2,12 +2,9 @@
 
 package android.util;
 
-public class Pair {
-    public final Object first;
-    public final Object second;
+public class Pair<F, S> {
+    public final F first;
+    public final S second;
 
-    public Pair(Object first, Object second) {
-        this.first = first;
-        this.second = second;
-    }
+    public Pair(F first, S second) { this.first = first; this.second = second; }
 }
