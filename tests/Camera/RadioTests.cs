@@ -76,3 +76,65 @@ namespace Tests.Camera {
 		}
 	}
 }
+
+namespace Tests.Camera {
+	using Com.Jaltetor.Wsdk.Domain.Camera.Status;
+
+	class Updater : StatusUpdaterBase {
+		public readonly System.Collections.Generic.List<string> Calls = new System.Collections.Generic.List<string> ();
+		public Updater (IDisconnectionMonitor monitor, bool start) : base (new Android.Content.Context (), monitor, GpNetworkType.Wifi, "net-1", start) {}
+		protected override void DoStart () => Calls.Add ("DoStart");
+		protected override void DoStop () => Calls.Add ("DoStop");
+		public void Event (GpNetworkType type, bool connected, string network) => ProcessConnectionStateChangeEvent (new DisconnectionMonitorGpNetworkInfo (type, connected, network));
+	}
+
+	public class StatusUpdaterTests {
+		[Fact]
+		public void AnUpdaterStartsAndStopsWithTheEventsOfItsOwnRadioAndNetwork ()
+		{
+			var monitor = new DisconnectionMonitor ();
+			var updater = new Updater (monitor, false);
+
+			updater.Connect ();
+			updater.Connect ();
+			updater.Event (GpNetworkType.Ble, false, "net-1");
+			updater.Event (GpNetworkType.Wifi, false, "net-2");
+			updater.Event (GpNetworkType.Wifi, false, "net-1");
+			updater.Event (GpNetworkType.Wifi, true, "net-1");
+			updater.Finish ();
+
+			Assert.Equal (new [] { "DoStart", "DoStop", "DoStart", "DoStop" }, updater.Calls);
+			Assert.Equal (new [] { "Start", "Stop", "Start", "Stop" }, monitor.Calls.ToArray ());
+			Assert.Equal ("net-1", updater.NetworkId);
+		}
+
+		class Notifications : Java.Lang.Object, Com.Jaltetor.Wsdk.Domain.Camera.Network.Ble.IBleDeviceCharacteristicListener {
+			public readonly BlockingCollection<byte []> Values = new BlockingCollection<byte []> ();
+			public void OnCharacteristicChanged (Java.Util.UUID p0, Java.Util.UUID p1, byte [] p2) => Values.Add (p2);
+			public void OnCharacteristicRead (Java.Util.UUID p0, Java.Util.UUID p1, int p2, byte [] p3) {}
+			public void OnCharacteristicWrite (Java.Util.UUID p0, Java.Util.UUID p1, int p2) {}
+			public void OnDescriptorWrite (Java.Util.UUID p0, Java.Util.UUID p1, Java.Util.UUID p2, int p3) {}
+		}
+
+		[Fact]
+		public void TheBleStatusUpdaterPassesNotificationsOnUntilItStops ()
+		{
+			using var camera = Tests.Ble.Peripheral.Camera ("BB:00:00:00:05:01", -50, wifiMac: "d8:96:85:55:05:01");
+			var device = Tests.Ble.GattLinkTests.Connect ("d8:96:85:55:05:01");
+			var updater = new Com.Jaltetor.Wsdk.Domain.Camera.Network.Ble.BleStatusUpdater (new Android.Content.Context (), device, null, false);
+			var listener = new Notifications ();
+			updater.AddListener (listener);
+
+			updater.Connect ();
+			camera.Notify (Tests.Ble.GattLinkTests.StatusCharacteristic, new byte [] { 2 });
+			Assert.True (listener.Values.TryTake (out var value, 3000));
+			updater.Disconnect ();
+			camera.Notify (Tests.Ble.GattLinkTests.StatusCharacteristic, new byte [] { 3 });
+
+			Assert.Equal (new byte [] { 2 }, value);
+			Assert.False (listener.Values.TryTake (out _, 300));
+			Assert.True (updater.SupportsStatus (0));
+			device.Disconnect ();
+		}
+	}
+}

@@ -23,7 +23,6 @@ public abstract class StatusUpdaterBase {
         monitor = p1 != null ? p1 : IDisconnectionMonitor.EMPTY;
         type = p2;
         networkId = p3;
-        if (p4) connect();
     }
 
     public Context getContext() { return context; }
