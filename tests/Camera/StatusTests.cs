@@ -135,5 +135,24 @@ namespace Tests.Camera {
 			Thread.Sleep (1200);
 			Assert.Equal (before, Polls ());
 		}
+
+		[Theory]
+		[InlineData (-40, 4)]
+		[InlineData (-60, 3)]
+		[InlineData (-90, 0)]
+		[InlineData (-120, 0)]
+		public void TheWifiLevelReceiverTurnsTheSignalIntoTheCamerasWifiLevel (int rssi, int level)
+		{
+			using var server = new CameraServer ();
+			server.Status ["wifiLevel"] = 2;
+			var camera = Connected.To (server);
+			var receiver = new Com.Jaltetor.Wsdk.Domain.Camera.Status.StandardStatusCommand.WifiLevelReceiver (camera);
+
+			receiver.OnReceive (new Android.Content.Context (), new Android.Content.Intent ().PutExtra ("newRssi", rssi));
+			receiver.OnReceive (new Android.Content.Context (), new Android.Content.Intent ());
+
+			Assert.Equal (level, camera.WifiLevel);
+			Assert.Equal (level <= 1, new CameraFacade (new Android.Content.Context (), camera).IsWifiSignalLow);
+		}
 	}
 }

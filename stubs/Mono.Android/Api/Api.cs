@@ -145,6 +145,17 @@ namespace Android.Content {
 	public class Intent : Java.Lang.Object {
 		public Intent () {}
 		protected Intent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public Intent PutExtra (string name, int value)
+		{
+			IntPtr n = JNIEnv.NewString (name);
+			try {
+				JNIEnv.DeleteLocalRef (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("android/content/Intent"), "putExtra", "(Ljava/lang/String;I)Landroid/content/Intent;"), new JValue (n), new JValue (value)));
+			} finally {
+				JNIEnv.DeleteLocalRef (n);
+			}
+			return this;
+		}
 	}
 
 	[Register ("android/content/IntentFilter", DoNotGenerateAcw = true)]

@@ -56,9 +56,19 @@ public class StandardStatusCommand extends StatusCommandBase {
     public static class StatusUpdateHelper {
     }
 
+    // Feeds the phone's Wi-Fi signal (an RSSI broadcast's "newRssi" extra, in dBm) into the camera as a level of 0 to 4.
     public static class WifiLevelReceiver extends BroadcastReceiver {
-        public WifiLevelReceiver(JalteTorCamera p0) {}
+        private static final int LEVELS = 5, MIN_RSSI = -100, MAX_RSSI = -55;
 
-        public void onReceive(Context p0, Intent p1) {}
+        private final JalteTorCamera camera;
+
+        public WifiLevelReceiver(JalteTorCamera p0) { camera = p0; }
+
+        public void onReceive(Context p0, Intent p1) {
+            int rssi = p1.getIntExtra("newRssi", Integer.MIN_VALUE);
+            if (rssi == Integer.MIN_VALUE) return;
+            int level = rssi <= MIN_RSSI ? 0 : rssi >= MAX_RSSI ? LEVELS - 1 : (rssi - MIN_RSSI) * (LEVELS - 1) / (MAX_RSSI - MIN_RSSI);
+            camera.updateStatusField("wifiLevel", level);
+        }
     }
 }
