@@ -22,6 +22,13 @@ namespace CameraStandIn {
 		{
 			Info ["guid"] = Guid.NewGuid ().ToString ();
 			On ("/camera/info", _ => PairingCode == null ? Lines (Info) : Lines (Info.Append (new KeyValuePair<string, string> ("pairing", "1"))));
+			On ("/camera/wifi", r => {
+				if (!r.Query.TryGetValue ("ssid", out var ssid))
+					return CameraResponse.Text (400, "no ssid", "text/plain");
+				Info ["stationSsid"] = ssid;
+				Info ["stationPassword"] = r.Query.TryGetValue ("password", out var password) ? password : "";
+				return CameraResponse.Text (200, "joining", "text/plain");
+			});
 			On ("/camera/pair", r => r.Query.TryGetValue ("code", out var code) && code == PairingCode
 				? CameraResponse.Text (200, "paired", "text/plain")
 				: CameraResponse.Text (403, "wrong code", "text/plain"));

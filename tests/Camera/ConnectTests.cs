@@ -157,5 +157,20 @@ namespace Tests.Camera {
 			Assert.Equal (new [] { ConnectionState.Connecting, status }, listener.Statuses);
 			Assert.Equal (onIt, server.Requests.Contains ("/camera/info"));
 		}
+
+		[Fact]
+		public void SetWifiPasswordHandsTheCameraTheNetworkToJoin ()
+		{
+			using var server = new CameraServer ();
+			var connector = new GpCameraConnector (new Context ());
+			connector.SetWifiPassword ("Home", "before any camera");
+			connector.ConnectOnCurrentWifiNetwork (new GpWifiNetworkConfiguration.Builder ().SetIpAddress (server.Address).Build (), new ConnectionListener ());
+
+			connector.SetWifiPassword ("Home & Garden", "s3cret=1");
+
+			Assert.Equal ("Home & Garden", server.Info ["stationSsid"]);
+			Assert.Equal ("s3cret=1", server.Info ["stationPassword"]);
+			Assert.Single (server.Requests, r => r.StartsWith ("/camera/wifi"));
+		}
 	}
 }

@@ -8,6 +8,7 @@ import com.jaltetor.wsdk.domain.camera.CameraCollection;
 import com.jaltetor.wsdk.domain.camera.GpNetworkType;
 import com.jaltetor.wsdk.domain.camera.IDisconnectionMonitor;
 import com.jaltetor.wsdk.domain.camera.JalteTorCamera;
+import com.jaltetor.wsdk.domain.camera.SingleConnectionHttpClient;
 import com.jaltetor.wsdk.domain.camera.connect.model.ConnectionResult;
 import com.jaltetor.wsdk.domain.camera.connect.model.GpConnectionRequest;
 import com.jaltetor.wsdk.domain.camera.connect.model.GpConnectionResponse;
@@ -16,6 +17,8 @@ import com.jaltetor.wsdk.domain.camera.discover.contract.IConnectable;
 import com.jaltetor.wsdk.domain.camera.discover.contract.IConnectionListener;
 import com.jaltetor.wsdk.domain.camera.discover.contract.IWifiPairingHelper;
 import com.jaltetor.wsdk.domain.camera.setting.ILabelLookup;
+import java.net.URLEncoder;
+import java.nio.charset.StandardCharsets;
 import java.util.EnumSet;
 import java.util.HashMap;
 import java.util.Map;
@@ -32,7 +35,6 @@ public class GpCameraConnector {
 
     private final Context context;
     private final ILabelLookup labels;
-    private final Map passwords = new HashMap();
     private GpWifiNetworkConfiguration currentWifi;
 
     public GpCameraConnector(Context p0, ILabelLookup p1) {
@@ -64,7 +66,13 @@ public class GpCameraConnector {
         return connectOnCurrentWifiNetwork(currentWifi, p0);
     }
 
-    public void setWifiPassword(String p0, String p1) { passwords.put(p0, p1); }
+    // Hands the camera of the current configuration the password of the network it is to join as a station:
+    // GET /camera/wifi?ssid=<ssid>&password=<password>.
+    public void setWifiPassword(String p0, String p1) {
+        if (currentWifi == null || currentWifi.getIpAddress() == null || p0 == null) return;
+        SingleConnectionHttpClient.Instance.sendGETHttpResponse("http://" + currentWifi.getIpAddress() + "/camera/wifi?ssid=" + URLEncoder.encode(p0, StandardCharsets.UTF_8)
+            + "&password=" + URLEncoder.encode(p1 != null ? p1 : "", StandardCharsets.UTF_8), SingleConnectionHttpClient.DEFAULT_TIMEOUT);
+    }
 
     // Tries each of the request's radios in priority order; the radios that connect give the camera its command senders.
     private GpConnectionResponse connect(GpConnectionRequest request, IConnectionListener listener, IDisconnectionMonitor monitor) {
