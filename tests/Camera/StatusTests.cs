@@ -46,8 +46,8 @@ namespace Tests.Camera {
 		public void TheConnectedCameraReportsWhatTheCameraReported ()
 		{
 			using var server = new CameraServer ();
-			server.Info ["version"] = "HD5.02.01";
-			server.Info ["modelString"] = "HD5";
+			server.Info ["version"] = "CAM5.02.01";
+			server.Info ["modelString"] = "CAM5";
 			server.Status ["cameraBatteryLevel"] = 2;
 			server.Status ["sdMissing"] = 0;
 			server.Status ["sdFull"] = 1;
@@ -67,8 +67,8 @@ namespace Tests.Camera {
 			Assert.Equal (CameraModes.ModeGroup.Multishot, camera.GetModeGroup (camera.Mode));
 			Assert.True (camera.ShutterOn);
 			Assert.Equal (41, camera.PhotosOnCard);
-			Assert.Equal ("HD5.02.01", camera.CameraVersion);
-			Assert.Equal ("66%", facade.CameraBatteryText);
+			Assert.Equal ("CAM5.02.01", camera.CameraVersion);
+			Assert.Equal ("50%", facade.CameraBatteryText);
 			Assert.Equal ("7 videos, 41 photos", facade.ContentOnCardExpanded);
 			Assert.Equal ("2:05", facade.VideosAvailable);
 			Assert.Equal (2, facade.CameraMajorVersion);
@@ -92,7 +92,7 @@ namespace Tests.Camera {
 
 				Assert.True (stays.Hears ("BatteryLevelsAndTime"));
 				Assert.Equal (1, camera.CameraBatteryLevel);
-				Assert.Equal ("33%", stays.LastBatteryText);
+				Assert.Equal ("25%", stays.LastBatteryText);
 				Assert.False (camera.IsObserver (leaves));
 				Assert.Empty (leaves.Changes);
 			} finally {

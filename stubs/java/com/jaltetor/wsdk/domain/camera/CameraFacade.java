@@ -11,7 +11,8 @@ import com.jaltetor.wsdk.domain.camera.setting.model.JalteTorSetting;
 import java.util.EnumSet;
 import java.util.HashMap;
 
-// Display texts of a camera's cached state, in plain English. Battery levels are bars, 0 to 3 (4: charging);
+// Display texts of a camera's cached state, in plain English. Battery levels are bars, 0 to 4, and the camera
+// says apart whether it is charging (status "cameraCharging");
 // remaining space is in KiB; video available is in minutes; a setting reads as its selected option's name
 // from the settings catalogue, else as its raw value.
 public class CameraFacade {
@@ -21,14 +22,14 @@ public class CameraFacade {
 
     public CameraFacade(Context p0, JalteTorCamera p1) { camera = p1; }
 
-    private static int percent(int bars) { return Math.max(0, Math.min(bars, 3)) * 100 / 3; }
+    private static int percent(int bars) { return Math.max(0, Math.min(bars, 4)) * 25; }
     private String settingText(String key) {
         JalteTorSetting s = camera.findSetting(key);
         if (s != null && s.getSelectedName() != null) return s.getSelectedName();
         HashMap values = camera.getExtendedSettings();
         return values.containsKey(key) ? String.valueOf(values.get(key)) : null;
     }
-    // The numbers of the version after the model ("HD5.02.01": 2, 1).
+    // The numbers of the version after the model ("CAM5.02.01": 2, 1).
     private int versionPart(int index) {
         GpVersion v = CameraDefinition.parseCameraVersion(camera.getCameraVersion()).gpVersion;
         if (v == null) return 0;
@@ -63,7 +64,7 @@ public class CameraFacade {
     public boolean isBatteryLow() { return !isCameraCharging() && getCameraBatteryLevelPercent() < 20; }
     public boolean isCameraBatteryLowOta() { return !isCameraCharging() && getCameraBatteryLevelPercent() < 50; }
     public boolean isCameraBusy() { return camera.isCameraBusy(); }
-    public boolean isCameraCharging() { return camera.getCameraBatteryLevelRaw() == 4; }
+    public boolean isCameraCharging() { return camera.st("cameraCharging") != 0; }
     public boolean isCameraOn() { return camera.isCameraOn(); }
     public boolean isCameraReadyForPreview() { return camera.isPreviewAvailable() && camera.isCameraReady(); }
     public boolean isControlsAvailable() { return camera.isCameraOn() && camera.isCameraReady() && !camera.isInOtaMode(); }

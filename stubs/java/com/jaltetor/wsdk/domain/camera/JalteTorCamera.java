@@ -151,7 +151,7 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
     private static InputStream text(String s) { return s == null ? null : new ByteArrayInputStream(s.getBytes(StandardCharsets.UTF_8)); }
 
     // --- state helpers ---
-    private synchronized int st(String key) { Object v = status.get(key); return v == null ? 0 : (Integer) v; }
+    synchronized int st(String key) { Object v = status.get(key); return v == null ? 0 : (Integer) v; }
     private boolean flag(String key) { return st(key) != 0; }
     private synchronized boolean has(String key) { return status.containsKey(key); }
     private synchronized void put(String key, long value) { status.put(key, (int) value); }
@@ -166,7 +166,7 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
 
     // The group of fields an observer hears about when a status value changes.
     private static CameraFields fieldOf(String key) {
-        if (key.startsWith("cameraBatteryLevel") || key.startsWith("bacPacBatteryLevel") || key.startsWith("secondaryCameraBatteryLevel")) return CameraFields.BatteryLevelsAndTime;
+        if (key.startsWith("cameraBatteryLevel") || key.equals("cameraCharging") || key.startsWith("bacPacBatteryLevel") || key.startsWith("secondaryCameraBatteryLevel")) return CameraFields.BatteryLevelsAndTime;
         if (key.equals("cameraOn")) return CameraFields.CameraPower;
         if (key.equals("cameraReady")) return CameraFields.CameraReady;
         if (key.equals("mode")) return CameraFields.Mode;
@@ -274,9 +274,9 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
     public void setBluetoothAddress(String p0) { info.put("bluetoothAddress", p0); }
     public boolean isCameraAttached() { return flag("cameraAttached"); }
     public void setCameraAttached(boolean p0) { put("cameraAttached", p0 ? 1 : 0); }
-    public int getCameraBatteryLevel() { return st("cameraBatteryLevel"); }
+    public int getCameraBatteryLevel() { return Math.max(0, Math.min(st("cameraBatteryLevel"), 4)); }
     public void setCameraBatteryLevel(int p0) { put("cameraBatteryLevel", p0); }
-    public int getCameraBatteryLevelFineGrained() { return has("cameraBatteryLevelFineGrained") ? st("cameraBatteryLevelFineGrained") : st("cameraBatteryLevel") * 100 / 3; }
+    public int getCameraBatteryLevelFineGrained() { return has("cameraBatteryLevelFineGrained") ? st("cameraBatteryLevelFineGrained") : getCameraBatteryLevel() * 25; }
     public void setCameraBatteryLevelFineGrained(int p0) { put("cameraBatteryLevelFineGrained", p0); }
     public int getCameraBatteryLevelRaw() { return st("cameraBatteryLevel"); }
     public boolean isCameraBusy() { return flag("cameraBusy"); }

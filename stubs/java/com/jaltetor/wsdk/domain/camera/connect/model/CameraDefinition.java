@@ -62,7 +62,7 @@ public class CameraDefinition {
         return c != null ? new HashSet((Collection) c) : new HashSet();
     }
 
-    // "<model>.<version>" as a camera names its firmware: "HD4.02.05" gives model "HD4" and version "02.05".
+    // "<model>.<version>" as a camera names its firmware: "CAM4.02.05" gives model "CAM4" and version "02.05".
     public static CameraDefinition.VersionParseResult parseCameraVersion(String p0) {
         VersionParseResult r = new VersionParseResult();
         if (p0 == null || p0.trim().isEmpty()) return r;
