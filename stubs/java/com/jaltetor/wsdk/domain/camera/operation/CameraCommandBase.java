@@ -2,17 +2,68 @@
 
 package com.jaltetor.wsdk.domain.camera.operation;
 
+import android.util.Pair;
 import com.jaltetor.wsdk.domain.camera.network.ble.BleCommandSender;
 import com.jaltetor.wsdk.domain.camera.network.wifi.GpControlHttpCommandSender;
 import com.jaltetor.wsdk.domain.camera.network.wifi.LegacyCameraCommandSender;
+import java.io.UnsupportedEncodingException;
+import java.net.URLEncoder;
+import java.nio.charset.StandardCharsets;
 
+// A command over Wi-Fi is one GET of request() on the camera; parse() reads the data from a successful
+// answer. Requests are the camera stand-in's own: /command/<key without its GPCAMERA_ prefix, lower
+// case>, the value in "p" and further values in named parameters. A command without a request (or
+// an override) does not go over that transport.
 public abstract class CameraCommandBase implements ICameraCommand {
-    public static String TAG;
+    public static String TAG = "CameraCommandBase";
+    protected static final int TIMEOUT = 5000;
 
     public CameraCommandBase() {}
 
-    public CameraCommandResult execute(BleCommandSender p0) { return null; }
-    public CameraCommandResult execute(GpControlHttpCommandSender p0) { return null; }
-    public CameraCommandResult execute(LegacyCameraCommandSender p0) { return null; }
+    public CameraCommandResult execute(BleCommandSender p0) { return failure("not over BLE: " + getCommandKey()); }
+
+    public CameraCommandResult execute(GpControlHttpCommandSender p0) {
+        String request = request();
+        return request == null ? failure("not over Wi-Fi: " + getCommandKey()) : answer(p0.sendCommandHttpResponse(request, TIMEOUT));
+    }
+
+    public CameraCommandResult execute(LegacyCameraCommandSender p0) {
+        String request = request();
+        return request == null ? failure("not over Wi-Fi: " + getCommandKey()) : answer(p0.sendCommandHttpResponse(request, TIMEOUT));
+    }
+
     public abstract String getCommandKey();
+
+    protected String request() { return null; }
+
+    protected Object parse(byte[] body) { return new String(body, StandardCharsets.UTF_8); }
+
+    // The request for this command's key, with the given query ("p=1&x=2", or null).
+    protected String command(String query) {
+        String key = getCommandKey();
+        String name = (key.startsWith("GPCAMERA_") ? key.substring(9) : key).toLowerCase();
+        return "/command/" + name + (query != null ? "?" + query : "");
+    }
+
+    protected static String encode(String value) {
+        try {
+            return URLEncoder.encode(value, "UTF-8");
+        } catch (UnsupportedEncodingException e) {
+            throw new IllegalStateException(e);
+        }
+    }
+
+    protected CameraCommandResult answer(Pair answer) {
+        int status = (Integer) answer.first;
+        if (status < 200 || status >= 300)
+            return failure(status == 408 ? "timeout" : status < 0 ? "no connection" : "HTTP " + status);
+        try {
+            return success(parse((byte[]) answer.second));
+        } catch (RuntimeException e) {
+            return failure("bad answer: " + e.getMessage());
+        }
+    }
+
+    protected static CameraCommandResult success(Object data) { return new CameraCommandResult(true, data, null); }
+    protected static CameraCommandResult failure(String message) { return new CameraCommandResult(false, null, message); }
 }

@@ -6,18 +6,78 @@ import android.content.Context;
 import com.jaltetor.wsdk.domain.camera.GpNetworkType;
 import com.jaltetor.wsdk.domain.camera.operation.CameraCommandResult;
 import com.jaltetor.wsdk.domain.camera.operation.ICameraCommand;
+import com.jaltetor.wsdk.domain.camera.status.GpRadioInfo;
 import com.jaltetor.wsdk.domain.camera.status.IRadioInfoState;
+import java.util.Collections;
+import java.util.EnumMap;
 import java.util.Map;
 import java.util.Set;
 
+// Routes each command to the first sender, in priority order (Wi-Fi, then BLE, unless given), whose
+// radio is on and which has the command available. The two sets are the command keys the camera
+// supports and those available to it now; a null set leaves it to the senders.
 public class CommandSenderManager implements ICameraCommandSender {
-    public CommandSenderManager(Context p0, Map p1, GpNetworkType[] p2, Set p3, Set p4, IRadioInfoState p5) {}
-    public CommandSenderManager(Context p0, Map p1, Set p2, Set p3, IRadioInfoState p4) {}
-    public CommandSenderManager(Context p0, GpNetworkType p1, ICameraCommandSender p2, Set p3, Set p4, IRadioInfoState p5) {}
+    private static final GpNetworkType[] DEFAULT_PRIORITY = { GpNetworkType.WIFI, GpNetworkType.BLE };
 
-    public void finish() {}
-    public boolean isCommandAvailable(String p0) { return false; }
-    public boolean isCommandSupported(String p0) { return false; }
-    public CameraCommandResult process(ICameraCommand p0) { return null; }
-    public void restartCommandSender() {}
+    private final Map<GpNetworkType, ICameraCommandSender> senders = new EnumMap<>(GpNetworkType.class);
+    private final GpNetworkType[] priority;
+    private final Set supported;
+    private final Set available;
+    private final IRadioInfoState radios;
+
+    public CommandSenderManager(Context p0, Map p1, GpNetworkType[] p2, Set p3, Set p4, IRadioInfoState p5) {
+        if (p1 != null)
+            senders.putAll(p1);
+        priority = p2 != null ? p2 : DEFAULT_PRIORITY;
+        supported = p3;
+        available = p4;
+        radios = p5;
+    }
+
+    public CommandSenderManager(Context p0, Map p1, Set p2, Set p3, IRadioInfoState p4) {
+        this(p0, p1, null, p2, p3, p4);
+    }
+
+    public CommandSenderManager(Context p0, GpNetworkType p1, ICameraCommandSender p2, Set p3, Set p4, IRadioInfoState p5) {
+        this(p0, Collections.singletonMap(p1, p2), new GpNetworkType[] { p1 }, p3, p4, p5);
+    }
+
+    public void finish() {
+        for (ICameraCommandSender s : senders.values())
+            s.finish();
+    }
+
+    public boolean isCommandAvailable(String p0) {
+        return isCommandSupported(p0) && (available == null || available.contains(p0)) && senderFor(p0) != null;
+    }
+
+    public boolean isCommandSupported(String p0) {
+        if (supported != null)
+            return supported.contains(p0);
+        for (ICameraCommandSender s : senders.values())
+            if (s.isCommandSupported(p0))
+                return true;
+        return false;
+    }
+
+    public CameraCommandResult process(ICameraCommand p0) {
+        String key = p0.getCommandKey();
+        ICameraCommandSender sender = isCommandAvailable(key) ? senderFor(key) : null;
+        return sender != null ? sender.process(p0) : new CameraCommandResult(false, null, "not available: " + key);
+    }
+
+    public void restartCommandSender() {
+        for (ICameraCommandSender s : senders.values())
+            s.restartCommandSender();
+    }
+
+    private ICameraCommandSender senderFor(String key) {
+        for (GpNetworkType type : priority) {
+            ICameraCommandSender s = senders.get(type);
+            GpRadioInfo radio = radios != null ? radios.getRadioInfo(type) : null;
+            if (s != null && (radio == null || radio.isEnabled()) && s.isCommandAvailable(key))
+                return s;
+        }
+        return null;
+    }
 }

@@ -2,11 +2,16 @@
 
 package com.jaltetor.wsdk.domain.camera.operation.control;
 
+import com.jaltetor.wsdk.domain.camera.constants.CameraCommandEnum;
 import com.jaltetor.wsdk.domain.camera.operation.CameraCommandBase;
 
 public class CameraPowerCommand extends CameraCommandBase {
-    public CameraPowerCommand(boolean p0) {}
+    private final boolean powerOn;
 
-    public String getCommandKey() { return null; }
-    public boolean isPowerOn() { return false; }
+    public CameraPowerCommand(boolean p0) { powerOn = p0; }
+
+    public String getCommandKey() { return CameraCommandEnum.POWER_ID; }
+    public boolean isPowerOn() { return powerOn; }
+
+    protected String request() { return command("p=" + (powerOn ? 1 : 0)); }
 }

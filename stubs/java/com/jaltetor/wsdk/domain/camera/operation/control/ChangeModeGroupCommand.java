@@ -3,11 +3,21 @@
 package com.jaltetor.wsdk.domain.camera.operation.control;
 
 import com.jaltetor.wsdk.domain.camera.ICameraModeMapper;
+import com.jaltetor.wsdk.domain.camera.constants.CameraCommandEnum;
 import com.jaltetor.wsdk.domain.camera.constants.CameraModes;
 import com.jaltetor.wsdk.domain.camera.operation.CameraCommandBase;
 
+// Sets the mode group, by the number the mapper gives for it.
 public class ChangeModeGroupCommand extends CameraCommandBase {
-    public ChangeModeGroupCommand(ICameraModeMapper p0, CameraModes.ModeGroup p1) {}
+    private final ICameraModeMapper mapper;
+    private final CameraModes.ModeGroup group;
 
-    public String getCommandKey() { return null; }
+    public ChangeModeGroupCommand(ICameraModeMapper p0, CameraModes.ModeGroup p1) {
+        mapper = p0;
+        group = p1;
+    }
+
+    public String getCommandKey() { return CameraCommandEnum.MODE; }
+
+    protected String request() { return command("group=" + mapper.getGroupValue(group)); }
 }

@@ -2,10 +2,14 @@
 
 package com.jaltetor.wsdk.domain.camera.operation.media;
 
+import com.jaltetor.wsdk.domain.camera.constants.CameraCommandEnum;
 import com.jaltetor.wsdk.domain.camera.operation.CameraCommandBase;
 
+// Deletes every file on the SD card.
 public class DeleteAllFilesCommand extends CameraCommandBase {
     public DeleteAllFilesCommand() {}
 
-    public String getCommandKey() { return null; }
+    public String getCommandKey() { return CameraCommandEnum.DELETE_ALL_FILES_ID; }
+
+    protected String request() { return command(null); }
 }

@@ -2,10 +2,16 @@
 
 package com.jaltetor.wsdk.domain.camera.operation.media;
 
+import com.jaltetor.wsdk.domain.camera.constants.CameraCommandEnum;
 import com.jaltetor.wsdk.domain.camera.operation.CameraCommandBase;
 
+// Deletes the file at a path on the camera.
 public class DeleteFileCommand extends CameraCommandBase {
-    public DeleteFileCommand(String p0) {}
+    private final String path;
 
-    public String getCommandKey() { return null; }
+    public DeleteFileCommand(String p0) { path = p0; }
+
+    public String getCommandKey() { return CameraCommandEnum.DELETE_FILE_ID; }
+
+    protected String request() { return command("p=" + encode(path)); }
 }

@@ -2,17 +2,24 @@
 
 package com.jaltetor.wsdk.domain.camera.operation.model;
 
+// Where a page of a listing stands: its first record, the records in it, and the records in all.
 public class PageState {
-    public int getRecordsInResponse() { return 0; }
-    public int getStartIndex() { return 0; }
-    public int getTotalRecords() { return 0; }
+    private int startIndex;
+    private int recordsInResponse;
+    private int totalRecords;
+
+    public int getRecordsInResponse() { return recordsInResponse; }
+    public int getStartIndex() { return startIndex; }
+    public int getTotalRecords() { return totalRecords; }
 
     public static class Builder {
+        private final PageState state = new PageState();
+
         public Builder() {}
 
-        public PageState build() { return null; }
-        public PageState.Builder setRecordsInResponse(int p0) { return null; }
-        public PageState.Builder setStartIndex(int p0) { return null; }
-        public PageState.Builder setTotalRecords(int p0) { return null; }
+        public PageState build() { return state; }
+        public PageState.Builder setRecordsInResponse(int p0) { state.recordsInResponse = p0; return this; }
+        public PageState.Builder setStartIndex(int p0) { state.startIndex = p0; return this; }
+        public PageState.Builder setTotalRecords(int p0) { state.totalRecords = p0; return this; }
     }
 }

@@ -2,12 +2,27 @@
 
 package com.jaltetor.wsdk.domain.camera.operation.setting;
 
+import com.jaltetor.wsdk.domain.camera.constants.CameraCommandEnum;
 import com.jaltetor.wsdk.domain.camera.operation.CameraCommandBase;
 import com.jaltetor.wsdk.domain.camera.setting.model.SettingOption;
 
+// Sets a setting (a CameraSettingEnum id) to a value: /command/change_setting?id=<id>&p=<value>.
 public class ChangeSettingCommand extends CameraCommandBase {
-    public ChangeSettingCommand(String p0, int p1) {}
-    public ChangeSettingCommand(SettingOption p0) {}
+    private final String settingId;
+    private final int value;
 
-    public String getCommandKey() { return null; }
+    public ChangeSettingCommand(String p0, int p1) {
+        settingId = p0;
+        value = p1;
+    }
+
+    public ChangeSettingCommand(SettingOption p0) {
+        this(SETTING_OF_OPTION, 0);
+    }
+
+    public String getCommandKey() { return CameraCommandEnum.CHANGE_SETTING; }
+
+    protected String request() { return command("id=" + encode(settingId) + "&p=" + value); }
+
+    private static final String SETTING_OF_OPTION = null;
 }

@@ -8,9 +8,13 @@ import com.jaltetor.wsdk.domain.camera.sender.ICameraCommandSender;
 import com.jaltetor.wsdk.domain.camera.setting.model.SettingOption;
 
 public class GpSettingGateway {
-    public GpSettingGateway(ICameraCommandSender p0) {}
+    private final ICameraCommandSender sender;
 
-    public boolean resetProtuneToDefault(CameraModes.ModeGroup p0) { return false; }
-    public boolean setSetting(SettingOption p0) { return false; }
-    public CameraCommandResult setSettingWithResponse(SettingOption p0) { return null; }
+    public GpSettingGateway(ICameraCommandSender p0) { sender = p0; }
+
+    public boolean resetProtuneToDefault(CameraModes.ModeGroup p0) { return ok(sender.process(new ResetProtuneCommand(p0))); }
+    public boolean setSetting(SettingOption p0) { return ok(setSettingWithResponse(p0)); }
+    public CameraCommandResult setSettingWithResponse(SettingOption p0) { return sender.process(new ChangeSettingCommand(p0)); }
+
+    private static boolean ok(CameraCommandResult result) { return result != null && result.isSuccess(); }
 }

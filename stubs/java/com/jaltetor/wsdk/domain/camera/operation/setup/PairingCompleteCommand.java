@@ -2,10 +2,20 @@
 
 package com.jaltetor.wsdk.domain.camera.operation.setup;
 
+import com.jaltetor.wsdk.domain.camera.constants.CameraCommandEnum;
 import com.jaltetor.wsdk.domain.camera.operation.CameraCommandBase;
 
+// Tells the camera how pairing ended, and the name of the device it paired with.
 public class PairingCompleteCommand extends CameraCommandBase {
-    public PairingCompleteCommand(boolean p0, String p1) {}
+    private final boolean success;
+    private final String deviceName;
 
-    public String getCommandKey() { return null; }
+    public PairingCompleteCommand(boolean p0, String p1) {
+        success = p0;
+        deviceName = p1;
+    }
+
+    public String getCommandKey() { return CameraCommandEnum.WIRELESS_PAIRING_COMPLETE; }
+
+    protected String request() { return command("p=" + (success ? 1 : 0) + "&name=" + encode(deviceName == null ? "" : deviceName)); }
 }

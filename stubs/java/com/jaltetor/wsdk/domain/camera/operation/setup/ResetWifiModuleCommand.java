@@ -2,10 +2,13 @@
 
 package com.jaltetor.wsdk.domain.camera.operation.setup;
 
+import com.jaltetor.wsdk.domain.camera.constants.CameraCommandEnum;
 import com.jaltetor.wsdk.domain.camera.operation.CameraCommandBase;
 
 public class ResetWifiModuleCommand extends CameraCommandBase {
     public ResetWifiModuleCommand() {}
 
-    public String getCommandKey() { return null; }
+    public String getCommandKey() { return CameraCommandEnum.WIFI_RESET_MODULE; }
+
+    protected String request() { return command(null); }
 }

@@ -2,10 +2,16 @@
 
 package com.jaltetor.wsdk.domain.camera.operation.setup;
 
+import com.jaltetor.wsdk.domain.camera.constants.CameraCommandEnum;
 import com.jaltetor.wsdk.domain.camera.operation.CameraCommandBase;
 
+// Renames the camera, which is the name of its network.
 public class SetCameraNameCommand extends CameraCommandBase {
-    public SetCameraNameCommand(String p0) {}
+    private final String name;
 
-    public String getCommandKey() { return null; }
+    public SetCameraNameCommand(String p0) { name = p0; }
+
+    public String getCommandKey() { return CameraCommandEnum.NETWORK_NAME_ID; }
+
+    protected String request() { return command("p=" + encode(name)); }
 }

@@ -2,5 +2,6 @@
 
 package com.jaltetor.wsdk.domain.camera.operation.media.model;
 
-public class GpCameraSessionFile {
+// A file of the camera's current session (what it captured since it was switched on).
+public class GpCameraSessionFile extends GpCameraMedia {
 }

@@ -2,6 +2,9 @@
 
 package com.jaltetor.wsdk.domain.camera.operation.media.model;
 
+import java.util.Arrays;
+
+// A video's metadata as the camera names it: duration, profile, and its HiLight tags (milliseconds).
 public class VideoMetaData {
     public String Duration;
     public String profile;
@@ -9,4 +12,8 @@ public class VideoMetaData {
     public int[] tags;
 
     public VideoMetaData() {}
+
+    public String toString() {
+        return "VideoMetaData{Duration=" + Duration + ", profile=" + profile + ", tags=" + Arrays.toString(tags) + "}";
+    }
 }

@@ -2,8 +2,13 @@
 
 package com.jaltetor.wsdk.domain.camera.operation.setup.model;
 
+import java.io.IOException;
 import java.io.InputStream;
+import java.util.Properties;
 
+// The camera's hardware. newInstance reads the camera's info answer: "name=value" lines, named as
+// the Builder's setters (ModelNumber, ModelName, BoardType, FirmwareVersion, WifiFirmwareVersion,
+// SerialNumber, Ssid, WifiMacAddress, BluetoothAddress, DefaultCredentials as 0 or 1).
 public class CameraHardwareInfo {
     public String ApMacAddress;
     public String ApSsid;
@@ -11,29 +16,60 @@ public class CameraHardwareInfo {
     public String BoardType;
     public String ModelName;
     public String SerialNumber;
+    private int modelNumber;
+    private String firmwareVersion;
+    private String wifiFirmwareVersion;
+    private boolean defaultCredentials;
 
-    public String getFirmwareVersion() { return null; }
-    public boolean isDefaultCredentials() { return false; }
-    public int getModelNumber() { return 0; }
-    public String getSerial() { return null; }
-    public String getSsid() { return null; }
-    public String getWifiFirmwareVersion() { return null; }
-    public String getWifiMacAddress() { return null; }
-    public static CameraHardwareInfo newInstance(InputStream p0) { return null; }
+    public String getFirmwareVersion() { return firmwareVersion; }
+    public boolean isDefaultCredentials() { return defaultCredentials; }
+    public int getModelNumber() { return modelNumber; }
+    public String getSerial() { return SerialNumber; }
+    public String getSsid() { return ApSsid; }
+    public String getWifiFirmwareVersion() { return wifiFirmwareVersion; }
+    public String getWifiMacAddress() { return ApMacAddress; }
+
+    // Null when the stream cannot be read or names no model number.
+    public static CameraHardwareInfo newInstance(InputStream p0) {
+        Properties p = new Properties();
+        try {
+            p.load(p0);
+            return new Builder()
+                    .setModelNumber(Integer.parseInt(p.getProperty("ModelNumber").trim()))
+                    .setModelName(p.getProperty("ModelName"))
+                    .setBoardType(p.getProperty("BoardType"))
+                    .setFirmwareVersion(p.getProperty("FirmwareVersion"))
+                    .setWifiFirmwareVersion(p.getProperty("WifiFirmwareVersion"))
+                    .setSerialNumber(p.getProperty("SerialNumber"))
+                    .setSsid(p.getProperty("Ssid"))
+                    .setWifiMacAddress(p.getProperty("WifiMacAddress"))
+                    .setBluetoothAddress(p.getProperty("BluetoothAddress"))
+                    .setDefaultCredentials("1".equals(p.getProperty("DefaultCredentials", "0").trim()))
+                    .build();
+        } catch (IOException | RuntimeException e) {
+            return null;
+        }
+    }
+
+    public String toString() {
+        return "CameraHardwareInfo{" + modelNumber + " " + ModelName + ", firmware " + firmwareVersion + ", serial " + SerialNumber + ", ssid " + ApSsid + "}";
+    }
 
     public static class Builder {
+        private final CameraHardwareInfo info = new CameraHardwareInfo();
+
         public Builder() {}
 
-        public CameraHardwareInfo build() { return null; }
-        public CameraHardwareInfo.Builder setBluetoothAddress(String p0) { return null; }
-        public CameraHardwareInfo.Builder setBoardType(String p0) { return null; }
-        public CameraHardwareInfo.Builder setDefaultCredentials(boolean p0) { return null; }
-        public CameraHardwareInfo.Builder setFirmwareVersion(String p0) { return null; }
-        public CameraHardwareInfo.Builder setModelName(String p0) { return null; }
-        public CameraHardwareInfo.Builder setModelNumber(int p0) { return null; }
-        public CameraHardwareInfo.Builder setSerialNumber(String p0) { return null; }
-        public CameraHardwareInfo.Builder setSsid(String p0) { return null; }
-        public CameraHardwareInfo.Builder setWifiFirmwareVersion(String p0) { return null; }
-        public CameraHardwareInfo.Builder setWifiMacAddress(String p0) { return null; }
+        public CameraHardwareInfo build() { return info; }
+        public CameraHardwareInfo.Builder setBluetoothAddress(String p0) { info.BluetoothAddress = p0; return this; }
+        public CameraHardwareInfo.Builder setBoardType(String p0) { info.BoardType = p0; return this; }
+        public CameraHardwareInfo.Builder setDefaultCredentials(boolean p0) { info.defaultCredentials = p0; return this; }
+        public CameraHardwareInfo.Builder setFirmwareVersion(String p0) { info.firmwareVersion = p0; return this; }
+        public CameraHardwareInfo.Builder setModelName(String p0) { info.ModelName = p0; return this; }
+        public CameraHardwareInfo.Builder setModelNumber(int p0) { info.modelNumber = p0; return this; }
+        public CameraHardwareInfo.Builder setSerialNumber(String p0) { info.SerialNumber = p0; return this; }
+        public CameraHardwareInfo.Builder setSsid(String p0) { info.ApSsid = p0; return this; }
+        public CameraHardwareInfo.Builder setWifiFirmwareVersion(String p0) { info.wifiFirmwareVersion = p0; return this; }
+        public CameraHardwareInfo.Builder setWifiMacAddress(String p0) { info.ApMacAddress = p0; return this; }
     }
 }

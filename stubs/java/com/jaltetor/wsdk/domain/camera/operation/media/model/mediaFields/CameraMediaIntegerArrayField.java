@@ -2,10 +2,12 @@
 
 package com.jaltetor.wsdk.domain.camera.operation.media.model.mediaFields;
 
+import java.util.Arrays;
 import java.util.List;
 
+// The names of the camera's media metadata fields of this kind.
 public enum CameraMediaIntegerArrayField {
     HiLights;
 
-    public static List allValues;
+    public static List allValues = Arrays.asList(values());
 }

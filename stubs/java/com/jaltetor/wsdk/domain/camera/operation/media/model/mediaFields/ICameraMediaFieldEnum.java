@@ -2,8 +2,14 @@
 
 package com.jaltetor.wsdk.domain.camera.operation.media.model.mediaFields;
 
+import java.util.ArrayList;
 import java.util.List;
 
+// Every media metadata field name: the boolean, integer and integer-array ones.
 public interface ICameraMediaFieldEnum {
-    List allValues = null;
+    List allValues = new ArrayList() {{
+        addAll(CameraMediaBooleanField.allValues);
+        addAll(CameraMediaIntegerField.allValues);
+        addAll(CameraMediaIntegerArrayField.allValues);
+    }};
 }

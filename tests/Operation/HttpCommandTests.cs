@@ -1,0 +1,118 @@
+using System;
+using System.IO;
+using System.Text;
+using Android.Runtime;
+using CameraStandIn;
+using Com.Jaltetor.Wsdk.Domain.Camera;
+using Com.Jaltetor.Wsdk.Domain.Camera.Network.Wifi;
+using Xunit;
+
+namespace Tests.Operation {
+	// Job 7: raw HTTP commands to the camera through GpControlHttpCommandSender and an IHttpClient.
+	public class HttpCommandTests : IDisposable {
+		readonly CameraServer camera = new CameraServer ();
+
+		public void Dispose () => camera.Dispose ();
+
+		GpControlHttpCommandSender Sender (IHttpClient client) => new GpControlHttpCommandSender (null, camera.Address, "02:00:00:00:00:01", client);
+
+		public static TheoryData<string> Clients () => new TheoryData<string> { "socket", "single" };
+
+		static IHttpClient Client (string kind) => kind == "socket" ? new NetworkSocketHttpClient (null, null) : SingleConnectionHttpClient.Instance;
+
+		[Theory]
+		[MemberData (nameof (Clients))]
+		public void RawCommandsReachTheCameraAndBringBackItsAnswer (string kind)
+		{
+			var sender = Sender (Client (kind));
+
+			Assert.True (sender.SendCommand ("/command/shutter", "1"));
+			Assert.Equal (1, camera.Status ["shutter"]);
+
+			var info = sender.SendCommandWithResponse ("/command/info");
+			Assert.True (info.IsSuccess);
+			Assert.Equal (200, info.StatusCode);
+			Assert.Contains ("SerialNumber=SN0000000001", Encoding.UTF8.GetString (info.GetResponse ()));
+
+			Assert.True (sender.SendToBoss ("wake"));
+			Assert.Contains ("/boss/wake", camera.Requests);
+		}
+
+		[Theory]
+		[MemberData (nameof (Clients))]
+		public void AnErrorAnswerIsAFailedResponseWithItsStatus (string kind)
+		{
+			var sender = Sender (Client (kind));
+			camera.On ("/boss/wake", r => CameraResponse.Text (503, "busy"));
+
+			var answer = sender.SendCommandWithResponse ("/command/no_such_command");
+			Assert.False (answer.IsSuccess);
+			Assert.Equal (404, answer.StatusCode);
+			Assert.False (sender.SendCommand ("/command/shutter", "7"));
+			Assert.False (sender.SendToBoss ("wake"));
+		}
+
+		[Theory]
+		[MemberData (nameof (Clients))]
+		public void ACameraThatDoesNotAnswerInTimeGivesTheTimeoutResponse (string kind)
+		{
+			var sender = Sender (Client (kind));
+			camera.On ("/command/slow", r => { System.Threading.Thread.Sleep (1500); return CameraResponse.Text (200, ""); });
+
+			var started = DateTime.UtcNow;
+			var answer = sender.SendCommandWithResponse ("/command/slow", 300);
+
+			Assert.False (answer.IsSuccess);
+			Assert.Equal (CameraHttpResponseTimeoutStatus, answer.StatusCode);
+			Assert.True (DateTime.UtcNow - started < TimeSpan.FromSeconds (1.2));
+		}
+
+		const int CameraHttpResponseTimeoutStatus = 408;
+
+		[Fact]
+		public void ACameraThatIsGoneGivesTheFailResponse ()
+		{
+			var sender = Sender (SingleConnectionHttpClient.Instance);
+			camera.Dispose ();
+
+			var answer = sender.SendCommandWithResponse ("/command/info", 500);
+
+			Assert.False (answer.IsSuccess);
+			Assert.Equal (Com.Jaltetor.Wsdk.Domain.Camera.Response.CameraHttpResponse.Fail.StatusCode, answer.StatusCode);
+		}
+
+		class BodyReader : Java.Lang.Object, IHttpResponseHandler {
+			public string Body;
+			public Java.Lang.Object HandleResponse (Stream p0)
+			{
+				Body = new StreamReader (p0).ReadToEnd ();
+				return new Java.Lang.Integer (Body.Length);
+			}
+		}
+
+		[Fact]
+		public void SendHandsTheBodyToTheCallersHandler ()
+		{
+			var reader = new BodyReader ();
+
+			var response = Sender (new NetworkSocketHttpClient (null, null)).Send ("/command/get_wifi_config", 1000, 1000, reader);
+
+			Assert.Contains ("ssid=standin-camera", reader.Body);
+			Assert.Contains ("status=200", response.ToString ());
+		}
+
+		[Fact]
+		public void AFinishedSenderSendsNothingUntilRestarted ()
+		{
+			var sender = Sender (SingleConnectionHttpClient.Instance);
+
+			sender.Finish ();
+			Assert.False (sender.SendCommand ("/command/locate_id", "1"));
+			Assert.False (camera.Status.ContainsKey ("locate"));
+
+			sender.RestartCommandSender ();
+			Assert.True (sender.SendCommand ("/command/locate_id", "1"));
+			Assert.Equal (1, camera.Status ["locate"]);
+		}
+	}
+}
