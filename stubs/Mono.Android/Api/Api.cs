@@ -225,6 +225,19 @@ namespace Android.Util {
 	public class Pair : Java.Lang.Object {
 		protected Pair (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		public unsafe Pair (Java.Lang.Object first, Java.Lang.Object second) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			IntPtr k = JNIEnv.FindClass ("android/util/Pair");
+			JValue* a = stackalloc JValue [2];
+			a [0] = new JValue (first);
+			a [1] = new JValue (second);
+			try {
+				SetHandle (JNIEnv.NewObject (k, JNIEnv.GetMethodID (k, "<init>", "(Ljava/lang/Object;Ljava/lang/Object;)V"), a), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteGlobalRef (k);
+			}
+		}
+
 		static IntPtr F (string name) => JNIEnv.GetFieldID (JNIEnv.FindClass ("android/util/Pair"), name, "Ljava/lang/Object;");
 		public Java.Lang.Object First => Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.GetObjectField (Handle, F ("first")), JniHandleOwnership.TransferLocalRef);
 		public Java.Lang.Object Second => Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.GetObjectField (Handle, F ("second")), JniHandleOwnership.TransferLocalRef);

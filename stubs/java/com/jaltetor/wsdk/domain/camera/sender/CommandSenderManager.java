@@ -15,22 +15,22 @@ import java.util.Set;
 
 // Routes each command to the first sender, in priority order (Wi-Fi, then BLE, unless given), whose
 // radio is on and which has the command available. The two sets are the command keys the camera
-// supports and those available to it now; a null set leaves it to the senders.
+// supports over Wi-Fi and over BLE; an empty (or null) set leaves it to that network's sender.
 public class CommandSenderManager implements ICameraCommandSender {
     private static final GpNetworkType[] DEFAULT_PRIORITY = { GpNetworkType.WIFI, GpNetworkType.BLE };
 
     private final Map<GpNetworkType, ICameraCommandSender> senders = new EnumMap<>(GpNetworkType.class);
     private final GpNetworkType[] priority;
-    private final Set supported;
-    private final Set available;
+    private final Set wifiCommands;
+    private final Set bleCommands;
     private final IRadioInfoState radios;
 
     public CommandSenderManager(Context p0, Map p1, GpNetworkType[] p2, Set p3, Set p4, IRadioInfoState p5) {
         if (p1 != null)
             senders.putAll(p1);
-        priority = p2 != null ? p2 : DEFAULT_PRIORITY;
-        supported = p3;
-        available = p4;
+        priority = p2 != null && p2.length > 0 ? p2 : DEFAULT_PRIORITY;
+        wifiCommands = p3;
+        bleCommands = p4;
         radios = p5;
     }
 
@@ -48,21 +48,19 @@ public class CommandSenderManager implements ICameraCommandSender {
     }
 
     public boolean isCommandAvailable(String p0) {
-        return isCommandSupported(p0) && (available == null || available.contains(p0)) && senderFor(p0) != null;
+        return senderFor(p0) != null;
     }
 
     public boolean isCommandSupported(String p0) {
-        if (supported != null)
-            return supported.contains(p0);
-        for (ICameraCommandSender s : senders.values())
-            if (s.isCommandSupported(p0))
+        for (Map.Entry<GpNetworkType, ICameraCommandSender> e : senders.entrySet())
+            if (allows(e.getKey(), p0) && e.getValue().isCommandSupported(p0))
                 return true;
         return false;
     }
 
     public CameraCommandResult process(ICameraCommand p0) {
         String key = p0.getCommandKey();
-        ICameraCommandSender sender = isCommandAvailable(key) ? senderFor(key) : null;
+        ICameraCommandSender sender = senderFor(key);
         return sender != null ? sender.process(p0) : new CameraCommandResult(false, null, "not available: " + key);
     }
 
@@ -75,9 +73,14 @@ public class CommandSenderManager implements ICameraCommandSender {
         for (GpNetworkType type : priority) {
             ICameraCommandSender s = senders.get(type);
             GpRadioInfo radio = radios != null ? radios.getRadioInfo(type) : null;
-            if (s != null && (radio == null || radio.isEnabled()) && s.isCommandAvailable(key))
+            if (s != null && (radio == null || radio.isEnabled()) && allows(type, key) && s.isCommandAvailable(key))
                 return s;
         }
         return null;
+    }
+
+    private boolean allows(GpNetworkType type, String key) {
+        Set commands = type == GpNetworkType.WIFI ? wifiCommands : type == GpNetworkType.BLE ? bleCommands : null;
+        return commands == null || commands.isEmpty() || commands.contains(key);
     }
 }
