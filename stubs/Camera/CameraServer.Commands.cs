@@ -12,13 +12,8 @@ namespace CameraStandIn {
 	// The requests are the stand-in's own: GET /command/<name>, the name being the command key
 	// without its GPCAMERA_ prefix in lower case, the value in "p". Answers are text: "name=value"
 	// lines, or one media file a line. An unknown command or file gets 404, a bad value 400.
+	// Status values go under the names the camera model reads them by (shutterOn, mode, ...).
 	public partial class CameraServer {
-		// The hardware info the camera answers with; its Ssid is the camera's name.
-		public readonly ConcurrentDictionary<string, string> Info = new ConcurrentDictionary<string, string> {
-			["ModelNumber"] = "21", ["ModelName"] = "Stand-in Camera", ["BoardType"] = "0x05", ["FirmwareVersion"] = "1.0.0",
-			["WifiFirmwareVersion"] = "1.0", ["SerialNumber"] = "SN0000000001", ["Ssid"] = "standin-camera",
-			["WifiMacAddress"] = "02:00:00:00:00:01", ["BluetoothAddress"] = "02:00:00:00:00:02", ["DefaultCredentials"] = "0",
-		};
 		public volatile string WifiPassword = "standin-pass";
 		public volatile string SdCardId = "sd-card-1";
 		public volatile string PairedClient;
@@ -51,36 +46,36 @@ namespace CameraStandIn {
 				if (!Flag (p, out int on))
 					return Bad ();
 				// A capture ends when the shutter is let go: the camera then holds one more clip.
-				if (on == 0 && Status.TryGetValue ("shutter", out int was) && was == 1)
+				if (on == 0 && Status.TryGetValue ("shutterOn", out int was) && was == 1)
 					Capture ();
-				Status ["shutter"] = on;
+				Status ["shutterOn"] = on;
 				return Ok ();
 			case "mode":
 				if (r.Query.ContainsKey ("group"))
-					return SetInt ("mode_group", Value (r, "group"));
+					return SetInt ("modeGroup", Value (r, "group"));
 				if (!int.TryParse (p, out int mode))
 					return Bad ();
 				Status ["mode"] = mode;
-				Status ["sub_mode"] = int.TryParse (Value (r, "sub"), out int sub) ? sub : 0;
+				Status ["subMode"] = int.TryParse (Value (r, "sub"), out int sub) ? sub : 0;
 				return Ok ();
-			case "power_id": return SetFlag ("power", p);
-			case "preview": return SetFlag ("preview", p);
-			case "locate_id": return SetFlag ("locate", p);
-			case "ap_control": return SetFlag ("ap", p);
+			case "power_id": return SetFlag ("cameraOn", p);
+			case "preview": return SetFlag ("previewOn", p);
+			case "locate_id": return SetFlag ("locateOn", p);
+			case "ap_control": return SetFlag ("apOn", p);
 			case "tag_moment":
-				Status.AddOrUpdate ("hilight_count", 1, (_, n) => n + 1);
+				Status.AddOrUpdate ("hiLightCount", 1, (_, n) => n + 1);
 				return Ok ();
 			case "exposure_select_set":
 				if (!int.TryParse (p, out int exposure) || !int.TryParse (Value (r, "x"), out int x) || !int.TryParse (Value (r, "y"), out int y))
 					return Bad ();
-				Status ["exposure_mode"] = exposure;
-				Status ["exposure_x"] = x;
-				Status ["exposure_y"] = y;
+				Status ["exposureMode"] = exposure;
+				Status ["exposureX"] = x;
+				Status ["exposureY"] = y;
 				return Ok ();
 			case "exposure_select_reset":
-				Status.TryRemove ("exposure_mode", out _);
-				Status.TryRemove ("exposure_x", out _);
-				Status.TryRemove ("exposure_y", out _);
+				Status.TryRemove ("exposureMode", out _);
+				Status.TryRemove ("exposureX", out _);
+				Status.TryRemove ("exposureY", out _);
 				return Ok ();
 			case "change_setting":
 				string id = Value (r, "id");
@@ -88,13 +83,11 @@ namespace CameraStandIn {
 					return Bad ();
 				Settings [id] = value;
 				return Ok ();
-			case "video_protune_reset_to_default":
-			case "photo_protune_reset_to_default":
-			case "multishot_protune_reset_to_default":
-				Status [name.Substring (0, name.IndexOf ('_')) + "_protune_default"] = 1;
-				return Ok ();
+			case "video_protune_reset_to_default": Status ["protuneDefaultVideo"] = 1; return Ok ();
+			case "photo_protune_reset_to_default": Status ["protuneDefaultPhoto"] = 1; return Ok ();
+			case "multishot_protune_reset_to_default": Status ["protuneDefaultMultishot"] = 1; return Ok ();
 			case "get_wifi_config":
-				return Lines (new Dictionary<string, string> { ["ssid"] = Info ["Ssid"], ["pwd"] = WifiPassword, ["ip"] = "127.0.0.1" });
+				return Lines (new Dictionary<string, string> { ["ssid"] = Info.TryGetValue ("ssid", out string ssid) ? ssid : "", ["pwd"] = WifiPassword, ["ip"] = "127.0.0.1" });
 			case "analytics_set_client_info":
 				ClientName = Value (r, "name");
 				return Ok ();
@@ -102,7 +95,7 @@ namespace CameraStandIn {
 			case "network_name_id":
 				if (string.IsNullOrEmpty (p))
 					return Bad ();
-				Info ["Ssid"] = p;
+				Info ["name"] = p;
 				return Ok ();
 			case "set_date_and_time_id":
 				if (!long.TryParse (p, out long ms))
@@ -115,11 +108,11 @@ namespace CameraStandIn {
 				Status ["paired"] = paired;
 				PairedClient = Value (r, "name");
 				return Ok ();
-			case "wireless_set_power_policy": Status ["power_policy"] = 1; return Ok ();
-			case "use_current_wireless_remote_id": Status ["wifi_mode"] = 1; return Ok ();
-			case "use_new_wireless_remote_id": Status ["wifi_mode"] = 2; return Ok ();
+			case "wireless_set_power_policy": Status ["powerPolicy"] = 1; return Ok ();
+			case "use_current_wireless_remote_id": Status ["wifiMode"] = 1; return Ok ();
+			case "use_new_wireless_remote_id": Status ["wifiMode"] = 2; return Ok ();
 			case "wifi_reset_module":
-				Status.AddOrUpdate ("wifi_resets", 1, (_, n) => n + 1);
+				Status.AddOrUpdate ("wifiResets", 1, (_, n) => n + 1);
 				return Ok ();
 			case "media_list": return MediaLines (Listed ());
 			case "session_list":
@@ -269,9 +262,6 @@ namespace CameraStandIn {
 			Status [status] = value;
 			return Ok ();
 		}
-
-		static CameraResponse Lines (IEnumerable<KeyValuePair<string, string>> lines) =>
-			CameraResponse.Text (200, string.Concat (lines.Select (kv => kv.Key + "=" + kv.Value + "\n")), "text/plain");
 
 		static CameraResponse Ok () => CameraResponse.Text (200, "");
 		static CameraResponse Bad () => CameraResponse.Text (400, "bad value", "text/plain");

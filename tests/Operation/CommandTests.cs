@@ -22,6 +22,8 @@ namespace Tests.Operation {
 		public CommandTests ()
 		{
 			camera.Media.AddRange (new [] { Video, Photo });
+			camera.Info ["serialNumber"] = "SN01";
+			camera.Info ["ssid"] = "CAM-01";
 		}
 
 		public void Dispose () => camera.Dispose ();
@@ -33,7 +35,7 @@ namespace Tests.Operation {
 			var manager = new CommandSenderManager (null, GpNetworkType.Wifi, sender, null, null, null);
 
 			Assert.True (Camera.Succeeded (sender.Process (new CameraPowerCommand (false))));
-			Assert.Equal (0, camera.Status ["power"]);
+			Assert.Equal (0, camera.Status ["cameraOn"]);
 			Assert.True (Camera.Succeeded (manager.Process (new ChangeSettingCommand (CameraSettingEnum.VideoResolution, 9))));
 			Assert.Equal (9, camera.Settings [CameraSettingEnum.VideoResolution]);
 		}
@@ -50,22 +52,22 @@ namespace Tests.Operation {
 		{
 			var mapper = new ModeMapper ();
 			(ICameraCommand command, Func<bool> done) = name switch {
-				"power" => ((ICameraCommand) new CameraPowerCommand (true), (Func<bool>) (() => camera.Status ["power"] == 1)),
-				"mode" => (new ChangeModeCommand (mapper, CameraModes.Photo), () => camera.Status ["mode"] == 2 && camera.Status ["sub_mode"] == 3),
-				"mode group" => (new ChangeModeGroupCommand (mapper, CameraModes.ModeGroup.Multishot), () => camera.Status ["mode_group"] == CameraModes.ModeGroup.Multishot.Ordinal ()),
-				"hilight" => (new HiLightMomentCommand (), () => camera.Status ["hilight_count"] == 1),
+				"power" => ((ICameraCommand) new CameraPowerCommand (true), (Func<bool>) (() => camera.Status ["cameraOn"] == 1)),
+				"mode" => (new ChangeModeCommand (mapper, CameraModes.Photo), () => camera.Status ["mode"] == 2 && camera.Status ["subMode"] == 3),
+				"mode group" => (new ChangeModeGroupCommand (mapper, CameraModes.ModeGroup.Multishot), () => camera.Status ["modeGroup"] == CameraModes.ModeGroup.Multishot.Ordinal ()),
+				"hilight" => (new HiLightMomentCommand (), () => camera.Status ["hiLightCount"] == 1),
 				"client info" => (new SetClientInfoCommand (2, new byte [] { 1, 0xAB }, true, "my phone"), () => camera.ClientName == "my phone"),
 				"delete file" => (new DeleteFileCommand (Photo), () => camera.Media.SequenceEqual (new [] { Video })),
 				"delete last" => (new DeleteLastFileCommand (), () => camera.Media.SequenceEqual (new [] { Video })),
 				"delete all" => (new DeleteAllFilesCommand (), () => camera.Media.Count == 0),
 				"change setting" => (new ChangeSettingCommand (CameraSettingEnum.VideoFov, 4), () => camera.Settings [CameraSettingEnum.VideoFov] == 4),
-				"reset protune" => (new ResetProtuneCommand (CameraModes.ModeGroup.Photo), () => camera.Status ["photo_protune_default"] == 1),
+				"reset protune" => (new ResetProtuneCommand (CameraModes.ModeGroup.Photo), () => camera.Status ["protuneDefaultPhoto"] == 1),
 				"pairing complete" => (new PairingCompleteCommand (true, "my phone"), () => camera.Status ["paired"] == 1 && camera.PairedClient == "my phone"),
-				"reset wifi module" => (new ResetWifiModuleCommand (), () => camera.Status ["wifi_resets"] == 1),
-				"camera name" => (new SetCameraNameCommand ("Trail cam"), () => camera.Info ["Ssid"] == "Trail cam"),
-				"wifi ap off" => (new SetWifiApStateCommand (false), () => camera.Status ["ap"] == 0),
-				"wifi mode current rc" => (new SetWifiModeCurrentRC (), () => camera.Status ["wifi_mode"] == 1),
-				"wifi mode new rc" => (new SetWifiModeNewRC (), () => camera.Status ["wifi_mode"] == 2),
+				"reset wifi module" => (new ResetWifiModuleCommand (), () => camera.Status ["wifiResets"] == 1),
+				"camera name" => (new SetCameraNameCommand ("Trail cam"), () => camera.Info ["name"] == "Trail cam"),
+				"wifi ap off" => (new SetWifiApStateCommand (false), () => camera.Status ["apOn"] == 0),
+				"wifi mode current rc" => (new SetWifiModeCurrentRC (), () => camera.Status ["wifiMode"] == 1),
+				"wifi mode new rc" => (new SetWifiModeNewRC (), () => camera.Status ["wifiMode"] == 2),
 				_ => throw new ArgumentException (name),
 			};
 
@@ -76,8 +78,8 @@ namespace Tests.Operation {
 		// Each command that reads from the camera, and what its result carries.
 		public static TheoryData<string, string> Readers () => new TheoryData<string, string> {
 			{ "ip lookup", "data=127.0.0.1:" },
-			{ "camera info", "SN0000000001" },
-			{ "wifi config", "data=WifiConfig{standin-camera, 127.0.0.1}" },
+			{ "camera info", "serial SN01, ssid CAM-01" },
+			{ "wifi config", "data=WifiConfig{CAM-01, 127.0.0.1}" },
 			{ "sd card id", "data=sd-card-1" },
 			{ "media list", "data=[GpCameraMedia{" + Video + "}, GpCameraMedia{" + Photo + "}]" },
 			{ "photo info", "Width=4000" },
@@ -160,7 +162,7 @@ namespace Tests.Operation {
 			Camera.Sender (camera).Process (own);
 
 			Assert.Equal ("wifi", own.Transport);
-			Assert.Equal (1, camera.Status ["locate"]);
+			Assert.Equal (1, camera.Status ["locateOn"]);
 		}
 
 		[Fact]
@@ -235,7 +237,7 @@ namespace Tests.Operation {
 			var listed = new CommandSenderManager (null, GpNetworkType.Wifi, live, new [] { CameraCommandEnum.Shutter }, null, null);
 			Assert.False (listed.IsCommandSupported (CameraCommandEnum.TagMoment));
 			Assert.True (listed.IsCommandSupported (CameraCommandEnum.Shutter));
-			Assert.Equal (1, camera.Status ["hilight_count"]);
+			Assert.Equal (1, camera.Status ["hiLightCount"]);
 		}
 	}
 }

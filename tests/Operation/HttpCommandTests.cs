@@ -12,6 +12,12 @@ namespace Tests.Operation {
 	public class HttpCommandTests : IDisposable {
 		readonly CameraServer camera = new CameraServer ();
 
+		public HttpCommandTests ()
+		{
+			camera.Info ["serialNumber"] = "SN01";
+			camera.Info ["ssid"] = "CAM-01";
+		}
+
 		public void Dispose () => camera.Dispose ();
 
 		GpControlHttpCommandSender Sender (IHttpClient client) => new GpControlHttpCommandSender (null, camera.Address, "02:00:00:00:00:01", client);
@@ -27,12 +33,12 @@ namespace Tests.Operation {
 			var sender = Sender (Client (kind));
 
 			Assert.True (sender.SendCommand ("/command/shutter", "1"));
-			Assert.Equal (1, camera.Status ["shutter"]);
+			Assert.Equal (1, camera.Status ["shutterOn"]);
 
 			var info = sender.SendCommandWithResponse ("/command/info");
 			Assert.True (info.IsSuccess);
 			Assert.Equal (200, info.StatusCode);
-			Assert.Contains ("SerialNumber=SN0000000001", Encoding.UTF8.GetString (info.GetResponse ()));
+			Assert.Contains ("serialNumber=SN01", Encoding.UTF8.GetString (info.GetResponse ()));
 
 			Assert.True (sender.SendToBoss ("wake"));
 			Assert.Contains ("/boss/wake", camera.Requests);
@@ -97,7 +103,7 @@ namespace Tests.Operation {
 
 			var response = Sender (new NetworkSocketHttpClient (null, null)).Send ("/command/get_wifi_config", 1000, 1000, reader);
 
-			Assert.Contains ("ssid=standin-camera", reader.Body);
+			Assert.Contains ("ssid=CAM-01", reader.Body);
 			Assert.Contains ("status=200", response.ToString ());
 		}
 
@@ -108,11 +114,11 @@ namespace Tests.Operation {
 
 			sender.Finish ();
 			Assert.False (sender.SendCommand ("/command/locate_id", "1"));
-			Assert.False (camera.Status.ContainsKey ("locate"));
+			Assert.False (camera.Status.ContainsKey ("locateOn"));
 
 			sender.RestartCommandSender ();
 			Assert.True (sender.SendCommand ("/command/locate_id", "1"));
-			Assert.Equal (1, camera.Status ["locate"]);
+			Assert.Equal (1, camera.Status ["locateOn"]);
 		}
 	}
 }

@@ -18,7 +18,7 @@ import java.net.URL;
 import java.nio.charset.StandardCharsets;
 
 // One GET to the camera: its status code (-1 when no connection could be made, 408 when the camera
-// did not answer in time) and its body. A successful body goes to the caller's handler, if any.
+// did not answer in time) and its body (as text in a Pair: (Integer status, String body)). A successful body goes to the caller's handler, if any.
 final class HttpExchange {
     static final int NO_CONNECTION = -1;
     static final int NO_ANSWER = 408;
@@ -72,7 +72,7 @@ final class HttpExchange {
     }
 
     Pair toPair() {
-        return new Pair(status, body);
+        return new Pair(status, body == null ? null : new String(body, StandardCharsets.UTF_8));
     }
 
     HttpResponse toHttpResponse() {

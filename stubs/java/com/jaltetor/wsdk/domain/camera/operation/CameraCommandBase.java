@@ -58,7 +58,7 @@ public abstract class CameraCommandBase implements ICameraCommand {
         if (status < 200 || status >= 300)
             return failure(status == 408 ? "timeout" : status < 0 ? "no connection" : "HTTP " + status);
         try {
-            return success(parse((byte[]) answer.second));
+            return success(parse(answer.second == null ? new byte[0] : ((String) answer.second).getBytes(StandardCharsets.UTF_8)));
         } catch (RuntimeException e) {
             return failure("bad answer: " + e.getMessage());
         }

@@ -75,7 +75,7 @@ public class GpControlHttpCommandSender extends HttpSenderBase {
     public boolean sendCommand(String p0, String p1) { return sendCommand(p0, p1, DEFAULT_TIMEOUT); }
     public boolean sendCommand(String p0, String p1, int p2) { return sendCommandWithTimeout(withParameter(p0, "p", p1), p2); }
 
-    // The camera's answer as (status code, body); status -1 when there is no connection, 408 when it did not answer in time.
+    // The camera's answer as (status code, body text); status -1 when there is no connection, 408 when it did not answer in time.
     public Pair sendCommandHttpResponse(String p0, int p1) {
         Pair answer = finished ? null : client.sendGETHttpResponse(url(p0), p1);
         return answer != null ? answer : new Pair(-1, null);
@@ -90,7 +90,7 @@ public class GpControlHttpCommandSender extends HttpSenderBase {
             return CameraHttpResponse.FAIL;
         if (status == CameraHttpResponse.TIMEOUT.getStatusCode())
             return CameraHttpResponse.TIMEOUT;
-        return new CameraHttpResponse(status, (byte[]) answer.second);
+        return new CameraHttpResponse(status, answer.second == null ? null : ((String) answer.second).getBytes(StandardCharsets.UTF_8));
     }
 
     public boolean sendCommandWithTimeout(String p0, int p1) { return sendCommandWithResponse(p0, p1).isSuccess(); }

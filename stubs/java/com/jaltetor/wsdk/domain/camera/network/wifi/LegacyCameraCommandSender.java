@@ -13,7 +13,7 @@ import com.jaltetor.wsdk.domain.camera.constants.CameraCommandEnum;
 import com.jaltetor.wsdk.domain.camera.constants.CameraModes;
 import com.jaltetor.wsdk.domain.camera.operation.CameraCommandResult;
 import com.jaltetor.wsdk.domain.camera.operation.ICameraCommand;
-import java.io.ByteArrayInputStream;
+import java.io.StringReader;
 import java.io.IOException;
 import java.util.Arrays;
 import java.util.EnumSet;
@@ -61,7 +61,7 @@ public class LegacyCameraCommandSender extends HttpSenderBase {
         if (status >= 200 && status < 300) {
             Properties p = new Properties();
             try {
-                p.load(new ByteArrayInputStream((byte[]) answer.second));
+                p.load(new StringReader((String) answer.second));
             } catch (IOException e) {
                 return settings;
             }

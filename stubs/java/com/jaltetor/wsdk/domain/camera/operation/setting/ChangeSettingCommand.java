@@ -17,12 +17,10 @@ public class ChangeSettingCommand extends CameraCommandBase {
     }
 
     public ChangeSettingCommand(SettingOption p0) {
-        this(SETTING_OF_OPTION, 0);
+        this(p0.settingKey, p0.value);
     }
 
     public String getCommandKey() { return CameraCommandEnum.CHANGE_SETTING; }
 
     protected String request() { return command("id=" + encode(settingId) + "&p=" + value); }
-
-    private static final String SETTING_OF_OPTION = null;
 }

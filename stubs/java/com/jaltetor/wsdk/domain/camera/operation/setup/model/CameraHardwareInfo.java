@@ -6,9 +6,9 @@ import java.io.IOException;
 import java.io.InputStream;
 import java.util.Properties;
 
-// The camera's hardware. newInstance reads the camera's info answer: "name=value" lines, named as
-// the Builder's setters (ModelNumber, ModelName, BoardType, FirmwareVersion, WifiFirmwareVersion,
-// SerialNumber, Ssid, WifiMacAddress, BluetoothAddress, DefaultCredentials as 0 or 1).
+// The camera's hardware. newInstance reads the camera's info answer, "key=value" lines: model
+// (number), modelString, boardType, version, wifiFwVersion, serialNumber, ssid, wifiMacAddress,
+// bluetoothAddress, defaultCredentials (0 or 1); a key left out is left unset.
 public class CameraHardwareInfo {
     public String ApMacAddress;
     public String ApSsid;
@@ -29,22 +29,22 @@ public class CameraHardwareInfo {
     public String getWifiFirmwareVersion() { return wifiFirmwareVersion; }
     public String getWifiMacAddress() { return ApMacAddress; }
 
-    // Null when the stream cannot be read or names no model number.
+    // Null when the stream cannot be read.
     public static CameraHardwareInfo newInstance(InputStream p0) {
         Properties p = new Properties();
         try {
             p.load(p0);
             return new Builder()
-                    .setModelNumber(Integer.parseInt(p.getProperty("ModelNumber").trim()))
-                    .setModelName(p.getProperty("ModelName"))
-                    .setBoardType(p.getProperty("BoardType"))
-                    .setFirmwareVersion(p.getProperty("FirmwareVersion"))
-                    .setWifiFirmwareVersion(p.getProperty("WifiFirmwareVersion"))
-                    .setSerialNumber(p.getProperty("SerialNumber"))
-                    .setSsid(p.getProperty("Ssid"))
-                    .setWifiMacAddress(p.getProperty("WifiMacAddress"))
-                    .setBluetoothAddress(p.getProperty("BluetoothAddress"))
-                    .setDefaultCredentials("1".equals(p.getProperty("DefaultCredentials", "0").trim()))
+                    .setModelNumber(Integer.parseInt(p.getProperty("model", "0").trim()))
+                    .setModelName(p.getProperty("modelString"))
+                    .setBoardType(p.getProperty("boardType"))
+                    .setFirmwareVersion(p.getProperty("version"))
+                    .setWifiFirmwareVersion(p.getProperty("wifiFwVersion"))
+                    .setSerialNumber(p.getProperty("serialNumber"))
+                    .setSsid(p.getProperty("ssid"))
+                    .setWifiMacAddress(p.getProperty("wifiMacAddress"))
+                    .setBluetoothAddress(p.getProperty("bluetoothAddress"))
+                    .setDefaultCredentials("1".equals(p.getProperty("defaultCredentials", "0").trim()))
                     .build();
         } catch (IOException | RuntimeException e) {
             return null;
