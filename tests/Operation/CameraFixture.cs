@@ -29,7 +29,7 @@ namespace Tests.Operation {
 		}
 	}
 
-	static class Camera {
+	static class Wifi {
 		public static GpControlHttpCommandSender Sender (CameraServer camera) =>
 			new GpControlHttpCommandSender (null, camera.Address, "02:00:00:00:00:01", SingleConnectionHttpClient.Instance);
 

@@ -31,12 +31,12 @@ namespace Tests.Operation {
 		[Fact]
 		public void ACommandRunsThroughASenderOrTheManagerAndChangesTheCamera ()
 		{
-			ICameraCommandSender sender = Camera.Sender (camera);
+			ICameraCommandSender sender = Wifi.Sender (camera);
 			var manager = new CommandSenderManager (null, GpNetworkType.Wifi, sender, null, null, null);
 
-			Assert.True (Camera.Succeeded (sender.Process (new CameraPowerCommand (false))));
+			Assert.True (Wifi.Succeeded (sender.Process (new CameraPowerCommand (false))));
 			Assert.Equal (0, camera.Status ["cameraOn"]);
-			Assert.True (Camera.Succeeded (manager.Process (new ChangeSettingCommand (CameraSettingEnum.VideoResolution, 9))));
+			Assert.True (Wifi.Succeeded (manager.Process (new ChangeSettingCommand (CameraSettingEnum.VideoResolution, 9))));
 			Assert.Equal (9, camera.Settings [CameraSettingEnum.VideoResolution]);
 		}
 
@@ -71,7 +71,7 @@ namespace Tests.Operation {
 				_ => throw new ArgumentException (name),
 			};
 
-			Assert.True (Camera.Succeeded (Camera.Sender (camera).Process (command)), name);
+			Assert.True (Wifi.Succeeded (Wifi.Sender (camera).Process (command)), name);
 			Assert.True (done (), name);
 		}
 
@@ -105,7 +105,7 @@ namespace Tests.Operation {
 				_ => throw new ArgumentException (name),
 			};
 
-			string result = Camera.Sender (camera).Process (command).ToString ();
+			string result = Wifi.Sender (camera).Process (command).ToString ();
 
 			Assert.StartsWith ("CameraCommandResult{success=true", result);
 			Assert.Contains (expected, result);
@@ -117,7 +117,7 @@ namespace Tests.Operation {
 			camera.Media.AddRange (new [] { "/DCIM/100CAM/VID0001.LRV", "/DCIM/101CAM/BST0007-02.JPG" });
 			var factory = new MediaCollector ();
 
-			Assert.True (Camera.Succeeded (Camera.Sender (camera).Process (new GetCameraMediaCommand (factory))));
+			Assert.True (Wifi.Succeeded (Wifi.Sender (camera).Process (new GetCameraMediaCommand (factory))));
 
 			Assert.Equal (new [] { Video, Photo, "/DCIM/101CAM/BST0007-02.JPG" }, factory.Media.Select (m => m.FilePathOnCamera));
 			var video = factory.Media [0];
@@ -131,7 +131,7 @@ namespace Tests.Operation {
 		[Fact]
 		public void TheSessionHoldsWhatTheCameraCapturedSinceItStarted ()
 		{
-			var sender = Camera.Sender (camera);
+			var sender = Wifi.Sender (camera);
 			sender.SendCommand ("/command/shutter", "1");
 			sender.SendCommand ("/command/shutter", "0");
 
@@ -159,7 +159,7 @@ namespace Tests.Operation {
 		{
 			var own = new OwnCommand { Key = CameraCommandEnum.LocateId };
 
-			Camera.Sender (camera).Process (own);
+			Wifi.Sender (camera).Process (own);
 
 			Assert.Equal ("wifi", own.Transport);
 			Assert.Equal (1, camera.Status ["locateOn"]);
@@ -169,7 +169,7 @@ namespace Tests.Operation {
 		public void ACommandTheSenderDoesNotSupportFailsWithoutReachingTheCamera ()
 		{
 			var own = new OwnCommand { Key = "MY_OWN_COMMAND" };
-			var sender = Camera.Sender (camera);
+			var sender = Wifi.Sender (camera);
 
 			string result = sender.Process (own).ToString ();
 
@@ -194,7 +194,7 @@ namespace Tests.Operation {
 			};
 			if (condition == "camera error")
 				camera.On ("/command/info", r => CameraResponse.Text (500, "overheated"));
-			var sender = Camera.Sender (camera);
+			var sender = Wifi.Sender (camera);
 			if (condition == "gone")
 				camera.Dispose ();
 
@@ -213,26 +213,26 @@ namespace Tests.Operation {
 			int asked = 0;
 			camera.On ("/command/tag_moment", r => CameraResponse.Text (++asked < 3 ? 503 : 200, ""));
 
-			var result = Camera.Sender (camera).Process (new ReplayCommand (new HiLightMomentCommand (), tries));
+			var result = Wifi.Sender (camera).Process (new ReplayCommand (new HiLightMomentCommand (), tries));
 
-			Assert.Equal (succeeds, Camera.Succeeded (result));
+			Assert.Equal (succeeds, Wifi.Succeeded (result));
 			Assert.Equal (tries, asked);
 		}
 
 		[Fact]
 		public void TheManagerSendsThroughTheFirstSenderThatHasTheCommandAvailable ()
 		{
-			var finished = Camera.Sender (camera);
+			var finished = Wifi.Sender (camera);
 			finished.Finish ();
-			var live = Camera.Sender (camera);
+			var live = Wifi.Sender (camera);
 			var senders = new Dictionary<GpNetworkType, ICameraCommandSender> { [GpNetworkType.Wifi] = finished, [GpNetworkType.Ble] = live };
 
 			var manager = new CommandSenderManager (null, senders, new [] { GpNetworkType.Wifi, GpNetworkType.Ble }, null, null, null);
-			Assert.True (Camera.Succeeded (manager.Process (new HiLightMomentCommand ())));
+			Assert.True (Wifi.Succeeded (manager.Process (new HiLightMomentCommand ())));
 
 			var wifiOnly = new CommandSenderManager (null, senders, new [] { GpNetworkType.Wifi }, null, null, null);
 			Assert.False (wifiOnly.IsCommandAvailable (CameraCommandEnum.TagMoment));
-			Assert.False (Camera.Succeeded (wifiOnly.Process (new HiLightMomentCommand ())));
+			Assert.False (Wifi.Succeeded (wifiOnly.Process (new HiLightMomentCommand ())));
 
 			var listed = new CommandSenderManager (null, GpNetworkType.Wifi, live, new [] { CameraCommandEnum.Shutter }, null, null);
 			Assert.False (listed.IsCommandSupported (CameraCommandEnum.TagMoment));

@@ -1,0 +1,131 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using CameraStandIn;
+using Com.Jaltetor.Wsdk.Domain.Camera;
+using Com.Jaltetor.Wsdk.Domain.Camera.Constants;
+using Com.Jaltetor.Wsdk.Domain.Camera.Operation.Media;
+using Com.Jaltetor.Wsdk.Domain.Camera.Operation.Media.Model;
+using Com.Jaltetor.Wsdk.Domain.Camera.Operation.Setup.Model;
+using Xunit;
+
+namespace Tests.Operation {
+	// Jobs 9, 10, 12 and 15: the gateways of a camera connected to the camera stand-in over Wi-Fi.
+	public class GatewayTests : IDisposable {
+		const string Video = "/DCIM/100CAM/VID0001.MP4", Photo = "/DCIM/100CAM/IMG0002.JPG";
+		const string Resolution = CameraSettingEnum.VideoResolution;
+		readonly CameraServer server = new CameraServer ();
+		readonly JalteTorCamera camera;
+
+		public GatewayTests ()
+		{
+			server.Media.AddRange (new [] { Video, "/DCIM/100CAM/VID0001.LRV", Photo });
+			server.Definition = "section video Video\nsetting " + Resolution + " select 9 Resolution\noption 9 4K\noption 12 1080p\n";
+			server.Settings [Resolution] = 9;
+			camera = global::Tests.Camera.Connected.To (server);
+		}
+
+		public void Dispose () => server.Dispose ();
+
+		[Fact]
+		public void TheControlGatewayChangesTheCameraAndItsStatusShowsIt ()
+		{
+			var control = camera.ControlGateway;
+
+			Assert.True (Wifi.Succeeded (control.ChangeCameraMode (CameraModes.Photo)));
+			Assert.True (Wifi.Succeeded (control.ChangeCameraModeGroup (CameraModes.ModeGroup.Multishot)));
+			Assert.True (Wifi.Succeeded (control.SetShutter (true)));
+			Assert.True (Wifi.Succeeded (control.HiLightMoment ()));
+			Assert.True (Wifi.Succeeded (control.SetPreviewEnabled (camera, true)));
+			Assert.True (Wifi.Succeeded (control.SetExposureSelect (1, 320, 240)));
+			Assert.True (Wifi.Succeeded (control.SendPower (true)));
+
+			Assert.Equal (CameraModes.Photo.Ordinal (), server.Status ["mode"]);
+			Assert.Equal (CameraModes.ModeGroup.Multishot.Ordinal (), server.Status ["modeGroup"]);
+			Assert.Equal ((1, 1, 1, 1), (server.Status ["shutterOn"], server.Status ["hiLightCount"], server.Status ["previewOn"], server.Status ["cameraOn"]));
+			Assert.Equal ((1, 320, 240), (server.Status ["exposureMode"], server.Status ["exposureX"], server.Status ["exposureY"]));
+
+			var observer = new global::Tests.Camera.CameraObserver ();
+			camera.RegisterObserver (observer);
+			var token = camera.StartStatusUpdating ();
+			try {
+				Assert.True (observer.Hears ("Mode"));
+				Assert.Equal (CameraModes.Photo, camera.Mode);
+				Assert.True (camera.ShutterOn && camera.IsPreviewOn);
+				Assert.Equal (1, camera.HiLightCount);
+			} finally {
+				camera.StopStatusUpdating (token);
+			}
+		}
+
+		[Fact]
+		public void AChangedSettingReachesTheCameraAndComesBackInItsSettings ()
+		{
+			var resolution = camera.FindSetting (Resolution);
+
+			Assert.True (camera.SettingGateway.SetSetting (resolution.FindOption (12)));
+
+			Assert.Equal (12, server.Settings [Resolution]);
+			Assert.Equal (12, camera.FindSetting (Resolution).SelectedValue);
+			Assert.True (camera.SettingGateway.ResetProtuneToDefault (CameraModes.ModeGroup.Video));
+			Assert.Equal (1, server.Status ["protuneDefaultVideo"]);
+		}
+
+		[Fact]
+		public void TheSetupGatewayAndCommandsSetUpTheCamera ()
+		{
+			server.Info ["model"] = "21";
+			server.Info ["serialNumber"] = "SN01";
+			server.Info ["ssid"] = "CAM-01";
+			var setup = camera.SetupGateway;
+			var before = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ();
+
+			Assert.True (setup.SetDateTime (new Java.Util.Date ()));
+			Assert.True (Wifi.Succeeded (setup.SetLocate (true)));
+			Assert.True (setup.SetWifiModeToNewRC ());
+			Assert.True (setup.ResetWiFiModule ());
+			Assert.True (Wifi.Succeeded (camera.Process (new Com.Jaltetor.Wsdk.Domain.Camera.Operation.Setup.SetCameraNameCommand ("Trail cam"))));
+
+			Assert.InRange (server.TimeMilliseconds, before - 1000, before + 5000);
+			Assert.Equal ((1, 2, 1), (server.Status ["locateOn"], server.Status ["wifiMode"], server.Status ["wifiResets"]));
+			Assert.Equal ("Trail cam", server.Info ["name"]);
+			var info = CameraHardwareInfo.NewInstance (new MemoryStream (Wifi.Sender (server).SendCommandWithResponse ("/command/info").GetResponse ()));
+			Assert.Equal ((21, "SN01", "CAM-01"), (info.ModelNumber, info.Serial, info.Ssid));
+		}
+
+		[Fact]
+		public void TheMediaGatewayListsLinksTagsAndDeletesTheCamerasMedia ()
+		{
+			server.MediaInfo [Video] = new Dictionary<string, string> { ["Width"] = "1920", ["Height"] = "1080", ["Duration"] = "12", ["EIS"] = "1" };
+			var media = camera.MediaGateway;
+			var listed = new MediaCollector ();
+
+			Assert.True (Wifi.Succeeded (camera.Process (new GetCameraMediaCommand (listed))));
+			Assert.Equal (new [] { Video, Photo }, listed.Media.Select (m => m.FilePathOnCamera));
+
+			Assert.Equal ("http://" + server.Address + "/media" + Video, media.GetVideoDownloadUri (Video, false).ToString ());
+			Assert.Equal ("/DCIM/100CAM/VID0001.LRV", Download (media.GetVideoDownloadUri (Video, true)));
+			Assert.Equal (Photo, Download (media.GetPhotoDownloadUri (Photo, false)));
+
+			Assert.True (Wifi.Succeeded (media.CreateHiLight (Video, 4000)));
+			Assert.True (Wifi.Succeeded (media.CreateHiLight (Video, 1500)));
+			Assert.True (Wifi.Succeeded (media.RemoveHiLight (Video, 4000)));
+			Assert.Equal (new [] { 1500 }, media.FetchHilightTags (Video).Select (t => t.IntValue ()));
+
+			var v2 = GpVideoMetaDataV2.NewInstance (new MemoryStream (Wifi.Sender (server).SendCommandWithResponse ("/command/media_metadata_v4?p=" + Uri.EscapeDataString (Video)).GetResponse ()));
+			Assert.Equal ((1920, 1080, 12, true, 1), (v2.Width, v2.Height, v2.DurationSeconds, v2.IsEisEnabled, v2.HighlightCount));
+			Assert.Equal (new [] { 1500 }, v2.HighLightTimes.Select (t => t.IntValue ()));
+			Assert.Contains ("data=12", media.GetVideoDuration (Video).ToString ());
+
+			Assert.True (media.DeleteFile (Photo));
+			Assert.True (Wifi.Succeeded (camera.Process (new GetCameraMediaCommand (listed = new MediaCollector ()))));
+			Assert.Equal (new [] { Video }, listed.Media.Select (m => m.FilePathOnCamera));
+			Assert.True (media.DeleteAllFilesOnSD ());
+			Assert.Empty (server.Media);
+		}
+
+		static string Download (Android.Net.Uri uri) => new System.Net.Http.HttpClient ().GetStringAsync (uri.ToString ()).Result;
+	}
+}
