@@ -9,6 +9,7 @@ using Com.Jaltetor.Wsdk.Domain.Camera.Constants;
 using Com.Jaltetor.Wsdk.Domain.Camera.Operation.Media;
 using Com.Jaltetor.Wsdk.Domain.Camera.Operation.Media.Model;
 using Com.Jaltetor.Wsdk.Domain.Camera.Operation.Setup.Model;
+using Com.Jaltetor.Wsdk.Domain.Camera.Sender;
 using Xunit;
 
 namespace Tests.Operation {
@@ -124,6 +125,76 @@ namespace Tests.Operation {
 			Assert.Equal (new [] { Video }, listed.Media.Select (m => m.FilePathOnCamera));
 			Assert.True (media.DeleteAllFilesOnSD ());
 			Assert.Empty (server.Media);
+		}
+
+		[Fact]
+		public void WhatTheShutterCapturesJoinsTheMediaAndTheSession ()
+		{
+			camera.ControlGateway.SetShutter (true);
+			camera.ControlGateway.SetShutter (false);
+			var session = new MediaCollector ();
+
+			Assert.True (Wifi.Succeeded (camera.Process (new GetSessionFilesCommand (session))));
+
+			Assert.Equal (new [] { "/DCIM/100CAM/CAP0001.MP4" }, session.Media.Select (m => m.FilePathOnCamera));
+			Assert.Contains ("/DCIM/100CAM/CAP0001.MP4", server.Media);
+		}
+
+		// What the camera refuses or does not know leaves it as it was, and the gateway says so.
+		[Theory]
+		[InlineData ("delete a missing file")]
+		[InlineData ("delete the last of none")]
+		[InlineData ("remove a tag never made")]
+		[InlineData ("tag a missing file")]
+		[InlineData ("reset a group without Protune")]
+		[InlineData ("mode the camera refuses")]
+		public void ARefusedRequestFailsAndChangesNothing (string request)
+		{
+			var media = camera.MediaGateway;
+			if (request == "delete the last of none")
+				server.Media.Clear ();
+			if (request == "mode the camera refuses")
+				server.On ("/command/mode", r => CameraResponse.Text (409, "busy"));
+			int requests = server.Requests.Count;
+			var status = server.Status.ToArray ();
+
+			bool done = request switch {
+				"delete a missing file" => media.DeleteFile ("/DCIM/100CAM/NONE.JPG"),
+				"delete the last of none" => media.DeleteLastFileOnSD (),
+				"remove a tag never made" => Wifi.Succeeded (media.RemoveHiLight (Video, 700)),
+				"tag a missing file" => Wifi.Succeeded (media.CreatePhotoHiLight ("/DCIM/100CAM/NONE.JPG")),
+				"reset a group without Protune" => camera.SettingGateway.ResetProtuneToDefault (CameraModes.ModeGroup.Broadcast),
+				_ => Wifi.Succeeded (camera.ControlGateway.ChangeCameraMode (CameraModes.Video)),
+			};
+
+			Assert.False (done);
+			Assert.Equal (status.OrderBy (kv => kv.Key), server.Status.ToArray ().OrderBy (kv => kv.Key));
+			Assert.Empty (server.HiLights.Values.SelectMany (t => t));
+			Assert.Equal (request == "reset a group without Protune" ? requests : requests + 1, server.Requests.Count);
+		}
+
+		[Fact]
+		public void ACameraThatStopsAnsweringFailsEveryGateway ()
+		{
+			server.Answering = false;
+
+			Assert.False (Wifi.Succeeded (camera.ControlGateway.SetShutter (true)));
+			Assert.False (camera.SettingGateway.SetSetting (camera.FindSetting (Resolution).FindOption (12)));
+			Assert.False (camera.SetupGateway.SetDateTime (new Java.Util.Date ()));
+			Assert.False (camera.MediaGateway.DeleteAllFilesOnSD ());
+			Assert.Empty (camera.MediaGateway.FetchHilightTags (Video));
+			Assert.Equal (9, camera.FindSetting (Resolution).SelectedValue);
+			Assert.Equal (3, server.Media.Count);
+		}
+
+		[Fact]
+		public void LinksNeedTheCamerasAddress ()
+		{
+			var media = new GpMediaGateway (new CommandSenderManager (null, new Dictionary<GpNetworkType, ICameraCommandSender> (), null, null, null));
+
+			Assert.Null (media.GetThumbnailUri (Photo));
+			Assert.Equal ("http://" + server.Address + "/thumbnail?p=%2FDCIM%2F100CAM%2FIMG0002.JPG", camera.MediaGateway.GetThumbnailUri (Photo).ToString ());
+			Assert.Equal (Photo, Download (camera.MediaGateway.GetScreennailUri (Photo, false)));
 		}
 
 		static string Download (Android.Net.Uri uri) => new System.Net.Http.HttpClient ().GetStringAsync (uri.ToString ()).Result;
