@@ -197,6 +197,27 @@ namespace Tests.Operation {
 			Assert.Equal (Photo, Download (camera.MediaGateway.GetScreennailUri (Photo, false)));
 		}
 
+		// The bouncer refuses, from the camera's cached state, what the camera cannot take now.
+		[Theory]
+		[InlineData ("cameraOn=0", CameraCommandEnum.Shutter, "camera off")]
+		[InlineData ("cameraOn=1 cameraBusy=1", CameraCommandEnum.Shutter, "camera busy")]
+		[InlineData ("cameraOn=1 sdMissing=1", CameraCommandEnum.Shutter, "SD card missing")]
+		[InlineData ("cameraOn=1 sdFull=1", CameraCommandEnum.Shutter, "SD card full")]
+		[InlineData ("cameraOn=1", CameraCommandEnum.Shutter, null)]
+		[InlineData ("sdMissing=1", CameraCommandEnum.MediaList, "SD card missing")]
+		[InlineData ("sdMissing=0", CameraCommandEnum.MediaList, null)]
+		[InlineData ("shutterOn=1", CameraCommandEnum.ChangeSetting, "camera recording")]
+		[InlineData ("shutterOn=1", CameraCommandEnum.TagMoment, null)]
+		public void TheBouncerRefusesWhatTheCamerasStateDoesNotAllow (string state, string command, string refusal)
+		{
+			foreach (var kv in state.Split (' ').Select (f => f.Split ('=')))
+				camera.UpdateStatusField (kv [0], int.Parse (kv [1]));
+
+			var result = new CommandBouncerDefault ().Analyze (command, new CameraFacade (new Android.Content.Context (), camera));
+
+			Assert.Equal ((refusal != null, refusal), (result.IsBounced, result.Message));
+		}
+
 		static string Download (Android.Net.Uri uri) => new System.Net.Http.HttpClient ().GetStringAsync (uri.ToString ()).Result;
 	}
 }

@@ -42,6 +42,9 @@ namespace Tests.Operation {
 
 			Assert.True (sender.SendToBoss ("wake"));
 			Assert.Contains ("/boss/wake", camera.Requests);
+
+			camera.Settings ["2"] = 9;
+			Assert.Equal ("HttpResponse{status=200, result=2=9\n}", sender.FetchSettings ().ToString ());
 		}
 
 		[Theory]

@@ -44,9 +44,9 @@ public class GpControlHttpCommandSender extends HttpSenderBase {
         return s.toString();
     }
 
-    // The camera's settings catalogue, its body handed back as text.
+    // The camera's setting values ("id=value" lines), handed back as text.
     public HttpResponse fetchSettings() {
-        return send("/settings", DEFAULT_TIMEOUT, DEFAULT_TIMEOUT, new IHttpResponseHandler() {
+        return send("/camera/settings", DEFAULT_TIMEOUT, DEFAULT_TIMEOUT, new IHttpResponseHandler() {
             public Object handleResponse(InputStream in) {
                 try {
                     return new String(in.readAllBytes(), StandardCharsets.UTF_8);
