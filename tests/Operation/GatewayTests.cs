@@ -48,14 +48,10 @@ namespace Tests.Operation {
 			Assert.Equal ((1, 1, 1, 1), (server.Status ["shutterOn"], server.Status ["hiLightCount"], server.Status ["previewOn"], server.Status ["cameraOn"]));
 			Assert.Equal ((1, 320, 240), (server.Status ["exposureMode"], server.Status ["exposureX"], server.Status ["exposureY"]));
 
-			var observer = new global::Tests.Camera.CameraObserver ();
-			camera.RegisterObserver (observer);
 			var token = camera.StartStatusUpdating ();
 			try {
-				Assert.True (observer.Hears ("Mode"));
+				Assert.True (System.Threading.SpinWait.SpinUntil (() => camera.ShutterOn && camera.IsPreviewOn && camera.HiLightCount == 1, 3000));
 				Assert.Equal (CameraModes.Photo, camera.Mode);
-				Assert.True (camera.ShutterOn && camera.IsPreviewOn);
-				Assert.Equal (1, camera.HiLightCount);
 			} finally {
 				camera.StopStatusUpdating (token);
 			}

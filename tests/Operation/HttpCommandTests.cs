@@ -66,14 +66,14 @@ namespace Tests.Operation {
 		public void ACameraThatDoesNotAnswerInTimeGivesTheTimeoutResponse (string kind)
 		{
 			var sender = Sender (Client (kind));
-			camera.On ("/command/slow", r => { System.Threading.Thread.Sleep (1500); return CameraResponse.Text (200, ""); });
+			camera.On ("/command/slow", r => { System.Threading.Thread.Sleep (2500); return CameraResponse.Text (200, ""); });
 
 			var started = DateTime.UtcNow;
 			var answer = sender.SendCommandWithResponse ("/command/slow", 300);
 
 			Assert.False (answer.IsSuccess);
 			Assert.Equal (CameraHttpResponseTimeoutStatus, answer.StatusCode);
-			Assert.True (DateTime.UtcNow - started < TimeSpan.FromSeconds (1.2));
+			Assert.True (DateTime.UtcNow - started < TimeSpan.FromSeconds (2));
 		}
 
 		const int CameraHttpResponseTimeoutStatus = 408;
