@@ -4,6 +4,7 @@ using System.Text;
 using Android.Runtime;
 using CameraStandIn;
 using Com.Jaltetor.Wsdk.Domain.Camera;
+using Com.Jaltetor.Wsdk.Domain.Camera.Constants;
 using Com.Jaltetor.Wsdk.Domain.Camera.Network.Wifi;
 using Xunit;
 
@@ -122,6 +123,21 @@ namespace Tests.Operation {
 			sender.RestartCommandSender ();
 			Assert.True (sender.SendCommand ("/command/locate_id", "1"));
 			Assert.Equal (1, camera.Status ["locateOn"]);
+		}
+		// An older camera gets the legacy sender on connect: fewer commands, fewer modes.
+		[Fact]
+		public void AnOlderCameraTakesOnlyTheCommandsAndModesItHas ()
+		{
+			camera.Info ["model"] = CameraModel.Hero3Blacks.ToString ();
+			var older = global::Tests.Camera.Connected.To (camera);
+
+			Assert.True (older.IsCommandSupported (CameraCommandEnum.Shutter));
+			Assert.False (older.IsCommandSupported (CameraCommandEnum.MediaMetadataV4));
+			Assert.True (Wifi.Succeeded (older.ControlGateway.ChangeCameraMode (CameraModes.Burst)));
+			Assert.Equal (CameraModes.Burst.Ordinal (), camera.Status ["mode"]);
+			Assert.False (Wifi.Succeeded (older.ControlGateway.ChangeCameraMode (CameraModes.Night)));
+			Assert.False (Wifi.Succeeded (older.ControlGateway.SetExposureSelect (0, 1, 1)));
+			Assert.Equal (CameraModes.Burst.Ordinal (), camera.Status ["mode"]);
 		}
 	}
 }

@@ -11,7 +11,10 @@ import com.jaltetor.wsdk.domain.camera.discover.GpScanRecord;
 import com.jaltetor.wsdk.domain.camera.discover.contract.IConnectable;
 import com.jaltetor.wsdk.domain.camera.discover.contract.IConnectionListener;
 import com.jaltetor.wsdk.domain.camera.discover.contract.IWifiPairingHelper;
+import com.jaltetor.wsdk.domain.camera.constants.CameraModel;
 import com.jaltetor.wsdk.domain.camera.network.wifi.GpControlHttpCommandSender;
+import com.jaltetor.wsdk.domain.camera.network.wifi.LegacyCameraCommandSender;
+import com.jaltetor.wsdk.domain.camera.sender.ICameraCommandSender;
 import com.jaltetor.wsdk.domain.contract.ICameraNetworkMonitor;
 import java.net.URLEncoder;
 import java.nio.charset.StandardCharsets;
@@ -126,8 +129,25 @@ public class GpConnectionRequest {
                 if (paired != null) return paired;
             }
             ConnectionResult r = new ConnectionResult.Builder().setSuccess().build();
-            r.getCommandSenders().put(GpNetworkType.WIFI, new GpControlHttpCommandSender(context, config.getIpAddress(), config.getSsid(), SingleConnectionHttpClient.Instance));
+            r.getCommandSenders().put(GpNetworkType.WIFI, wifiSender((String) a.second));
             return r;
+        }
+
+        // An older camera (its info's model a HERO2 or HERO3 one) takes the legacy sender.
+        private ICameraCommandSender wifiSender(String info) {
+            int model = 0;
+            for (String line : info.split("\n"))
+                if (line.startsWith("model="))
+                    try {
+                        model = Integer.parseInt(line.substring(6).trim());
+                    } catch (NumberFormatException e) {
+                        // no model number: not an older camera
+                    }
+            if (model != CameraModel.HERO_2 && !CameraModel.isHero3(model))
+                return new GpControlHttpCommandSender(context, config.getIpAddress(), config.getSsid(), SingleConnectionHttpClient.Instance);
+            LegacyCameraCommandSender legacy = new LegacyCameraCommandSender(context, config.getIpAddress(), SingleConnectionHttpClient.Instance);
+            legacy.setModelNumber(model);
+            return legacy;
         }
 
         // null once paired, else the failed result.

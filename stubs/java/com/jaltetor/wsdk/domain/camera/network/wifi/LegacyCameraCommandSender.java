@@ -25,9 +25,9 @@ import java.util.Properties;
 import java.util.Set;
 
 // The sender of the older cameras: the same requests as GpControlHttpCommandSender, a smaller set
-// of commands, no capabilities, and mode numbers of their own (the LEGACY_MODES order below). A
-// parameter goes in "p", formatted by its flag: as it is, as two decimal digits, or after its
-// length as one %XX byte.
+// of commands and modes (LEGACY_MODES; a mode's number is its CameraModes ordinal, -1 for a mode
+// they lack), no capabilities. A parameter goes in "p", formatted by its flag: as it is, as two
+// decimal digits, or after its length as one %XX byte.
 public class LegacyCameraCommandSender extends HttpSenderBase {
     public static String TAG = "LegacyCameraCommandSender";
     public static final boolean LOGGING_ENABLED = false;
@@ -71,7 +71,7 @@ public class LegacyCameraCommandSender extends HttpSenderBase {
         return settings;
     }
 
-    public int getModeValue(CameraModes p0) { return LEGACY_MODES.indexOf(p0); }
+    public int getModeValue(CameraModes p0) { return LEGACY_MODES.contains(p0) ? p0.ordinal() : -1; }
 
     public boolean isCommandAvailable(String p0) { return !finished && isCommandSupported(p0); }
     public boolean isCommandSupported(String p0) { return SUPPORTED.contains(p0); }
