@@ -124,6 +124,33 @@ namespace Tests.Operation {
 			Assert.True (sender.SendCommand ("/command/locate_id", "1"));
 			Assert.Equal (1, camera.Status ["locateOn"]);
 		}
+		// A caller's own client: answers every GET itself and keeps the URLs it was asked for.
+		class OwnClient : Java.Lang.Object, IHttpClient {
+			public readonly System.Collections.Generic.List<string> Urls = new System.Collections.Generic.List<string> ();
+			public HttpResponse Send (string p0, int p1, int p2, IHttpResponseHandler p3) => null;
+			public Android.Util.Pair SendGETHttpResponse (string p0, int p1)
+			{
+				Urls.Add (p0);
+				return new Android.Util.Pair (new Java.Lang.Integer (202), new Java.Lang.Object (JNIEnv.NewString ("queued"), JniHandleOwnership.TransferLocalRef));
+			}
+			public void SendToBoss (string p0, string p1, int p2, int p3) => Urls.Add (p0 + " boss " + p1);
+		}
+
+		[Fact]
+		public void ACallersOwnClientCarriesTheRequests ()
+		{
+			var client = new OwnClient ();
+			var sender = Sender (client);
+
+			var answer = sender.SendCommandWithResponse ("/command/shutter?p=1");
+
+			Assert.True (sender.SendToBoss ("wake"));
+
+			Assert.Equal (new [] { "http://" + camera.Address + "/command/shutter?p=1", camera.Address + " boss wake" }, client.Urls);
+			Assert.Equal ((true, 202, "queued"), (answer.IsSuccess, answer.StatusCode, Encoding.UTF8.GetString (answer.GetResponse ())));
+			Assert.Empty (camera.Requests);
+		}
+
 		// An older camera gets the legacy sender on connect: fewer commands, fewer modes.
 		[Fact]
 		public void AnOlderCameraTakesOnlyTheCommandsAndModesItHas ()
