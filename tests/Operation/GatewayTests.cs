@@ -95,7 +95,7 @@ namespace Tests.Operation {
 		[Fact]
 		public void TheMediaGatewayListsLinksTagsAndDeletesTheCamerasMedia ()
 		{
-			server.MediaInfo [Video] = new Dictionary<string, string> { ["Width"] = "1920", ["Height"] = "1080", ["Duration"] = "12", ["EIS"] = "1" };
+			server.MediaInfo [Video] = new Dictionary<string, string> { ["Width"] = "1920", ["Height"] = "1080", ["Duration"] = "12", ["EIS"] = "1", ["Fps"] = "29.97", ["ScanningMethod"] = "2" };
 			var media = camera.MediaGateway;
 			var listed = new MediaCollector ();
 
@@ -114,6 +114,7 @@ namespace Tests.Operation {
 			var v2 = GpVideoMetaDataV2.NewInstance (new MemoryStream (Wifi.Sender (server).SendCommandWithResponse ("/command/media_metadata_v4?p=" + Uri.EscapeDataString (Video)).GetResponse ()));
 			Assert.Equal ((1920, 1080, 12, true, 1), (v2.Width, v2.Height, v2.DurationSeconds, v2.IsEisEnabled, v2.HighlightCount));
 			Assert.Equal (new [] { 1500 }, v2.HighLightTimes.Select (t => t.IntValue ()));
+			Assert.Equal ((29.97, GpVideoScanningMethodEnum.Interlaced), (v2.Fps, v2.VideoScanningMethod));
 			Assert.Contains ("data=12", media.GetVideoDuration (Video).ToString ());
 
 			Assert.True (media.DeleteFile (Photo));
