@@ -1,4 +1,4 @@
-// Stand-in for the Android framework's android.net.Uri.
+// Stand-in for the Android framework's android.net.Uri: an immutable URI string.
 
 package android.net;
 
@@ -21,7 +21,26 @@ public class Uri {
         }
     }
 
+    public String getPath() {
+        try {
+            return new java.net.URI(uri).getPath();
+        } catch (java.net.URISyntaxException e) {
+            return null;
+        }
+    }
+
+    @Override
     public String toString() {
         return uri;
+    }
+
+    @Override
+    public boolean equals(Object o) {
+        return o instanceof Uri && uri.equals(((Uri) o).uri);
+    }
+
+    @Override
+    public int hashCode() {
+        return uri.hashCode();
     }
 }

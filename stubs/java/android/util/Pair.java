@@ -2,20 +2,9 @@
 
 package android.util;
 
-public class Pair {
-    public final Object first;
-    public final Object second;
+public class Pair<F, S> {
+    public final F first;
+    public final S second;
 
-    public Pair(Object first, Object second) {
-        this.first = first;
-        this.second = second;
-    }
-
-    public static Pair create(Object first, Object second) {
-        return new Pair(first, second);
-    }
-
-    public String toString() {
-        return "Pair{" + first + " " + second + "}";
-    }
+    public Pair(F first, S second) { this.first = first; this.second = second; }
 }

@@ -6,9 +6,12 @@ import android.content.Context;
 import android.util.Pair;
 import com.jaltetor.common.SafeStateObservable;
 import com.jaltetor.wsdk.domain.camera.connect.GpCameraConnector;
+import com.jaltetor.wsdk.domain.camera.connect.InitHelperBle;
+import com.jaltetor.wsdk.domain.camera.connect.model.CameraDefinition;
 import com.jaltetor.wsdk.domain.camera.constants.CameraFields;
 import com.jaltetor.wsdk.domain.camera.constants.CameraModes;
 import com.jaltetor.wsdk.domain.camera.constants.CameraSettingEnum;
+import com.jaltetor.wsdk.domain.camera.network.ble.BleCommandSender;
 import com.jaltetor.wsdk.domain.camera.network.wifi.HttpSenderBase;
 import com.jaltetor.wsdk.domain.camera.operation.CameraCommandResult;
 import com.jaltetor.wsdk.domain.camera.operation.ICameraCommand;
@@ -16,6 +19,7 @@ import com.jaltetor.wsdk.domain.camera.operation.control.GpControlGateway;
 import com.jaltetor.wsdk.domain.camera.operation.media.GpMediaGateway;
 import com.jaltetor.wsdk.domain.camera.operation.setting.GpSettingGateway;
 import com.jaltetor.wsdk.domain.camera.operation.setup.GpSetupGateway;
+import com.jaltetor.wsdk.domain.camera.operation.setup.model.CameraHardwareInfo;
 import com.jaltetor.wsdk.domain.camera.sender.ICameraCommandSender;
 import com.jaltetor.wsdk.domain.camera.setting.ISettingObserver;
 import com.jaltetor.wsdk.domain.camera.setting.ISettingSelectionChangedListener;
@@ -89,9 +93,21 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
             read("/camera/status", status, true);
             read("/camera/settings", settings, true);
             loadCatalogue();
+        } else if (senders.get(GpNetworkType.BLE) instanceof BleCommandSender) {
+            // Over BLE alone, the camera's definition gives its identity.
+            BleCommandSender ble = (BleCommandSender) senders.get(GpNetworkType.BLE);
+            CameraDefinition d = new InitHelperBle(context, null).fetchCameraDefinition(ble);
+            if (d == null) throw new GpCameraConnector.CameraNotInitializedException("camera " + ble.getDevice().getBluetoothAddress() + " gave no definition over BLE");
+            CameraHardwareInfo hw = d.getCameraInfo();
+            String[] kv = { "guid", d.getCameraGuid(), "name", ble.getDevice().getBluetoothName(), "model", String.valueOf(hw.getModelNumber()), "modelString", hw.ModelName,
+                    "version", d.getCameraFirmwareVersion(), "serialNumber", hw.SerialNumber, "wifiMacAddress", hw.getWifiMacAddress(), "bluetoothAddress", hw.BluetoothAddress, "ssid", hw.getSsid() };
+            for (int i = 0; i < kv.length; i += 2) if (kv[i + 1] != null) info.put(kv[i], kv[i + 1]);
+            for (Object c : d.getCapabilities()) info.merge("capabilities", ((CameraCapability) c).name(), (x, y) -> x + "," + y);
         }
         if (info.get("guid") == null) info.put("guid", UUID.randomUUID().toString());
-        statusUpdater = new StatusUpdaterManager(this, EnumSet.copyOf(senders.isEmpty() ? EnumSet.of(GpNetworkType.UNKNOWN) : senders.keySet()), monitor);
+        EnumSet radios = EnumSet.noneOf(GpNetworkType.class);
+        radios.addAll(senders.keySet());
+        statusUpdater = new StatusUpdaterManager(this, radios, monitor);
         facade = new CameraFacade(context, this);
     }
 
@@ -144,6 +160,7 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
     // --- state helpers ---
     private synchronized int st(String key) { Object v = status.get(key); return v == null ? 0 : (Integer) v; }
     private boolean flag(String key) { return st(key) != 0; }
+    private synchronized boolean has(String key) { return status.containsKey(key); }
     private synchronized void put(String key, long value) { status.put(key, (int) value); }
     private synchronized int setting(String key) { Object v = settings.get(key); return v == null ? 0 : (Integer) v; }
     private String inf(String key) { return (String) info.get(key); }
@@ -266,7 +283,7 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
     public void setCameraAttached(boolean p0) { put("cameraAttached", p0 ? 1 : 0); }
     public int getCameraBatteryLevel() { return st("cameraBatteryLevel"); }
     public void setCameraBatteryLevel(int p0) { put("cameraBatteryLevel", p0); }
-    public int getCameraBatteryLevelFineGrained() { return status.containsKey("cameraBatteryLevelFineGrained") ? st("cameraBatteryLevelFineGrained") : st("cameraBatteryLevel") * 100 / 3; }
+    public int getCameraBatteryLevelFineGrained() { return has("cameraBatteryLevelFineGrained") ? st("cameraBatteryLevelFineGrained") : st("cameraBatteryLevel") * 100 / 3; }
     public void setCameraBatteryLevelFineGrained(int p0) { put("cameraBatteryLevelFineGrained", p0); }
     public int getCameraBatteryLevelRaw() { return st("cameraBatteryLevel"); }
     public boolean isCameraBusy() { return flag("cameraBusy"); }
@@ -306,7 +323,7 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
     public boolean hasDefaultWifiPassword() { return "1".equals(inf("defaultWifiPassword")); }
     public int getHiLightCount() { return st("hiLightCount"); }
     public String getIpAddress() { return ipAddress; }
-    public boolean isBatteryLevelFineGrainedSupported() { return status.containsKey("cameraBatteryLevelFineGrained"); }
+    public boolean isBatteryLevelFineGrainedSupported() { return has("cameraBatteryLevelFineGrained"); }
     public boolean isCameraHot() { return flag("cameraHot"); }
     public boolean isCameraRollSupported() { return capability(CameraCapability.CAMERA_ROLL); }
     public boolean isClippingSupported() { return capability(CameraCapability.CLIPPING); }
@@ -364,7 +381,7 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
     public void setPhotosOnCard(long p0) { put("photosOnCard", p0); }
     public CameraModes getMode() {
         int m = st("mode");
-        return status.containsKey("mode") && m >= 0 && m < CameraModes.values().length ? CameraModes.values()[m] : CameraModes.Unknown;
+        return has("mode") && m >= 0 && m < CameraModes.values().length ? CameraModes.values()[m] : CameraModes.Unknown;
     }
     public void setMode(CameraModes p0) { put("mode", (p0 != null ? p0 : CameraModes.Unknown).ordinal()); }
     public int getPlayBackPosition() { return st("playBackPosition"); }

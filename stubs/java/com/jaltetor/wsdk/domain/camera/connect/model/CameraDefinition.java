@@ -8,12 +8,14 @@ import com.jaltetor.wsdk.domain.camera.GpVersion;
 import com.jaltetor.wsdk.domain.camera.ICameraModeMapper;
 import com.jaltetor.wsdk.domain.camera.operation.setup.model.CameraHardwareInfo;
 import com.jaltetor.wsdk.internal.GpConfiguration;
+import java.nio.charset.StandardCharsets;
 import java.util.Collection;
 import java.util.EnumSet;
 import java.util.HashMap;
 import java.util.HashSet;
 import java.util.Map;
 import java.util.Set;
+import java.util.UUID;
 
 // What a camera is: its hardware info, command map (command key -> how it is sent), the commands each radio
 // carries (GpNetworkType -> command keys), capabilities, mode mapper, preview buffering threshold and legacy settings.
@@ -41,7 +43,10 @@ public class CameraDefinition {
 
     public long getBufferingThreshold() { return bufferingThreshold; }
     public String getCameraFirmwareVersion() { return info != null ? info.getFirmwareVersion() : null; }
-    public String getCameraGuid() { return info != null ? info.getSerial() : null; }
+    // A name-based UUID of the camera's serial number: the same camera always has the same guid.
+    public String getCameraGuid() {
+        return info == null || info.SerialNumber == null ? null : UUID.nameUUIDFromBytes(info.SerialNumber.getBytes(StandardCharsets.UTF_8)).toString();
+    }
     public CameraHardwareInfo getCameraInfo() { return info; }
     public ICameraModeMapper getCameraModeMapper() { return modeMapper; }
     public EnumSet getCapabilities() { return capabilities; }

@@ -16,10 +16,11 @@ public class CameraHardwareInfo {
     public String BoardType;
     public String ModelName;
     public String SerialNumber;
-    private int modelNumber;
     private String firmwareVersion;
-    private String wifiFirmwareVersion;
     private boolean defaultCredentials;
+    private int modelNumber;
+    private String wifiFirmwareVersion;
+    private String wifiMacAddress;
 
     public String getFirmwareVersion() { return firmwareVersion; }
     public boolean isDefaultCredentials() { return defaultCredentials; }
@@ -27,7 +28,7 @@ public class CameraHardwareInfo {
     public String getSerial() { return SerialNumber; }
     public String getSsid() { return ApSsid; }
     public String getWifiFirmwareVersion() { return wifiFirmwareVersion; }
-    public String getWifiMacAddress() { return ApMacAddress; }
+    public String getWifiMacAddress() { return wifiMacAddress != null ? wifiMacAddress : ApMacAddress; }
 
     // Null when the stream cannot be read.
     public static CameraHardwareInfo newInstance(InputStream p0) {
@@ -70,6 +71,6 @@ public class CameraHardwareInfo {
         public CameraHardwareInfo.Builder setSerialNumber(String p0) { info.SerialNumber = p0; return this; }
         public CameraHardwareInfo.Builder setSsid(String p0) { info.ApSsid = p0; return this; }
         public CameraHardwareInfo.Builder setWifiFirmwareVersion(String p0) { info.wifiFirmwareVersion = p0; return this; }
-        public CameraHardwareInfo.Builder setWifiMacAddress(String p0) { info.ApMacAddress = p0; return this; }
+        public CameraHardwareInfo.Builder setWifiMacAddress(String p0) { info.wifiMacAddress = p0; return this; }
     }
 }
