@@ -204,6 +204,28 @@ namespace Tests.Operation {
 			Assert.Equal (2, camera.Media.Count);
 		}
 
+		// A caller's own decorator: counts the runs of the command it wraps.
+		class Counted : CameraCommandDecorator {
+			public int Runs;
+			public Counted (ICameraCommand command) : base (command) {}
+			public override string CommandKey => MCommand.CommandKey;
+			public override CameraCommandResult Execute (Com.Jaltetor.Wsdk.Domain.Camera.Network.Wifi.GpControlHttpCommandSender p0)
+			{
+				Runs++;
+				return base.Execute (p0);
+			}
+		}
+
+		[Fact]
+		public void ADecoratorRunsTheCommandItWraps ()
+		{
+			var counted = new Counted (new CameraPowerCommand (false));
+
+			Assert.True (Wifi.Succeeded (Wifi.Sender (camera).Process (counted)));
+
+			Assert.Equal ((1, CameraCommandEnum.PowerId, 0), (counted.Runs, counted.CommandKey, camera.Status ["cameraOn"]));
+		}
+
 		// The camera fails the first two tries: a replay of three gets through, a replay of two does not.
 		[Theory]
 		[InlineData (3, true)]
