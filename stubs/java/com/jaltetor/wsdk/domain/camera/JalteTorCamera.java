@@ -25,10 +25,17 @@ import com.jaltetor.wsdk.domain.camera.setting.ISettingObserver;
 import com.jaltetor.wsdk.domain.camera.setting.ISettingSelectionChangedListener;
 import com.jaltetor.wsdk.domain.camera.setting.model.GpCommand;
 import com.jaltetor.wsdk.domain.camera.setting.model.JalteTorSetting;
+import com.jaltetor.wsdk.domain.camera.setting.model.SettingBlackList;
 import com.jaltetor.wsdk.domain.camera.setting.model.SettingOption;
 import com.jaltetor.wsdk.domain.camera.status.GpRadioInfo;
 import com.jaltetor.wsdk.domain.camera.status.IRadioInfoState;
 import com.jaltetor.wsdk.domain.camera.status.StatusUpdaterManager;
+import com.jaltetor.wsdk.domain.camera.network.wifi.LegacySettingParser;
+import com.jaltetor.wsdk.domain.camera.setting.model.WidgetType;
+import com.jaltetor.wsdk.domain.camera.setting.parser.ISettingFactory;
+import java.io.ByteArrayInputStream;
+import java.io.InputStream;
+import java.nio.charset.StandardCharsets;
 import java.util.ArrayList;
 import java.util.Collection;
 import java.util.Date;
@@ -48,6 +55,7 @@ import java.util.concurrent.CopyOnWriteArrayList;
 //   GET /camera/status    status values: the names of this class's status properties (cameraBatteryLevel, sdFull,
 //                         mode = CameraModes ordinal, shutterOn, photosOnCard, ...), each an int
 //   GET /camera/settings  setting values: CameraSettingEnum id = selected value
+// and its settings catalogue from GET /camera/definition and GET /camera/blacklists (LegacySettingParser's format).
 public class JalteTorCamera extends SafeStateObservable implements ICameraCommandSender, IRadioInfoState {
     public static String TAG = "JalteTorCamera";
 
@@ -55,18 +63,25 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
     private final Map senders;
     private final String ipAddress;
     private final Map info = new HashMap();
-    private final Map status = new HashMap();
-    private final Map settings = new HashMap();
+    final Map status = new HashMap();
+    final Map settings = new HashMap();
     private final Map settingModels = new LinkedHashMap();
     private final Map commandModels = new LinkedHashMap();
-    private final List sections = new ArrayList();
-    private final List blackLists = new ArrayList();
+    final Map sections = new LinkedHashMap();
+    final List blackLists = new ArrayList();
     private final List observers = new CopyOnWriteArrayList();
     private final List settingObservers = new CopyOnWriteArrayList();
     private final Map updaters = new HashMap();
     private final StatusUpdaterManager statusUpdater;
     private final CameraFacade facade;
     private Date cameraTime;
+    // The camera stand-in's mode numbers: a mode is its CameraModes ordinal (no sub-mode), a group its ModeGroup ordinal.
+    private final ICameraModeMapper modeMapper = new ICameraModeMapper() {
+        public int getGroupValue(CameraModes.ModeGroup p0) { return p0.ordinal(); }
+        public CameraModes.ModeGroup getModeGroup(CameraModes p0) { return JalteTorCamera.this.getModeGroup(p0); }
+        public Pair getModeValue(CameraModes p0) { return new Pair(p0.ordinal(), 0); }
+        public CameraModes readModeFromValues(int p0, int p1) { return p0 >= 0 && p0 < CameraModes.values().length ? CameraModes.values()[p0] : CameraModes.Unknown; }
+    };
 
     public JalteTorCamera(Context context, Map commandSenders, IDisconnectionMonitor monitor) throws GpCameraConnector.CameraNotInitializedException {
         this.context = context;
@@ -77,6 +92,7 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
             if (!read("/camera/info", info, false)) throw new GpCameraConnector.CameraNotInitializedException("camera at " + ipAddress + " gave no info");
             read("/camera/status", status, true);
             read("/camera/settings", settings, true);
+            loadCatalogue();
         } else if (senders.get(GpNetworkType.BLE) instanceof BleCommandSender) {
             // Over BLE alone, the camera's definition gives its identity.
             BleCommandSender ble = (BleCommandSender) senders.get(GpNetworkType.BLE);
@@ -89,7 +105,9 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
             for (Object c : d.getCapabilities()) info.merge("capabilities", ((CameraCapability) c).name(), (x, y) -> x + "," + y);
         }
         if (info.get("guid") == null) info.put("guid", UUID.randomUUID().toString());
-        statusUpdater = new StatusUpdaterManager(this, EnumSet.copyOf(senders.isEmpty() ? EnumSet.of(GpNetworkType.UNKNOWN) : senders.keySet()), monitor);
+        EnumSet radios = EnumSet.noneOf(GpNetworkType.class);
+        radios.addAll(senders.keySet());
+        statusUpdater = new StatusUpdaterManager(this, radios, monitor);
         facade = new CameraFacade(context, this);
     }
 
@@ -110,9 +128,39 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
         return true;
     }
 
+    private void loadCatalogue() {
+        Pair definition = SingleConnectionHttpClient.Instance.sendGETHttpResponse("http://" + ipAddress + "/camera/definition", SingleConnectionHttpClient.DEFAULT_TIMEOUT);
+        if (!Integer.valueOf(200).equals(definition.first) || definition.second == null) return;
+        Pair lists = SingleConnectionHttpClient.Instance.sendGETHttpResponse("http://" + ipAddress + "/camera/blacklists", SingleConnectionHttpClient.DEFAULT_TIMEOUT);
+        LegacySettingParser parser = new LegacySettingParser(context, getModel(), getCameraVersionObj());
+        Map parsed = parser.parseSettingSections(text((String) definition.second), Integer.valueOf(200).equals(lists.first) ? text((String) lists.second) : null, new ISettingFactory() {
+            public GpCommand createCommand(String key, String label, WidgetType type) {
+                GpCommand c = new GpCommand(key, label);
+                commandModels.put(key, c);
+                return c;
+            }
+            public Object createOption(Object setting, int value, String label) { return null; }
+            public Object createSetting(String key, String label, String type) { return null; }
+            public Object createSettingCategory(String id, String label) { return null; }
+            public void setDisplayName(Object o, String name) {}
+            public void setType(Object o, String type) {}
+        });
+        sections.putAll(parsed);
+        blackLists.addAll(parser.getBlackLists());
+        for (Object s : parser.getSettingFlatList(parsed)) {
+            JalteTorSetting setting = (JalteTorSetting) s;
+            settingModels.put(setting.getKey(), setting);
+            if (settings.containsKey(setting.getKey())) setting.setSelectedValue((Integer) settings.get(setting.getKey()));
+        }
+        syncBlacklists();
+    }
+
+    private static InputStream text(String s) { return s == null ? null : new ByteArrayInputStream(s.getBytes(StandardCharsets.UTF_8)); }
+
     // --- state helpers ---
     private synchronized int st(String key) { Object v = status.get(key); return v == null ? 0 : (Integer) v; }
     private boolean flag(String key) { return st(key) != 0; }
+    private synchronized boolean has(String key) { return status.containsKey(key); }
     private synchronized void put(String key, long value) { status.put(key, (int) value); }
     private synchronized int setting(String key) { Object v = settings.get(key); return v == null ? 0 : (Integer) v; }
     private String inf(String key) { return (String) info.get(key); }
@@ -160,7 +208,7 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
     public boolean updateBlacklistsWithStatusChange(String p0, int p1) {
         boolean any = false;
         for (Object o : blackLists)
-            if (((com.jaltetor.wsdk.domain.camera.setting.model.SettingBlackList) o).getStatusConditions().containsKey(p0)) any = true;
+            if (((SettingBlackList) o).getStatusConditions().containsKey(p0)) any = true;
         if (any) syncBlacklists();
         return any;
     }
@@ -195,12 +243,14 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
         return true;
     }
 
+    // A value outside the setting's options is refused.
     private boolean applySetting(String key, int value) {
+        JalteTorSetting s = findSetting(key);
+        if (s != null && s.getOptions().size() > 0 && s.findOption(value) == null) return false;
         synchronized (this) {
             Object old = settings.put(key, value);
             if (old != null && (Integer) old == value) return false;
         }
-        JalteTorSetting s = findSetting(key);
         SettingOption option = null;
         if (s != null) {
             s.setSelectedValue(value);
@@ -220,7 +270,8 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
         for (Object o : settingModels.values()) {
             JalteTorSetting s = (JalteTorSetting) o;
             List before = new ArrayList(s.getOptionBlackList());
-            for (Object b : blackLists) ((com.jaltetor.wsdk.domain.camera.setting.model.SettingBlackList) b).syncBlackLists(s, values, statuses);
+            s.getOptionBlackList().clear();
+            for (Object b : blackLists) ((SettingBlackList) b).syncBlackLists(s, values, statuses);
             if (!before.equals(s.getOptionBlackList()))
                 for (Object ob : settingObservers) ((ISettingObserver) ob).onSettingOptionsChanged(s.getKey(), s.getOptions());
         }
@@ -232,7 +283,7 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
     public void setCameraAttached(boolean p0) { put("cameraAttached", p0 ? 1 : 0); }
     public int getCameraBatteryLevel() { return st("cameraBatteryLevel"); }
     public void setCameraBatteryLevel(int p0) { put("cameraBatteryLevel", p0); }
-    public int getCameraBatteryLevelFineGrained() { return status.containsKey("cameraBatteryLevelFineGrained") ? st("cameraBatteryLevelFineGrained") : st("cameraBatteryLevel") * 100 / 3; }
+    public int getCameraBatteryLevelFineGrained() { return has("cameraBatteryLevelFineGrained") ? st("cameraBatteryLevelFineGrained") : st("cameraBatteryLevel") * 100 / 3; }
     public void setCameraBatteryLevelFineGrained(int p0) { put("cameraBatteryLevelFineGrained", p0); }
     public int getCameraBatteryLevelRaw() { return st("cameraBatteryLevel"); }
     public boolean isCameraBusy() { return flag("cameraBusy"); }
@@ -260,19 +311,19 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
     public void setCameraTime(Date p0) { cameraTime = p0; }
     public String getCameraVersion() { return inf("version"); }
     public GpVersion getCameraVersionObj() { return inf("version") == null ? null : new GpVersion(inf("version")); }
-    public GpControlGateway getControlGateway() { return null; }
+    public GpControlGateway getControlGateway() { return new GpControlGateway(this, modeMapper); }
     public GpVersion getDualHeroBacPacVersion() { return inf("dualHeroBacPacVersion") == null ? null : new GpVersion(inf("dualHeroBacPacVersion")); }
     public synchronized HashMap getExtendedSettings() { return new HashMap(settings); }
     public String getGuid() { return inf("guid"); }
     public boolean hasBlacklistsForStatusChange() {
         for (Object o : blackLists)
-            if (!((com.jaltetor.wsdk.domain.camera.setting.model.SettingBlackList) o).getStatusConditions().isEmpty()) return true;
+            if (!((SettingBlackList) o).getStatusConditions().isEmpty()) return true;
         return false;
     }
     public boolean hasDefaultWifiPassword() { return "1".equals(inf("defaultWifiPassword")); }
     public int getHiLightCount() { return st("hiLightCount"); }
     public String getIpAddress() { return ipAddress; }
-    public boolean isBatteryLevelFineGrainedSupported() { return status.containsKey("cameraBatteryLevelFineGrained"); }
+    public boolean isBatteryLevelFineGrainedSupported() { return has("cameraBatteryLevelFineGrained"); }
     public boolean isCameraHot() { return flag("cameraHot"); }
     public boolean isCameraRollSupported() { return capability(CameraCapability.CAMERA_ROLL); }
     public boolean isClippingSupported() { return capability(CameraCapability.CLIPPING); }
@@ -313,7 +364,7 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
     public boolean isVideoWhiteBalanceCustom() { return setting(CameraSettingEnum.VIDEO_PROTUNE_WHITE_BALANCE) != 0; }
     public boolean isLocateOn() { return flag("locateOn"); }
     public void setLocateOn(boolean p0) { put("locateOn", p0 ? 1 : 0); }
-    public GpMediaGateway getMediaGateway() { return null; }
+    public GpMediaGateway getMediaGateway() { return new GpMediaGateway(this); }
     public int getModel() {
         try {
             return Integer.parseInt(inf("model"));
@@ -330,7 +381,7 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
     public void setPhotosOnCard(long p0) { put("photosOnCard", p0); }
     public CameraModes getMode() {
         int m = st("mode");
-        return status.containsKey("mode") && m >= 0 && m < CameraModes.values().length ? CameraModes.values()[m] : CameraModes.Unknown;
+        return has("mode") && m >= 0 && m < CameraModes.values().length ? CameraModes.values()[m] : CameraModes.Unknown;
     }
     public void setMode(CameraModes p0) { put("mode", (p0 != null ? p0 : CameraModes.Unknown).ordinal()); }
     public int getPlayBackPosition() { return st("playBackPosition"); }
@@ -358,9 +409,9 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
     public int getSecondaryCameraBatteryLevel() { return st("secondaryCameraBatteryLevel"); }
     public int getSecondaryCameraStoredPhotoCount() { return st("secondaryCameraStoredPhotoCount"); }
     public int getSecondaryCameraStoredVideoCount() { return st("secondaryCameraStoredVideoCount"); }
-    public GpSettingGateway getSettingGateway() { return null; }
-    public Collection getSettingsSections() { return new ArrayList(sections); }
-    public GpSetupGateway getSetupGateway() { return null; }
+    public GpSettingGateway getSettingGateway() { return new GpSettingGateway(this); }
+    public Collection getSettingsSections() { return new ArrayList(sections.keySet()); }
+    public GpSetupGateway getSetupGateway() { return new GpSetupGateway(this); }
     public boolean isShutterOn() { return flag("shutterOn"); }
     public void setShutterOn(boolean p0) { put("shutterOn", p0 ? 1 : 0); }
     public EnumSet getSupportedRadios() { return statusUpdater.getSupportedRadios(); }
@@ -382,8 +433,11 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
         settingObservers.clear();
     }
 
-    // Where a command of that key is sent over Wi-Fi.
-    public String getCommandUrl(String p0) { return ipAddress == null || p0 == null ? null : "http://" + ipAddress + "/command/" + p0; }
+    // Where a command of that key is sent over Wi-Fi: /command/<key without its GPCAMERA_ prefix, lower case>.
+    public String getCommandUrl(String p0) {
+        if (ipAddress == null || p0 == null) return null;
+        return "http://" + ipAddress + "/command/" + (p0.startsWith("GPCAMERA_") ? p0.substring(9) : p0).toLowerCase();
+    }
 
     public CameraModes.ModeGroup getModeGroup(CameraModes p0) {
         if (p0 == null) return CameraModes.ModeGroup.None;

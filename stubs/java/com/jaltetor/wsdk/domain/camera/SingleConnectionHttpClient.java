@@ -3,39 +3,27 @@
 package com.jaltetor.wsdk.domain.camera;
 
 import android.util.Pair;
-import java.io.ByteArrayOutputStream;
-import java.io.InputStream;
-import java.net.HttpURLConnection;
-import java.net.URL;
 
+// HTTP through the JDK's URL connection, one request at a time.
 public enum SingleConnectionHttpClient implements IHttpClient {
     Instance;
 
-    public static String TAG;
+    public static String TAG = "SingleConnectionHttpClient";
     public static final int DEFAULT_CAMERA_SERVICE_TIMEOUT = 5000;
     public static final int DEFAULT_TIMEOUT = 5000;
 
-    public HttpResponse send(String p0, int p1, int p2, IHttpResponseHandler p3) { return null; }
-    // A plain GET: Pair(Integer status, String body); status -1 and a null body when the camera does not answer.
-    public Pair sendGETHttpResponse(String p0, int p1) {
-        HttpURLConnection c = null;
-        try {
-            c = (HttpURLConnection) new URL(p0).openConnection();
-            c.setConnectTimeout(p1);
-            c.setReadTimeout(p1);
-            int code = c.getResponseCode();
-            InputStream in = code < 400 ? c.getInputStream() : c.getErrorStream();
-            ByteArrayOutputStream out = new ByteArrayOutputStream();
-            if (in != null) {
-                in.transferTo(out);
-                in.close();
-            }
-            return new Pair(code, out.toString("UTF-8"));
-        } catch (Exception e) {
-            return new Pair(-1, null);
-        } finally {
-            if (c != null) c.disconnect();
-        }
+    public synchronized HttpResponse send(String p0, int p1, int p2, IHttpResponseHandler p3) {
+        return HttpExchange.overConnection(p0, p1, p2, p3).toHttpResponse();
     }
-    public void sendToBoss(String p0, String p1, int p2, int p3) {}
+
+    public synchronized Pair sendGETHttpResponse(String p0, int p1) {
+        return HttpExchange.overConnection(p0, DEFAULT_TIMEOUT, p1, null).toPair();
+    }
+
+    // The camera's second service ("boss"): GET http://<ip>/boss/<command>; throws unless it answers with success.
+    public synchronized void sendToBoss(String p0, String p1, int p2, int p3) {
+        HttpExchange x = HttpExchange.overConnection("http://" + p0 + "/boss/" + p1, p2, p3, null);
+        if (x.status < 200 || x.status >= 300)
+            throw new IllegalStateException("boss answered " + x.status);
+    }
 }

@@ -77,7 +77,7 @@ public class InitHelperBle {
             }
         Map<GpNetworkType, Set<String>> radios = new HashMap<>();
         radios.put(GpNetworkType.BLE, commands);
-        return new CameraDefinition(hardware, new HashMap(), new HashMap(), capabilities, null, 0, radios);
+        return new CameraDefinition(hardware, new HashMap(), radios, capabilities, null, 0);
     }
 
     private static class InfoRead extends BleGattRequest {
