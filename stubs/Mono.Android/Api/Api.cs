@@ -604,6 +604,21 @@ namespace Java.Util {
 		}
 	}
 
+	[Register ("java/util/Iterator", "", "Java.Util.IIteratorInvoker")]
+	public interface IIterator : IJavaObject {
+		bool HasNext ();
+		Java.Lang.Object Next ();
+	}
+
+	[Register ("java/util/Iterator", DoNotGenerateAcw = true)]
+	internal class IIteratorInvoker : Java.Lang.Object, IIterator {
+		public IIteratorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		static IntPtr M (string name, string sig) => JNIEnv.GetMethodID (JNIEnv.FindClass ("java/util/Iterator"), name, sig);
+		public bool HasNext () => JNIEnv.CallBooleanMethod (Handle, M ("hasNext", "()Z"));
+		public Java.Lang.Object Next () => Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, M ("next", "()Ljava/lang/Object;")), JniHandleOwnership.TransferLocalRef);
+	}
+
 	[Register ("java/util/Properties", DoNotGenerateAcw = true)]
 	public class Properties : Java.Lang.Object {
 		public Properties () {}

@@ -214,11 +214,14 @@ namespace Java.Lang {
 
 	[Register ("java/lang/Iterable", "", "Java.Lang.IIterableInvoker")]
 	public interface IIterable : IJavaObject {
+		Java.Util.IIterator Iterator ();
 	}
 
 	[Register ("java/lang/Iterable", DoNotGenerateAcw = true)]
 	internal class IIterableInvoker : Object, IIterable {
 		public IIterableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public Java.Util.IIterator Iterator () => GetObject<Java.Util.IIterator> (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/lang/Iterable"), "iterator", "()Ljava/util/Iterator;")), JniHandleOwnership.TransferLocalRef);
 	}
 
 	// Not a Mono.Android type: a few interfaces of the first commit name it as their base.
