@@ -350,6 +350,19 @@ namespace Android.Util {
 	public class Pair : Java.Lang.Object {
 		protected Pair (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		public unsafe Pair (Java.Lang.Object first, Java.Lang.Object second) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			IntPtr k = JNIEnv.FindClass ("android/util/Pair");
+			JValue* a = stackalloc JValue [2];
+			a [0] = new JValue (first);
+			a [1] = new JValue (second);
+			try {
+				SetHandle (JNIEnv.NewObject (k, JNIEnv.GetMethodID (k, "<init>", "(Ljava/lang/Object;Ljava/lang/Object;)V"), a), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteGlobalRef (k);
+			}
+		}
+
 		static IntPtr F (string name) => JNIEnv.GetFieldID (JNIEnv.FindClass ("android/util/Pair"), name, "Ljava/lang/Object;");
 		public Java.Lang.Object First => Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.GetObjectField (Handle, F ("first")), JniHandleOwnership.TransferLocalRef);
 		public Java.Lang.Object Second => Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.GetObjectField (Handle, F ("second")), JniHandleOwnership.TransferLocalRef);
@@ -600,6 +613,21 @@ namespace Java.Util {
 			a [1] = new JValue (rhs);
 			return JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/util/Comparator"), "compare", "(Ljava/lang/Object;Ljava/lang/Object;)I"), a);
 		}
+	}
+
+	[Register ("java/util/Iterator", "", "Java.Util.IIteratorInvoker")]
+	public interface IIterator : IJavaObject {
+		bool HasNext ();
+		Java.Lang.Object Next ();
+	}
+
+	[Register ("java/util/Iterator", DoNotGenerateAcw = true)]
+	internal class IIteratorInvoker : Java.Lang.Object, IIterator {
+		public IIteratorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		static IntPtr M (string name, string sig) => JNIEnv.GetMethodID (JNIEnv.FindClass ("java/util/Iterator"), name, sig);
+		public bool HasNext () => JNIEnv.CallBooleanMethod (Handle, M ("hasNext", "()Z"));
+		public Java.Lang.Object Next () => Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, M ("next", "()Ljava/lang/Object;")), JniHandleOwnership.TransferLocalRef);
 	}
 
 	[Register ("java/util/Properties", DoNotGenerateAcw = true)]

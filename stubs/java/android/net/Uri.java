@@ -13,6 +13,14 @@ public class Uri {
         return new Uri(uriString);
     }
 
+    public static String encode(String s) {
+        try {
+            return java.net.URLEncoder.encode(s, "UTF-8").replace("+", "%20");
+        } catch (java.io.UnsupportedEncodingException e) {
+            throw new IllegalStateException(e);
+        }
+    }
+
     public String getPath() {
         try {
             return new java.net.URI(uri).getPath();

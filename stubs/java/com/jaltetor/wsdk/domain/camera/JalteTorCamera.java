@@ -75,6 +75,13 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
     private final StatusUpdaterManager statusUpdater;
     private final CameraFacade facade;
     private Date cameraTime;
+    // The camera stand-in's mode numbers: a mode is its CameraModes ordinal (no sub-mode), a group its ModeGroup ordinal.
+    private final ICameraModeMapper modeMapper = new ICameraModeMapper() {
+        public int getGroupValue(CameraModes.ModeGroup p0) { return p0.ordinal(); }
+        public CameraModes.ModeGroup getModeGroup(CameraModes p0) { return JalteTorCamera.this.getModeGroup(p0); }
+        public Pair getModeValue(CameraModes p0) { return new Pair(p0.ordinal(), 0); }
+        public CameraModes readModeFromValues(int p0, int p1) { return p0 >= 0 && p0 < CameraModes.values().length ? CameraModes.values()[p0] : CameraModes.Unknown; }
+    };
 
     public JalteTorCamera(Context context, Map commandSenders, IDisconnectionMonitor monitor) throws GpCameraConnector.CameraNotInitializedException {
         this.context = context;
@@ -304,7 +311,7 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
     public void setCameraTime(Date p0) { cameraTime = p0; }
     public String getCameraVersion() { return inf("version"); }
     public GpVersion getCameraVersionObj() { return inf("version") == null ? null : new GpVersion(inf("version")); }
-    public GpControlGateway getControlGateway() { return null; }
+    public GpControlGateway getControlGateway() { return new GpControlGateway(this, modeMapper); }
     public GpVersion getDualHeroBacPacVersion() { return inf("dualHeroBacPacVersion") == null ? null : new GpVersion(inf("dualHeroBacPacVersion")); }
     public synchronized HashMap getExtendedSettings() { return new HashMap(settings); }
     public String getGuid() { return inf("guid"); }
@@ -357,7 +364,7 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
     public boolean isVideoWhiteBalanceCustom() { return setting(CameraSettingEnum.VIDEO_PROTUNE_WHITE_BALANCE) != 0; }
     public boolean isLocateOn() { return flag("locateOn"); }
     public void setLocateOn(boolean p0) { put("locateOn", p0 ? 1 : 0); }
-    public GpMediaGateway getMediaGateway() { return null; }
+    public GpMediaGateway getMediaGateway() { return new GpMediaGateway(this); }
     public int getModel() {
         try {
             return Integer.parseInt(inf("model"));
@@ -402,9 +409,9 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
     public int getSecondaryCameraBatteryLevel() { return st("secondaryCameraBatteryLevel"); }
     public int getSecondaryCameraStoredPhotoCount() { return st("secondaryCameraStoredPhotoCount"); }
     public int getSecondaryCameraStoredVideoCount() { return st("secondaryCameraStoredVideoCount"); }
-    public GpSettingGateway getSettingGateway() { return null; }
+    public GpSettingGateway getSettingGateway() { return new GpSettingGateway(this); }
     public Collection getSettingsSections() { return new ArrayList(sections.keySet()); }
-    public GpSetupGateway getSetupGateway() { return null; }
+    public GpSetupGateway getSetupGateway() { return new GpSetupGateway(this); }
     public boolean isShutterOn() { return flag("shutterOn"); }
     public void setShutterOn(boolean p0) { put("shutterOn", p0 ? 1 : 0); }
     public EnumSet getSupportedRadios() { return statusUpdater.getSupportedRadios(); }

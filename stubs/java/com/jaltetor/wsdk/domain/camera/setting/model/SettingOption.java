@@ -4,8 +4,8 @@ package com.jaltetor.wsdk.domain.camera.setting.model;
 
 // One value a setting can take, with its label.
 public class SettingOption {
-    final String settingKey;
-    final int value;
+    public final String settingKey;
+    public final int value;
     final String label;
 
     public SettingOption(String settingKey, int value, String label) {

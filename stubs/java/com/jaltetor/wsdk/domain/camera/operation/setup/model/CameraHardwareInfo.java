@@ -2,8 +2,13 @@
 
 package com.jaltetor.wsdk.domain.camera.operation.setup.model;
 
+import java.io.IOException;
 import java.io.InputStream;
+import java.util.Properties;
 
+// The camera's hardware. newInstance reads the camera's info answer, "key=value" lines: model
+// (number), modelString, boardType, version, wifiFwVersion, serialNumber, ssid, wifiMacAddress,
+// bluetoothAddress, defaultCredentials (0 or 1); a key left out is left unset.
 public class CameraHardwareInfo {
     public String ApMacAddress;
     public String ApSsid;
@@ -24,7 +29,32 @@ public class CameraHardwareInfo {
     public String getSsid() { return ApSsid; }
     public String getWifiFirmwareVersion() { return wifiFirmwareVersion; }
     public String getWifiMacAddress() { return wifiMacAddress != null ? wifiMacAddress : ApMacAddress; }
-    public static CameraHardwareInfo newInstance(InputStream p0) { return null; }
+
+    // Null when the stream cannot be read.
+    public static CameraHardwareInfo newInstance(InputStream p0) {
+        Properties p = new Properties();
+        try {
+            p.load(p0);
+            return new Builder()
+                    .setModelNumber(Integer.parseInt(p.getProperty("model", "0").trim()))
+                    .setModelName(p.getProperty("modelString"))
+                    .setBoardType(p.getProperty("boardType"))
+                    .setFirmwareVersion(p.getProperty("version"))
+                    .setWifiFirmwareVersion(p.getProperty("wifiFwVersion"))
+                    .setSerialNumber(p.getProperty("serialNumber"))
+                    .setSsid(p.getProperty("ssid"))
+                    .setWifiMacAddress(p.getProperty("wifiMacAddress"))
+                    .setBluetoothAddress(p.getProperty("bluetoothAddress"))
+                    .setDefaultCredentials("1".equals(p.getProperty("defaultCredentials", "0").trim()))
+                    .build();
+        } catch (IOException | RuntimeException e) {
+            return null;
+        }
+    }
+
+    public String toString() {
+        return "CameraHardwareInfo{" + modelNumber + " " + ModelName + ", firmware " + firmwareVersion + ", serial " + SerialNumber + ", ssid " + ApSsid + "}";
+    }
 
     public static class Builder {
         private final CameraHardwareInfo info = new CameraHardwareInfo();
