@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
@@ -171,6 +172,28 @@ namespace Tests.Camera {
 			Assert.Equal ("Home & Garden", server.Info ["stationSsid"]);
 			Assert.Equal ("s3cret=1", server.Info ["stationPassword"]);
 			Assert.Single (server.Requests, r => r.StartsWith ("/camera/wifi"));
+		}
+
+		class ThreadListener : Java.Lang.Object, IConnectionListener {
+			public readonly BlockingCollection<(int status, int thread)> Heard = new BlockingCollection<(int, int)> ();
+			public void OnConnectionStatusChanged (int p0) => Heard.Add ((p0, Environment.CurrentManagedThreadId));
+			public void OnWifiPairingNeeded (IWifiPairingHelper p0, int p1) {}
+		}
+
+		[Fact]
+		public void AHandlerListenerPassesTheStatusesOnInOrderOnTheHandlersThread ()
+		{
+			using var server = new CameraServer ();
+			var listener = new ThreadListener ();
+
+			new GpCameraConnector (new Context ()).ConnectOnCurrentWifiNetwork (new GpWifiNetworkConfiguration.Builder ().SetIpAddress (server.Address).Build (),
+				new GpCameraConnector.HandlerListener (new Android.OS.Handler (), listener));
+
+			Assert.True (listener.Heard.TryTake (out var first, 3000));
+			Assert.True (listener.Heard.TryTake (out var second, 3000));
+			Assert.Equal ((ConnectionState.Connecting, ConnectionState.Connected), (first.status, second.status));
+			Assert.Equal (first.thread, second.thread);
+			Assert.NotEqual (Environment.CurrentManagedThreadId, first.thread);
 		}
 	}
 }

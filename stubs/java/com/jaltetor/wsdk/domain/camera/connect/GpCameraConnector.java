@@ -105,13 +105,17 @@ public class GpCameraConnector {
         public CameraNotInitializedException(String p0) { super(p0); }
     }
 
-    // In the stand-in the handler's thread is the caller's: the calls go straight through.
+    // Passes the calls on to the listener on the handler's thread, in order.
     public static class HandlerListener implements IConnectionListener {
+        private final Handler handler;
         private final IConnectionListener listener;
 
-        public HandlerListener(Handler p0, IConnectionListener p1) { listener = p1; }
+        public HandlerListener(Handler p0, IConnectionListener p1) {
+            handler = p0;
+            listener = p1;
+        }
 
-        public void onConnectionStatusChanged(int p0) { listener.onConnectionStatusChanged(p0); }
-        public void onWifiPairingNeeded(IWifiPairingHelper p0, int p1) { listener.onWifiPairingNeeded(p0, p1); }
+        public void onConnectionStatusChanged(int p0) { handler.post(() -> listener.onConnectionStatusChanged(p0)); }
+        public void onWifiPairingNeeded(IWifiPairingHelper p0, int p1) { handler.post(() -> listener.onWifiPairingNeeded(p0, p1)); }
     }
 }
