@@ -142,6 +142,28 @@ namespace Tests.Camera {
 			Assert.Equal (new [] { CameraSettingEnum.VideoFov, CameraSettingEnum.SetupGps }, observer.OptionsChanged);
 		}
 
+		[Fact]
+		public void UpdateSettingsTakesTheValuesWithinTheOptionsAndNamesTheChangedFields ()
+		{
+			using var server = new CameraServer ();
+			var camera = CameraWithCatalogue (server);
+			var observer = new CameraObserver ();
+			camera.RegisterObserver (observer);
+			var changed = Java.Util.EnumSet.Of (CameraFields.Mode);
+
+			Assert.True (camera.UpdateSettings (new Dictionary<string, Java.Lang.Number> {
+				[CameraSettingEnum.VideoResolution] = new Java.Lang.Integer (9),
+				[CameraSettingEnum.VideoFov] = new Java.Lang.Integer (5),
+			}, changed));
+			Assert.False (camera.UpdateSettings (new Dictionary<string, Java.Lang.Number> { [CameraSettingEnum.VideoResolution] = new Java.Lang.Integer (9) }, null));
+
+			Assert.Equal ("1080p", camera.FindSetting (CameraSettingEnum.VideoResolution).SelectedName);
+			Assert.Equal ("Wide", camera.FindSetting (CameraSettingEnum.VideoFov).SelectedName);
+			Assert.True (changed.Contains (CameraFields.General) && changed.Contains (CameraFields.Mode));
+			Assert.Equal (new [] { "General" }, observer.Changes.Take ());
+			Assert.Empty (observer.Changes);
+		}
+
 		[Theory]
 		[InlineData (9, 1, true)]
 		[InlineData (12, 1, true)]
