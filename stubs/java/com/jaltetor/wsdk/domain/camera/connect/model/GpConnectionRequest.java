@@ -150,7 +150,7 @@ public class GpConnectionRequest {
                         // no model number: not an older camera
                     }
             if (model != CameraModel.HERO_2 && !CameraModel.isHero3(model))
-                return new GpControlHttpCommandSender(context, config.getIpAddress(), config.getSsid(), SingleConnectionHttpClient.Instance);
+                return new GpControlHttpCommandSender(context, config.getIpAddress(), config.getMacAddress(), SingleConnectionHttpClient.Instance);
             LegacyCameraCommandSender legacy = new LegacyCameraCommandSender(context, config.getIpAddress(), SingleConnectionHttpClient.Instance);
             legacy.setModelNumber(model);
             return legacy;
