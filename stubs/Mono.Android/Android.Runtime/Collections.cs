@@ -9,7 +9,7 @@ namespace Android.Runtime {
 	// Converts single values between managed objects and JNI handles.
 	static unsafe class JavaConvert {
 
-		static IntPtr Class (string name) => JNIEnv.FindClass (name);
+		static IntPtr Class (string name) => JNIEnv.ClassOf (name);
 
 		static readonly Dictionary<Type, (string cls, string valueOf)> boxes = new Dictionary<Type, (string, string)> {
 			{ typeof (bool), ("java/lang/Boolean", "(Z)Ljava/lang/Boolean;") },
@@ -73,24 +73,20 @@ namespace Android.Runtime {
 				return JNIEnv.NewString (s);
 			if (boxes.TryGetValue (value.GetType (), out var box)) {
 				IntPtr kls = Class (box.cls);
-				try {
-					IntPtr id = JNIEnv.GetStaticMethodID (kls, "valueOf", box.valueOf);
-					JValue* a = stackalloc JValue [1];
-					switch (value) {
-					case bool v: a [0] = new JValue (v); break;
-					case sbyte v: a [0] = new JValue (v); break;
-					case byte v: a [0] = new JValue ((sbyte) v); break;
-					case char v: a [0] = new JValue (v); break;
-					case short v: a [0] = new JValue (v); break;
-					case int v: a [0] = new JValue (v); break;
-					case long v: a [0] = new JValue (v); break;
-					case float v: a [0] = new JValue (v); break;
-					case double v: a [0] = new JValue (v); break;
-					}
-					return JNIEnv.CallStaticObjectMethod (kls, id, a);
-				} finally {
-					JNIEnv.DeleteGlobalRef (kls);
+				IntPtr id = JNIEnv.GetStaticMethodID (kls, "valueOf", box.valueOf);
+				JValue* a = stackalloc JValue [1];
+				switch (value) {
+				case bool v: a [0] = new JValue (v); break;
+				case sbyte v: a [0] = new JValue (v); break;
+				case byte v: a [0] = new JValue ((sbyte) v); break;
+				case char v: a [0] = new JValue (v); break;
+				case short v: a [0] = new JValue (v); break;
+				case int v: a [0] = new JValue (v); break;
+				case long v: a [0] = new JValue (v); break;
+				case float v: a [0] = new JValue (v); break;
+				case double v: a [0] = new JValue (v); break;
 				}
+				return JNIEnv.CallStaticObjectMethod (kls, id, a);
 			}
 			if (value is IDictionary dict) {
 				IntPtr map = NewInstance ("java/util/HashMap");
@@ -121,21 +117,13 @@ namespace Android.Runtime {
 		internal static IntPtr NewInstance (string cls)
 		{
 			IntPtr k = Class (cls);
-			try {
-				return JNIEnv.NewObject (k, JNIEnv.GetMethodID (k, "<init>", "()V"), null);
-			} finally {
-				JNIEnv.DeleteGlobalRef (k);
-			}
+			return JNIEnv.NewObject (k, JNIEnv.GetMethodID (k, "<init>", "()V"), null);
 		}
 
 		internal static IntPtr MethodOf (string cls, string name, string sig)
 		{
 			IntPtr k = Class (cls);
-			try {
-				return JNIEnv.GetMethodID (k, name, sig);
-			} finally {
-				JNIEnv.DeleteGlobalRef (k);
-			}
+			return JNIEnv.GetMethodID (k, name, sig);
 		}
 
 		static void Call2 (IntPtr target, IntPtr method, object a, object b, bool two)
@@ -514,12 +502,11 @@ namespace Android.Runtime {
 			var ms = new MemoryStream ();
 			value.CopyTo (ms);
 			IntPtr bytes = JNIEnv.NewArray (ms.ToArray ());
-			IntPtr k = JNIEnv.FindClass ("java/io/ByteArrayInputStream");
+			IntPtr k = JNIEnv.ClassOf ("java/io/ByteArrayInputStream");
 			JValue* a = stackalloc JValue [1];
 			a [0] = new JValue (bytes);
 			IntPtr r = JNIEnv.NewObject (k, JNIEnv.GetMethodID (k, "<init>", "([B)V"), a);
 			JNIEnv.DeleteLocalRef (bytes);
-			JNIEnv.DeleteGlobalRef (k);
 			return r;
 		}
 	}

@@ -28,6 +28,11 @@ namespace Android.Runtime {
 			}
 		}
 
+		static readonly System.Collections.Concurrent.ConcurrentDictionary<string, IntPtr> classes = new System.Collections.Concurrent.ConcurrentDictionary<string, IntPtr> ();
+
+		// The stand-in's own lookups: one global ref per class, kept for the process.
+		internal static IntPtr ClassOf (string classname) => classes.GetOrAdd (classname, FindClass);
+
 		public static IntPtr FindClass (string classname, ref IntPtr cachedJniClassHandle)
 		{
 			if (cachedJniClassHandle != IntPtr.Zero)

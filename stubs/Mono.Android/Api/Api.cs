@@ -50,7 +50,7 @@ namespace Android.Bluetooth {
 	[Register ("android/bluetooth/BluetoothDevice", DoNotGenerateAcw = true)]
 	public sealed class BluetoothDevice : Java.Lang.Object {
 		internal BluetoothDevice (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-		public string Address => JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("android/bluetooth/BluetoothDevice"), "getAddress", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+		public string Address => JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (JNIEnv.ClassOf ("android/bluetooth/BluetoothDevice"), "getAddress", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 	}
 
 	[Register ("android/bluetooth/BluetoothGatt", DoNotGenerateAcw = true)]
@@ -150,7 +150,7 @@ namespace Android.Content {
 		{
 			IntPtr n = JNIEnv.NewString (name);
 			try {
-				JNIEnv.DeleteLocalRef (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("android/content/Intent"), "putExtra", "(Ljava/lang/String;I)Landroid/content/Intent;"), new JValue (n), new JValue (value)));
+				JNIEnv.DeleteLocalRef (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (JNIEnv.ClassOf ("android/content/Intent"), "putExtra", "(Ljava/lang/String;I)Landroid/content/Intent;"), new JValue (n), new JValue (value)));
 			} finally {
 				JNIEnv.DeleteLocalRef (n);
 			}
@@ -170,9 +170,9 @@ namespace Android.Graphics {
 	public sealed class Bitmap : Java.Lang.Object {
 		internal Bitmap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		public int Width => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("android/graphics/Bitmap"), "getWidth", "()I"));
-		public int Height => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("android/graphics/Bitmap"), "getHeight", "()I"));
-		public int GetPixel (int x, int y) => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("android/graphics/Bitmap"), "getPixel", "(II)I"), new JValue (x), new JValue (y));
+		public int Width => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.ClassOf ("android/graphics/Bitmap"), "getWidth", "()I"));
+		public int Height => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.ClassOf ("android/graphics/Bitmap"), "getHeight", "()I"));
+		public int GetPixel (int x, int y) => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.ClassOf ("android/graphics/Bitmap"), "getPixel", "(II)I"), new JValue (x), new JValue (y));
 
 		[Register ("android/graphics/Bitmap$Config", DoNotGenerateAcw = true)]
 		public sealed class Config : Java.Lang.Enum {
@@ -249,7 +249,7 @@ namespace Android.Net {
 
 		public static unsafe Uri Parse (string uriString)
 		{
-			IntPtr k = JNIEnv.FindClass ("android/net/Uri");
+			IntPtr k = JNIEnv.ClassOf ("android/net/Uri");
 			IntPtr s = JNIEnv.NewString (uriString);
 			JValue* a = stackalloc JValue [1];
 			a [0] = new JValue (s);
@@ -257,7 +257,6 @@ namespace Android.Net {
 				return Java.Lang.Object.GetObject<Uri> (JNIEnv.CallStaticObjectMethod (k, JNIEnv.GetStaticMethodID (k, "parse", "(Ljava/lang/String;)Landroid/net/Uri;"), a), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (s);
-				JNIEnv.DeleteGlobalRef (k);
 			}
 		}
 	}
@@ -352,18 +351,14 @@ namespace Android.Util {
 
 		public unsafe Pair (Java.Lang.Object first, Java.Lang.Object second) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			IntPtr k = JNIEnv.FindClass ("android/util/Pair");
+			IntPtr k = JNIEnv.ClassOf ("android/util/Pair");
 			JValue* a = stackalloc JValue [2];
 			a [0] = new JValue (first);
 			a [1] = new JValue (second);
-			try {
-				SetHandle (JNIEnv.NewObject (k, JNIEnv.GetMethodID (k, "<init>", "(Ljava/lang/Object;Ljava/lang/Object;)V"), a), JniHandleOwnership.TransferLocalRef);
-			} finally {
-				JNIEnv.DeleteGlobalRef (k);
-			}
+			SetHandle (JNIEnv.NewObject (k, JNIEnv.GetMethodID (k, "<init>", "(Ljava/lang/Object;Ljava/lang/Object;)V"), a), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static IntPtr F (string name) => JNIEnv.GetFieldID (JNIEnv.FindClass ("android/util/Pair"), name, "Ljava/lang/Object;");
+		static IntPtr F (string name) => JNIEnv.GetFieldID (JNIEnv.ClassOf ("android/util/Pair"), name, "Ljava/lang/Object;");
 		public Java.Lang.Object First => Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.GetObjectField (Handle, F ("first")), JniHandleOwnership.TransferLocalRef);
 		public Java.Lang.Object Second => Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.GetObjectField (Handle, F ("second")), JniHandleOwnership.TransferLocalRef);
 	}
@@ -379,7 +374,7 @@ namespace Android.Views {
 	public class Surface : Java.Lang.Object {
 		protected Surface (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		public bool IsValid => JNIEnv.CallBooleanMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("android/view/Surface"), "isValid", "()Z"));
+		public bool IsValid => JNIEnv.CallBooleanMethod (Handle, JNIEnv.GetMethodID (JNIEnv.ClassOf ("android/view/Surface"), "isValid", "()Z"));
 	}
 
 	[Register ("android/view/View", DoNotGenerateAcw = true)]
@@ -457,7 +452,7 @@ namespace Java.IO {
 		public ByteArrayOutputStream () {}
 		protected ByteArrayOutputStream (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		public byte[] ToByteArray () => (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/io/ByteArrayOutputStream"), "toByteArray", "()[B")), JniHandleOwnership.TransferLocalRef, typeof (byte));
+		public byte[] ToByteArray () => (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (JNIEnv.ClassOf ("java/io/ByteArrayOutputStream"), "toByteArray", "()[B")), JniHandleOwnership.TransferLocalRef, typeof (byte));
 	}
 
 	[Register ("java/io/File", DoNotGenerateAcw = true)]
@@ -485,7 +480,7 @@ namespace Java.IO {
 			Java.Lang.Object.GetObject<ICloseable> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).Close ();
 		}
 
-		public void Close () => JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/io/Closeable"), "close", "()V"));
+		public void Close () => JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (JNIEnv.ClassOf ("java/io/Closeable"), "close", "()V"));
 	}
 }
 
@@ -508,7 +503,7 @@ namespace Java.Nio {
 	public class ByteBuffer : Java.Lang.Object {
 		protected ByteBuffer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		static IntPtr k => JNIEnv.FindClass ("java/nio/ByteBuffer");
+		static IntPtr k => JNIEnv.ClassOf ("java/nio/ByteBuffer");
 
 		public static unsafe ByteBuffer Wrap (byte[] array)
 		{
@@ -531,11 +526,11 @@ namespace Java.Nio {
 
 		public byte[] ToArray () => (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (k, "array", "()[B")), JniHandleOwnership.TransferLocalRef, typeof (byte));
 
-		public int Position () => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/nio/Buffer"), "position", "()I"));
+		public int Position () => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.ClassOf ("java/nio/Buffer"), "position", "()I"));
 
-		public int Limit () => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/nio/Buffer"), "limit", "()I"));
+		public int Limit () => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.ClassOf ("java/nio/Buffer"), "limit", "()I"));
 
-		public int Remaining () => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/nio/Buffer"), "remaining", "()I"));
+		public int Remaining () => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.ClassOf ("java/nio/Buffer"), "remaining", "()I"));
 	}
 }
 
@@ -550,7 +545,7 @@ namespace Java.Util {
 		public Date () {}
 		protected Date (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		public long Time => JNIEnv.CallLongMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/util/Date"), "getTime", "()J"));
+		public long Time => JNIEnv.CallLongMethod (Handle, JNIEnv.GetMethodID (JNIEnv.ClassOf ("java/util/Date"), "getTime", "()J"));
 	}
 
 	[Register ("java/util/EnumSet", DoNotGenerateAcw = true)]
@@ -559,17 +554,17 @@ namespace Java.Util {
 
 		public static EnumSet Of (Java.Lang.Object e)
 		{
-			IntPtr k = JNIEnv.FindClass ("java/util/EnumSet");
+			IntPtr k = JNIEnv.ClassOf ("java/util/EnumSet");
 			return Java.Lang.Object.GetObject<EnumSet> (JNIEnv.CallStaticObjectMethod (k, JNIEnv.GetStaticMethodID (k, "of", "(Ljava/lang/Enum;)Ljava/util/EnumSet;"), new JValue (e)), JniHandleOwnership.TransferLocalRef);
 		}
 
-		public int Count => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/util/Collection"), "size", "()I"));
+		public int Count => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.ClassOf ("java/util/Collection"), "size", "()I"));
 
 		public unsafe bool Contains (Java.Lang.Object o)
 		{
 			JValue* a = stackalloc JValue [1];
 			a [0] = new JValue (o);
-			return JNIEnv.CallBooleanMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/util/Collection"), "contains", "(Ljava/lang/Object;)Z"), a);
+			return JNIEnv.CallBooleanMethod (Handle, JNIEnv.GetMethodID (JNIEnv.ClassOf ("java/util/Collection"), "contains", "(Ljava/lang/Object;)Z"), a);
 		}
 
 		public IEnumerator GetEnumerator ()
@@ -611,7 +606,7 @@ namespace Java.Util {
 			JValue* a = stackalloc JValue [2];
 			a [0] = new JValue (lhs);
 			a [1] = new JValue (rhs);
-			return JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/util/Comparator"), "compare", "(Ljava/lang/Object;Ljava/lang/Object;)I"), a);
+			return JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.ClassOf ("java/util/Comparator"), "compare", "(Ljava/lang/Object;Ljava/lang/Object;)I"), a);
 		}
 	}
 
@@ -625,7 +620,7 @@ namespace Java.Util {
 	internal class IIteratorInvoker : Java.Lang.Object, IIterator {
 		public IIteratorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
-		static IntPtr M (string name, string sig) => JNIEnv.GetMethodID (JNIEnv.FindClass ("java/util/Iterator"), name, sig);
+		static IntPtr M (string name, string sig) => JNIEnv.GetMethodID (JNIEnv.ClassOf ("java/util/Iterator"), name, sig);
 		public bool HasNext () => JNIEnv.CallBooleanMethod (Handle, M ("hasNext", "()Z"));
 		public Java.Lang.Object Next () => Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, M ("next", "()Ljava/lang/Object;")), JniHandleOwnership.TransferLocalRef);
 	}
@@ -642,7 +637,7 @@ namespace Java.Util {
 
 		public static unsafe UUID FromString (string name)
 		{
-			IntPtr k = JNIEnv.FindClass ("java/util/UUID");
+			IntPtr k = JNIEnv.ClassOf ("java/util/UUID");
 			IntPtr s = JNIEnv.NewString (name);
 			JValue* a = stackalloc JValue [1];
 			a [0] = new JValue (s);
@@ -650,7 +645,6 @@ namespace Java.Util {
 				return Java.Lang.Object.GetObject<UUID> (JNIEnv.CallStaticObjectMethod (k, JNIEnv.GetStaticMethodID (k, "fromString", "(Ljava/lang/String;)Ljava/util/UUID;"), a), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (s);
-				JNIEnv.DeleteGlobalRef (k);
 			}
 		}
 	}
@@ -692,7 +686,7 @@ namespace Java.Util.Concurrent {
 			return JNIEnv.ToLocalJniHandle (__this.Call ());
 		}
 
-		public Java.Lang.Object Call () => Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/util/concurrent/Callable"), "call", "()Ljava/lang/Object;")), JniHandleOwnership.TransferLocalRef);
+		public Java.Lang.Object Call () => Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (JNIEnv.ClassOf ("java/util/concurrent/Callable"), "call", "()Ljava/lang/Object;")), JniHandleOwnership.TransferLocalRef);
 	}
 
 	[Register ("java/util/concurrent/Future", "", "Java.Util.Concurrent.IFutureInvoker")]

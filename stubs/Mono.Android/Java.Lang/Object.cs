@@ -86,15 +86,7 @@ namespace Java.Lang {
 			return g;
 		}
 
-		static IntPtr Method (string name, string sig)
-		{
-			IntPtr k = JNIEnv.FindClass ("java/lang/Object");
-			try {
-				return JNIEnv.GetMethodID (k, name, sig);
-			} finally {
-				JNIEnv.DeleteGlobalRef (k);
-			}
-		}
+		static IntPtr Method (string name, string sig) => JNIEnv.GetMethodID (JNIEnv.ClassOf ("java/lang/Object"), name, sig);
 
 		internal static string JavaToString (IntPtr handle)
 		{
@@ -182,23 +174,23 @@ namespace Java.Lang {
 	public abstract class Enum : Object {
 		protected Enum (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		public string Name () => JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/lang/Enum"), "name", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+		public string Name () => JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (JNIEnv.ClassOf ("java/lang/Enum"), "name", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 
-		public int Ordinal () => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/lang/Enum"), "ordinal", "()I"));
+		public int Ordinal () => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.ClassOf ("java/lang/Enum"), "ordinal", "()I"));
 	}
 
 	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
 	public sealed class Class : Object {
 		internal Class (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		public string Name => JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/lang/Class"), "getName", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+		public string Name => JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (JNIEnv.ClassOf ("java/lang/Class"), "getName", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 	}
 
 	[Register ("java/lang/Number", DoNotGenerateAcw = true)]
 	public class Number : Object {
 		protected Number (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		static IntPtr M (string name, string sig) => JNIEnv.GetMethodID (JNIEnv.FindClass ("java/lang/Number"), name, sig);
+		static IntPtr M (string name, string sig) => JNIEnv.GetMethodID (JNIEnv.ClassOf ("java/lang/Number"), name, sig);
 
 		public int IntValue () => JNIEnv.CallIntMethod (Handle, M ("intValue", "()I"));
 		public long LongValue () => JNIEnv.CallLongMethod (Handle, M ("longValue", "()J"));
@@ -221,7 +213,7 @@ namespace Java.Lang {
 	internal class IIterableInvoker : Object, IIterable {
 		public IIterableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
-		public Java.Util.IIterator Iterator () => GetObject<Java.Util.IIterator> (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/lang/Iterable"), "iterator", "()Ljava/util/Iterator;")), JniHandleOwnership.TransferLocalRef);
+		public Java.Util.IIterator Iterator () => GetObject<Java.Util.IIterator> (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (JNIEnv.ClassOf ("java/lang/Iterable"), "iterator", "()Ljava/util/Iterator;")), JniHandleOwnership.TransferLocalRef);
 	}
 
 	// Not a Mono.Android type: a few interfaces of the first commit name it as their base.
