@@ -220,15 +220,6 @@ namespace Android.Runtime {
 		}
 		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) { fixed (JValue* p = parms) return CallDoubleMethod (jobject, jmethod, p); }
 
-		public static sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod) => CallByteMethod (jobject, jmethod, (JValue*) null);
-		public static sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
-		{
-			IntPtr env = E;
-			sbyte r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, sbyte>) F (env) [42]) (env, jobject, jmethod, parms);
-			Check (env);
-			return r;
-		}
-
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => CallVoidMethod (jobject, jmethod, (JValue*) null);
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
 		{
@@ -280,29 +271,11 @@ namespace Android.Runtime {
 		}
 		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { fixed (JValue* p = parms) return CallNonvirtualLongMethod (jobject, jclass, jmethod, p); }
 
-		public static float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNonvirtualFloatMethod (jobject, jclass, jmethod, (JValue*) null);
-		public static float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
-		{
-			IntPtr env = E;
-			float r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, float>) F (env) [87]) (env, jobject, jclass, jmethod, parms);
-			Check (env);
-			return r;
-		}
-
 		public static double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNonvirtualDoubleMethod (jobject, jclass, jmethod, (JValue*) null);
 		public static double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
 		{
 			IntPtr env = E;
 			double r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, double>) F (env) [90]) (env, jobject, jclass, jmethod, parms);
-			Check (env);
-			return r;
-		}
-
-		public static sbyte CallNonvirtualByteMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNonvirtualByteMethod (jobject, jclass, jmethod, (JValue*) null);
-		public static sbyte CallNonvirtualByteMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
-		{
-			IntPtr env = E;
-			sbyte r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, sbyte>) F (env) [72]) (env, jobject, jclass, jmethod, parms);
 			Check (env);
 			return r;
 		}
@@ -416,11 +389,6 @@ namespace Android.Runtime {
 			IntPtr r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr>) F (env) [145]) (env, jclass, jfieldID);
 			Check (env);
 			return r;
-		}
-		public static int GetStaticIntField (IntPtr jclass, IntPtr jfieldID)
-		{
-			IntPtr env = E;
-			return ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>) F (env) [150]) (env, jclass, jfieldID);
 		}
 		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, IntPtr val)
 		{

@@ -328,8 +328,9 @@ namespace Android.Runtime {
 			bool result = false;
 			IntPtr kls = IntPtr.Zero;
 			try {
+				Init ();
 				kls = JNIEnv.FindClass (name);
-				IntPtr id = JNIEnv.GetMethodID (class_class != IntPtr.Zero ? class_class : JNIEnv.FindClass ("java/lang/Class"), "isInterface", "()Z");
+				IntPtr id = JNIEnv.GetMethodID (class_class, "isInterface", "()Z");
 				result = JNIEnv.CallBooleanMethod (kls, id);
 			} catch (Java.Lang.Throwable) {
 				result = false;
