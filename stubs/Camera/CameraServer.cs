@@ -53,6 +53,7 @@ namespace CameraStandIn {
 			listener.Start ();
 			AddStatusRoutes ();
 			AddCommandRoutes ();
+			StartPreview ();
 			thread = new Thread (Serve) { IsBackground = true, Name = "camera stand-in" };
 			thread.Start ();
 		}
@@ -60,6 +61,8 @@ namespace CameraStandIn {
 		// The connect/status part and the commands/media part of the protocol each add their routes.
 		partial void AddStatusRoutes ();
 		partial void AddCommandRoutes ();
+		// The preview stream beside it.
+		partial void StartPreview ();
 
 		public void On (string pathPrefix, Func<CameraRequest, CameraResponse> handler)
 		{

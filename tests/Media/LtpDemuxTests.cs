@@ -16,7 +16,7 @@ namespace Tests.Media {
 	public class LtpDemuxTests {
 
 		// The caller's sink: Java calls Write for every finished sample.
-		class Sink : Java.Lang.Object, ISampleExtractor {
+		internal class Sink : Java.Lang.Object, ISampleExtractor {
 			public readonly List<(int Pid, byte [] Data)> Samples = new List<(int, byte [])> ();
 			public long EarliestPositionUs => 0;
 			public long LatestPositionUs => 0;

@@ -1,12 +1,18 @@
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Threading.Tasks;
+using System.Text;
+using CameraStandIn;
+using Com.Jaltetor.Media.Container.Ltp;
+using Com.Jaltetor.Media.Demux;
 using Com.Jaltetor.Media.Player.Contract;
 using Com.Jaltetor.Media.Util;
 using Com.Jaltetor.Wsdk.Domain.Streaming.Downloader;
 using Com.Jaltetor.Wsdk.Streaming;
 using Java.Nio;
+using Tests.Camera;
+using Tests.Media;
+using Tests.Operation;
 using Xunit;
 
 namespace Tests.Streaming
@@ -62,9 +68,6 @@ namespace Tests.Streaming
 			public void OnError () => Errors++;
 		}
 
-		// TS packets: sync byte, then a counter so that every byte tells where it came from.
-		static byte[] TsPackets (int count) => Enumerable.Range (0, count * 188).Select (i => i % 188 == 0 ? (byte) 0x47 : (byte) (i / 188 + i)).ToArray ();
-
 		static Segment NewSegment (int size, int index) => new Segment (ByteBuffer.Allocate (size), index);
 
 		static byte[] Content (Segment segment)
@@ -73,49 +76,54 @@ namespace Tests.Streaming
 			return buffer.ToArray ().Take (buffer.Limit ()).ToArray ();
 		}
 
-		// The camera's TS stream stand-in: sends the bytes to the first client, then closes.
-		static int Serve (byte[] stream, out Task served)
+		// The camera's frames, one after another, each whole.
+		static void AssertFrames (LtpDemuxTests.Sink sink)
 		{
-			var server = new TcpListener (IPAddress.Loopback, 0);
-			server.Start ();
-			served = Task.Run (async () => {
-				using (var client = await server.AcceptTcpClientAsync ())
-					client.GetStream ().Write (stream);
-				server.Stop ();
-			});
-			return ((IPEndPoint) server.LocalEndpoint).Port;
+			var samples = sink.Samples.Select (s => s.Data).ToList ();
+			Assert.True (samples.Count >= 2);
+			int first = int.Parse (Encoding.ASCII.GetString (samples [0]).TrimEnd ('.').Substring ("frame ".Length));
+			Assert.Equal (Enumerable.Range (first, samples.Count).Select (CameraServer.PreviewFrame), samples);
 		}
 
-		static int FreePort (ProtocolType protocol)
+		static int FreePort ()
 		{
-			using var probe = new Socket (AddressFamily.InterNetwork, protocol == ProtocolType.Udp ? SocketType.Dgram : SocketType.Stream, protocol);
+			using var probe = new Socket (AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
 			probe.Bind (new IPEndPoint (IPAddress.Loopback, 0));
 			return ((IPEndPoint) probe.LocalEndPoint).Port;
 		}
 
-		[Fact]
-		public void NetworkDownloaderFillsSegmentsFromTheCamerasStream ()
+		// Connects to the camera stand-in, opens its stream and turns preview on.
+		static (IDownloader downloader, Listener listener) Preview (CameraServer server, bool useLtp)
 		{
-			var stream = TsPackets (4);
-			int port = Serve (stream, out var served);
+			var camera = Connected.To (server);
 			var listener = new Listener ();
-			var downloader = DownloaderFactory.CreateNetworkDownloader (false, "127.0.0.1:" + port, listener);
+			var downloader = DownloaderFactory.CreateNetworkDownloader (useLtp, server.StreamAddress, listener);
 			downloader.Start ();
-			var first = NewSegment (3 * 188, 0);
-			var second = NewSegment (3 * 188, 1);
+			Assert.True (Wifi.Succeeded (camera.ControlGateway.SetPreviewEnabled (camera, true)));
+			return (downloader, listener);
+		}
 
-			downloader.Fill (first);
-			downloader.Fill (second);
+		[Fact]
+		public void NetworkDownloaderGivesTheCamerasTsStream ()
+		{
+			using var server = new CameraServer ();
+			var (downloader, listener) = Preview (server, false);
+			var segment = NewSegment (30 * 188, 0);
+			var sink = new LtpDemuxTests.Sink ();
+			var filter = new DemuxFilter (CameraServer.PreviewPid, sink, new [] { segment }, null);
 
-			Assert.Equal (stream.Take (3 * 188), Content (first));
-			Assert.Equal (stream.Skip (3 * 188), Content (second));
-			Assert.Equal (1, listener.Ready);
-			Assert.Equal (0, listener.Errors);
-			Assert.True (served.Wait (3000));
+			downloader.Fill (segment);
+			for (int at = 0; at < segment.Buffer.Limit (); at += 188)
+				filter.OnTsBuffer (0, at, 188);
 
-			// The stream has ended: nothing more comes.
-			downloader.Fill (first);
-			Assert.Empty (Content (first));
+			AssertFrames (sink);
+			Assert.Equal ((1, 0), (listener.Ready, listener.Errors));
+
+			// The camera goes away: once what it sent has been read, nothing more comes.
+			server.Dispose ();
+			do
+				downloader.Fill (segment);
+			while (Content (segment).Length > 0);
 			Assert.Equal (1, listener.Errors);
 			downloader.Stop ();
 		}
@@ -124,7 +132,7 @@ namespace Tests.Streaming
 		public void AStreamThatCannotBeOpenedIsAnError ()
 		{
 			var listener = new Listener ();
-			var downloader = DownloaderFactory.CreateNetworkDownloader (false, "127.0.0.1:" + FreePort (ProtocolType.Tcp), listener);
+			var downloader = DownloaderFactory.CreateNetworkDownloader (false, "127.0.0.1:" + FreePort (), listener);
 
 			downloader.Start ();
 
@@ -133,23 +141,18 @@ namespace Tests.Streaming
 		}
 
 		[Fact]
-		public void LtpDownloaderFillsASegmentWithTheCamerasDatagrams ()
+		public void LtpDownloaderAndDemuxGiveTheCamerasFrames ()
 		{
-			int port = FreePort (ProtocolType.Udp);
-			var listener = new Listener ();
-			var downloader = DownloaderFactory.CreateNetworkDownloader (true, "127.0.0.1:" + port, listener);
-			downloader.Start ();
-			// Each datagram: a 12-byte LTP header, then TS packets; the downloader keeps them whole for the demux.
-			var datagrams = new [] { new byte [12].Concat (TsPackets (7)).ToArray (), Enumerable.Repeat ((byte) 9, 12).Concat (TsPackets (2)).ToArray () };
-			using (var camera = new UdpClient (new IPEndPoint (IPAddress.Loopback, 0)))
-				foreach (var d in datagrams)
-					camera.Send (d, d.Length, new IPEndPoint (IPAddress.Loopback, port));
-			var segment = NewSegment (75200, 0);
+			using var server = new CameraServer ();
+			var (downloader, listener) = Preview (server, true);
+			var segment = NewSegment (8 * LtpConstants.LtpHeaderSize + 8 * 7 * 188, 0);
+			var sink = new LtpDemuxTests.Sink ();
 
 			downloader.Fill (segment);
 			downloader.Stop ();
+			new LtpDemux (LtpConstants.DefaultSegmentSizeMax, new IDemuxFilter [] { new DemuxFilter (CameraServer.PreviewPid, sink, new [] { segment }, null) }, null).Process (segment);
 
-			Assert.Equal (datagrams [0].Concat (datagrams [1]), Content (segment));
+			AssertFrames (sink);
 			Assert.Equal (1, listener.Ready);
 		}
 	}
