@@ -1,10 +1,13 @@
 using System;
+using System.Collections.Concurrent;
 using System.Linq;
 using System.Text;
+using System.Threading;
 using Android.Content;
 using Com.Jaltetor.Wsdk.Domain.Camera;
 using Com.Jaltetor.Wsdk.Domain.Camera.Connect;
 using Com.Jaltetor.Wsdk.Domain.Camera.Connect.Model;
+using Com.Jaltetor.Wsdk.Domain.Camera.Network.Ble;
 using Xunit;
 
 namespace Tests.Ble {
@@ -36,6 +39,40 @@ namespace Tests.Ble {
 			Assert.Same (camera, CameraCollection.Instance.Get (camera.Guid));
 			Assert.Contains (camera.Guid, response.ToString ());
 			CameraCollection.Instance.Remove (camera);
+		}
+
+		class StateChanges : BroadcastReceiver {
+			public readonly BlockingCollection<string> Heard = new BlockingCollection<string> ();
+			public override void OnReceive (Context context, Intent intent)
+				=> Heard.Add (string.Join (" ", intent.Action == BleDevice.ActionConnectionStateChanged, ((Android.Bluetooth.BluetoothDevice) intent.GetParcelableExtra (BleDevice.ExtraDevice)).Address,
+					intent.GetBooleanExtra (BleDevice.ExtraConnected, false), intent.GetIntExtra (BleDevice.ExtraDisconnectReason, -1), intent.GetBooleanExtra (BleDevice.ExtraDisconnectRequested, false)));
+		}
+
+		[Fact]
+		public void TheLinkBroadcastsEachConnectAndDisconnectToTheReceiversOfItsFilter ()
+		{
+			using var peripheral = Peripheral.Camera ("DD:00:00:00:00:04", -50, wifiMac: "d8:96:85:00:00:04");
+			var context = new Context ();
+			var heard = new StateChanges ();
+			var other = new StateChanges ();
+			context.RegisterReceiver (heard, BleDevice.CreateStateChangeIntentFilter ());
+			context.RegisterReceiver (other, new IntentFilter ());
+			var device = new Wireless20DeviceFactory (context).SetCameraWifiMacAddress ("d8:96:85:00:00:04").SetConnectionSettings (GattLinkTests.Quick (0)).Create ();
+			var down = new SemaphoreSlim (0);
+			device.DeviceDisconnected += (s, e) => down.Release ();
+
+			device.Connect (false, null);
+			peripheral.Drop ();
+			Assert.True (down.Wait (2000));
+			device.Connect (false, null);
+			device.Disconnect ();
+			Assert.True (down.Wait (2000));
+			context.UnregisterReceiver (heard);
+			device.Connect (false, null);
+			device.Disconnect ();
+
+			Assert.Equal (new [] { "True DD:00:00:00:00:04 True 0 False", "True DD:00:00:00:00:04 False 8 False", "True DD:00:00:00:00:04 True 0 False", "True DD:00:00:00:00:04 False 0 True" }, heard.Heard);
+			Assert.Empty (other.Heard);
 		}
 
 		[Theory]

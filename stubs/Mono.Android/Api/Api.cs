@@ -74,7 +74,21 @@ namespace Android.Bluetooth.LE {
 namespace Android.Content {
 	[Register ("android/content/BroadcastReceiver", DoNotGenerateAcw = true)]
 	public class BroadcastReceiver : Java.Lang.Object {
+		public BroadcastReceiver () {}
 		protected BroadcastReceiver (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static Delegate cb_onReceive;
+		static Delegate GetOnReceive_Landroid_content_Context_Landroid_content_Intent_Handler ()
+		{
+			return cb_onReceive ??= JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_OnReceive);
+		}
+		static void n_OnReceive (IntPtr jnienv, IntPtr native__this, IntPtr native_context, IntPtr native_intent)
+		{
+			var __this = Java.Lang.Object.GetObject<BroadcastReceiver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.OnReceive (Java.Lang.Object.GetObject<Context> (native_context, JniHandleOwnership.DoNotTransfer), Java.Lang.Object.GetObject<Intent> (native_intent, JniHandleOwnership.DoNotTransfer));
+		}
+
+		[Register ("onReceive", "(Landroid/content/Context;Landroid/content/Intent;)V", "GetOnReceive_Landroid_content_Context_Landroid_content_Intent_Handler")]
 		public virtual void OnReceive (Context context, Intent intent) {}
 	}
 
@@ -97,6 +111,21 @@ namespace Android.Content {
 			} finally {
 				JNIEnv.DeleteLocalRef (s);
 			}
+		}
+
+		public unsafe Intent RegisterReceiver (BroadcastReceiver receiver, IntentFilter filter)
+		{
+			JValue* a = stackalloc JValue [2];
+			a [0] = new JValue (receiver);
+			a [1] = new JValue (filter);
+			return Java.Lang.Object.GetObject<Intent> (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("android/content/Context", ref kc), "registerReceiver", "(Landroid/content/BroadcastReceiver;Landroid/content/IntentFilter;)Landroid/content/Intent;"), a), JniHandleOwnership.TransferLocalRef);
+		}
+
+		public unsafe void UnregisterReceiver (BroadcastReceiver receiver)
+		{
+			JValue* a = stackalloc JValue [1];
+			a [0] = new JValue (receiver);
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("android/content/Context", ref kc), "unregisterReceiver", "(Landroid/content/BroadcastReceiver;)V"), a);
 		}
 	}
 
@@ -155,6 +184,39 @@ namespace Android.Content {
 				JNIEnv.DeleteLocalRef (n);
 			}
 			return this;
+		}
+
+		static IntPtr M (string name, string sig) => JNIEnv.GetMethodID (JNIEnv.ClassOf ("android/content/Intent"), name, sig);
+		public string Action => JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, M ("getAction", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+
+		public bool GetBooleanExtra (string name, bool defaultValue)
+		{
+			IntPtr n = JNIEnv.NewString (name);
+			try {
+				return JNIEnv.CallBooleanMethod (Handle, M ("getBooleanExtra", "(Ljava/lang/String;Z)Z"), new JValue (n), new JValue (defaultValue));
+			} finally {
+				JNIEnv.DeleteLocalRef (n);
+			}
+		}
+
+		public int GetIntExtra (string name, int defaultValue)
+		{
+			IntPtr n = JNIEnv.NewString (name);
+			try {
+				return JNIEnv.CallIntMethod (Handle, M ("getIntExtra", "(Ljava/lang/String;I)I"), new JValue (n), new JValue (defaultValue));
+			} finally {
+				JNIEnv.DeleteLocalRef (n);
+			}
+		}
+
+		public Java.Lang.Object GetParcelableExtra (string name)
+		{
+			IntPtr n = JNIEnv.NewString (name);
+			try {
+				return Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, M ("getParcelableExtra", "(Ljava/lang/String;)Landroid/os/Parcelable;"), new JValue (n)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (n);
+			}
 		}
 	}
 
@@ -327,6 +389,14 @@ namespace Android.Net.Wifi {
 			JValue* a = stackalloc JValue [1];
 			a [0] = new JValue (address);
 			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (k, "setIpAddress", "(I)V"), a);
+		}
+
+		// Stand-in set-up: the signal of the joined network, in dBm; the context hears the RSSI change broadcast.
+		public unsafe void SetRssi (int rssi)
+		{
+			JValue* a = stackalloc JValue [1];
+			a [0] = new JValue (rssi);
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (k, "setRssi", "(I)V"), a);
 		}
 	}
 

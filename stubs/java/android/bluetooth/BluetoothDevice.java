@@ -3,13 +3,14 @@
 package android.bluetooth;
 
 import android.content.Context;
+import android.os.Parcelable;
 import java.util.ArrayList;
 import java.util.HashMap;
 import java.util.List;
 import java.util.Map;
 import java.util.UUID;
 
-public class BluetoothDevice {
+public class BluetoothDevice implements Parcelable {
     private final String name;
     private final String address;
     final int rssi;

@@ -2,5 +2,6 @@
 
 package android.content;
 
-public class BroadcastReceiver {
+public abstract class BroadcastReceiver {
+    public abstract void onReceive(Context context, Intent intent);
 }

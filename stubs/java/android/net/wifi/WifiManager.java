@@ -2,6 +2,8 @@
 
 package android.net.wifi;
 
+import android.content.Context;
+import android.content.Intent;
 import java.util.ArrayList;
 import java.util.List;
 
@@ -9,13 +11,16 @@ import java.util.List;
  * The networks in range and the phone's address on a joined network are set up by the caller
  * (addScanResult, setIpAddress). Configurations belong to the package that added them: others
  * can neither update nor remove them. Enabling a configuration with disableOthers joins it when
- * it is in range.
+ * it is in range. When the host changes the signal (setRssi), the context hears RSSI_CHANGED_ACTION.
  */
 public class WifiManager {
     public static final int WIFI_STATE_DISABLED = 1;
     public static final int WIFI_STATE_ENABLED = 3;
     public static final String UNKNOWN_SSID = "<unknown ssid>";
+    public static final String RSSI_CHANGED_ACTION = "android.net.wifi.RSSI_CHANGED";
+    public static final String EXTRA_NEW_RSSI = "newRssi";
 
+    private final Context context;
     private final String owner;
     private final List<ScanResult> inRange = new ArrayList<>();
     private final List<WifiConfiguration> configured = new ArrayList<>();
@@ -24,7 +29,10 @@ public class WifiManager {
     private int ipAddress;
     private WifiInfo info = none();
 
-    public WifiManager(String owner) { this.owner = owner; }
+    public WifiManager(Context context) {
+        this.context = context;
+        owner = context.getPackageName();
+    }
 
     private static WifiInfo none() { return new WifiInfo(UNKNOWN_SSID, null, -1, 0); }
 
@@ -33,6 +41,9 @@ public class WifiManager {
 
     /** Stand-in set-up: the address the phone gets on the networks it joins. */
     public synchronized void setIpAddress(int address) { ipAddress = address; }
+
+    /** Stand-in set-up: the signal of the joined network, in dBm. */
+    public void setRssi(int rssi) { context.sendBroadcast(new Intent(RSSI_CHANGED_ACTION).putExtra(EXTRA_NEW_RSSI, rssi)); }
 
     public synchronized boolean isWifiEnabled() { return enabled; }
     public synchronized int getWifiState() { return enabled ? WIFI_STATE_ENABLED : WIFI_STATE_DISABLED; }

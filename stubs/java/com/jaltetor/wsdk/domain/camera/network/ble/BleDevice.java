@@ -8,6 +8,7 @@ import android.bluetooth.BluetoothGattCallback;
 import android.bluetooth.BluetoothGattCharacteristic;
 import android.bluetooth.BluetoothProfile;
 import android.content.Context;
+import android.content.Intent;
 import android.content.IntentFilter;
 import android.os.Handler;
 import java.util.List;
@@ -19,7 +20,8 @@ import java.util.concurrent.ExecutorService;
 import java.util.concurrent.Executors;
 import java.util.concurrent.TimeUnit;
 
-// The GATT link to one peripheral: connects, runs one request at a time, fans characteristic callbacks out to its listeners.
+// The GATT link to one peripheral: connects, runs one request at a time, fans characteristic callbacks out to its listeners,
+// and sends its context ACTION_CONNECTION_STATE_CHANGED each time the link comes up or goes down.
 public class BleDevice implements IBleDeviceCharacteristicObservable {
     public static String ACTION_CONNECTION_STATE_CHANGED = "com.jaltetor.wsdk.domain.camera.network.ble.BleDevice.ACTION_CONNECTION_STATE_CHANGED";
     public static BleDevice EMPTY;
@@ -43,8 +45,6 @@ public class BleDevice implements IBleDeviceCharacteristicObservable {
     private volatile boolean doNotReconnect;
     private volatile CountDownLatch stateLatch = new CountDownLatch(0);
     private volatile int lastStatus;
-    // Told when the link drops; set by the Wireless20Device that owns this link.
-    Wireless20Device owner;
 
     public BleDevice(Context p0, BluetoothDevice p1) {
         context = p0;
@@ -93,7 +93,7 @@ public class BleDevice implements IBleDeviceCharacteristicObservable {
         return BleConnectionStatus.Builder.createError(BleConnectionStatus.ERROR_CONNECT_FAILED, lastStatus, "connection to " + getBluetoothAddress() + " failed");
     }
 
-    public static IntentFilter createStateChangeIntentFilter() { return new IntentFilter(); }
+    public static IntentFilter createStateChangeIntentFilter() { return new IntentFilter(ACTION_CONNECTION_STATE_CHANGED); }
 
     public BleConnectionStatus disconnect() { return disconnect(BleConnectionSettings.DEFAULT.DisconnectTimeoutMs); }
 
@@ -175,14 +175,21 @@ public class BleDevice implements IBleDeviceCharacteristicObservable {
             if (l instanceof BleGattRequest)
                 ((BleGattRequest) l).finishWithError(BleCommandResult.ERROR_NOT_CONNECTED, "link lost, GATT status " + status);
         stateLatch.countDown();
-        if (owner != null && wasConnected)
-            owner.onLinkClosed(status, disconnectRequested);
+        if (wasConnected)
+            broadcast(false, status);
     }
 
     void onServicesDiscovered(BluetoothGatt g, int status) {
         connected = status == BluetoothGatt.GATT_SUCCESS;
         lastStatus = status;
+        if (connected)
+            broadcast(true, status);
         stateLatch.countDown();
+    }
+
+    private void broadcast(boolean up, int status) {
+        context.sendBroadcast(new Intent(ACTION_CONNECTION_STATE_CHANGED).putExtra(EXTRA_DEVICE, device).putExtra(EXTRA_CONNECTED, up)
+                .putExtra(EXTRA_DISCONNECT_REASON, status).putExtra(EXTRA_DISCONNECT_REQUESTED, disconnectRequested));
     }
 
     void onCharacteristic(BluetoothGattCharacteristic c, int kind, int status) {

@@ -20,15 +20,18 @@ public class Wireless20Device {
 
     public static Wireless20Device EMPTY;
 
+    private final Context context;
     private final BleDevice link;
+    private final BleDeviceConnectionListener linkListener = new BleDeviceConnectionListener();
     private final String name;
     private final BleConnectionSettings settings;
     private final IDisconnectionMonitor disconnectionMonitor;
     private final List<IWireless20DeviceConnectionListener> connectionListeners = new CopyOnWriteArrayList<>();
 
     Wireless20Device(Context context, BluetoothDevice device, BleConnectionSettings settings, IDisconnectionMonitor monitor) {
+        this.context = context;
         link = new BleDevice(context, device);
-        link.owner = this;
+        context.registerReceiver(linkListener, BleDevice.createStateChangeIntentFilter());
         name = device != null ? device.getName() : null;
         this.settings = settings != null ? settings : BleConnectionSettings.DEFAULT;
         disconnectionMonitor = monitor;
@@ -96,6 +99,7 @@ public class Wireless20Device {
 
     public void finish() {
         link.finish();
+        context.unregisterReceiver(linkListener);
         connectionListeners.clear();
     }
 
@@ -108,7 +112,7 @@ public class Wireless20Device {
         return status;
     }
 
-    // Called by the link when it goes down: a drop the caller did not ask for is retried ReconnectRetries times.
+    // Called when the link goes down: a drop the caller did not ask for is retried ReconnectRetries times.
     void onLinkClosed(int reason, boolean requested) {
         if (requested || link.isDoNotReconnect() || settings.ReconnectRetries <= 0) {
             for (IWireless20DeviceConnectionListener l : connectionListeners)
@@ -126,7 +130,12 @@ public class Wireless20Device {
         t.start();
     }
 
-    public static class BleDeviceConnectionListener extends BroadcastReceiver {
-        public void onReceive(Context p0, Intent p1) {}
+    // Hears its link's state changes and passes a drop on to the device.
+    public class BleDeviceConnectionListener extends BroadcastReceiver {
+        public void onReceive(Context p0, Intent p1) {
+            BluetoothDevice d = p1.getParcelableExtra(BleDevice.EXTRA_DEVICE);
+            if (d != null && d.getAddress().equals(getBluetoothAddress()) && !p1.getBooleanExtra(BleDevice.EXTRA_CONNECTED, true))
+                onLinkClosed(p1.getIntExtra(BleDevice.EXTRA_DISCONNECT_REASON, 0), p1.getBooleanExtra(BleDevice.EXTRA_DISCONNECT_REQUESTED, false));
+        }
     }
 }
