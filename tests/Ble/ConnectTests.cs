@@ -41,6 +41,22 @@ namespace Tests.Ble {
 			CameraCollection.Instance.Remove (camera);
 		}
 
+		[Fact]
+		public void AConnectedBleCameraTakesItsStatusNotificationsWhileUpdating ()
+		{
+			using var peripheral = Peripheral.Camera ("DD:00:00:00:00:03", -50);
+			peripheral.Notify (Info, Encoding.UTF8.GetBytes ("serialNumber=C3443"));
+			new GpCameraConnector (new Context ()).Connect (Request ("DD:00:00:00:00:03"), new GattLinkTests.Statuses ());
+			var camera = CameraCollection.Instance.GetConnectedCameras (GpNetworkType.Ble).Single (c => c.BluetoothAddress == "DD:00:00:00:00:03");
+
+			var token = camera.StartStatusUpdating ();
+			peripheral.Notify (Peripheral.CharacteristicUuid ("camera status"), Encoding.UTF8.GetBytes ("cameraBatteryLevel=2"));
+
+			Assert.True (SpinWait.SpinUntil (() => camera.CameraBatteryLevel == 2, 3000));
+			camera.StopStatusUpdating (token);
+			CameraCollection.Instance.Remove (camera);
+		}
+
 		class StateChanges : BroadcastReceiver {
 			public readonly BlockingCollection<string> Heard = new BlockingCollection<string> ();
 			public override void OnReceive (Context context, Intent intent)

@@ -40,9 +40,9 @@ namespace Tests.Camera {
 	}
 
 	class CameraNetwork : Java.Lang.Object, Com.Jaltetor.Wsdk.Domain.Contract.ICameraNetworkMonitor {
-		public bool OnIt;
+		public bool OnIt, WatchesSignal;
 		public bool IsCurrentNetworkACamera => OnIt;
-		public bool ShouldMonitorWifiStrength () => false;
+		public bool ShouldMonitorWifiStrength () => WatchesSignal;
 	}
 
 	static class Connected {

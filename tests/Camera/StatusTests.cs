@@ -136,6 +136,33 @@ namespace Tests.Camera {
 			Assert.Equal (before, Polls ());
 		}
 
+		[Fact]
+		public void AStatusCommandFeedsItsCameraTheBleStatusAndTheWifiSignalWhileRegistered ()
+		{
+			using var peripheral = Tests.Ble.Peripheral.Camera ("BB:00:00:00:05:02", -50, wifiMac: "d8:96:85:55:05:02");
+			var device = Tests.Ble.GattLinkTests.Connect ("d8:96:85:55:05:02");
+			using var server = new CameraServer ();
+			var camera = Connected.To (server);
+			var context = new Android.Content.Context ();
+			var wifi = (Android.Net.Wifi.WifiManager) context.GetSystemService (Android.Content.Context.WifiService);
+			var updater = new Com.Jaltetor.Wsdk.Domain.Camera.Network.Ble.BleStatusUpdater (context, device, null, false);
+			var command = new Com.Jaltetor.Wsdk.Domain.Camera.Status.StandardStatusCommand (context, camera, null, new CameraNetwork { WatchesSignal = true });
+			string status = Tests.Ble.Peripheral.CharacteristicUuid ("camera status");
+
+			command.Register (updater);
+			updater.Connect ();
+			peripheral.Notify (status, System.Text.Encoding.UTF8.GetBytes ("cameraBatteryLevel=1\nsdFull=1"));
+			wifi.SetRssi (-40);
+			Assert.True (SpinWait.SpinUntil (() => camera.SdFull, 3000));
+			command.Unregister (updater);
+			peripheral.Notify (status, System.Text.Encoding.UTF8.GetBytes ("cameraBatteryLevel=3"));
+			wifi.SetRssi (-90);
+			Thread.Sleep (300);
+
+			Assert.Equal ((1, 4), (camera.CameraBatteryLevel, camera.WifiLevel));
+			device.Disconnect ();
+		}
+
 		[Theory]
 		[InlineData (-40, 4)]
 		[InlineData (-60, 3)]

@@ -12,6 +12,7 @@ import com.jaltetor.wsdk.domain.camera.constants.CameraFields;
 import com.jaltetor.wsdk.domain.camera.constants.CameraModes;
 import com.jaltetor.wsdk.domain.camera.constants.CameraSettingEnum;
 import com.jaltetor.wsdk.domain.camera.network.ble.BleCommandSender;
+import com.jaltetor.wsdk.domain.camera.network.ble.BleStatusUpdater;
 import com.jaltetor.wsdk.domain.camera.network.wifi.HttpSenderBase;
 import com.jaltetor.wsdk.domain.camera.operation.CameraCommandResult;
 import com.jaltetor.wsdk.domain.camera.operation.ICameraCommand;
@@ -29,10 +30,12 @@ import com.jaltetor.wsdk.domain.camera.setting.model.SettingBlackList;
 import com.jaltetor.wsdk.domain.camera.setting.model.SettingOption;
 import com.jaltetor.wsdk.domain.camera.status.GpRadioInfo;
 import com.jaltetor.wsdk.domain.camera.status.IRadioInfoState;
+import com.jaltetor.wsdk.domain.camera.status.StandardStatusCommand;
 import com.jaltetor.wsdk.domain.camera.status.StatusUpdaterManager;
 import com.jaltetor.wsdk.domain.camera.network.wifi.LegacySettingParser;
 import com.jaltetor.wsdk.domain.camera.setting.model.WidgetType;
 import com.jaltetor.wsdk.domain.camera.setting.parser.ISettingFactory;
+import com.jaltetor.wsdk.domain.contract.ICameraNetworkMonitor;
 import java.io.ByteArrayInputStream;
 import java.io.InputStream;
 import java.nio.charset.StandardCharsets;
@@ -73,6 +76,9 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
     private final List settingObservers = new CopyOnWriteArrayList();
     private final Map updaters = new HashMap();
     private final StatusUpdaterManager statusUpdater;
+    // Over BLE, status updating also takes the camera's status notifications through a status command.
+    private BleStatusUpdater bleStatusUpdater;
+    private StandardStatusCommand statusCommand;
     private final CameraFacade facade;
     private Date cameraTime;
     // The camera stand-in's mode numbers: a mode is its CameraModes ordinal (no sub-mode), a group its ModeGroup ordinal.
@@ -108,6 +114,10 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
         EnumSet radios = EnumSet.noneOf(GpNetworkType.class);
         radios.addAll(senders.keySet());
         statusUpdater = new StatusUpdaterManager(this, radios, monitor);
+        if (senders.get(GpNetworkType.BLE) instanceof BleCommandSender) {
+            bleStatusUpdater = new BleStatusUpdater(context, ((BleCommandSender) senders.get(GpNetworkType.BLE)).getDevice(), null, false);
+            statusCommand = new StandardStatusCommand(context, this, modeMapper, ICameraNetworkMonitor.EMPTY);
+        }
         facade = new CameraFacade(context, this);
     }
 
@@ -195,11 +205,23 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
     public synchronized String startStatusUpdating() {
         String token = UUID.randomUUID().toString();
         updaters.put(token, Boolean.TRUE);
-        if (updaters.size() == 1) statusUpdater.connect();
+        if (updaters.size() == 1) {
+            statusUpdater.connect();
+            if (statusCommand != null) {
+                statusCommand.register(bleStatusUpdater);
+                bleStatusUpdater.connect();
+            }
+        }
         return token;
     }
     public synchronized void stopStatusUpdating(String p0) {
-        if (updaters.remove(p0) != null && updaters.isEmpty()) statusUpdater.disconnect();
+        if (updaters.remove(p0) != null && updaters.isEmpty()) {
+            statusUpdater.disconnect();
+            if (statusCommand != null) {
+                bleStatusUpdater.disconnect();
+                statusCommand.unregister(bleStatusUpdater);
+            }
+        }
     }
     public void unregisterObserver(ICameraObserver p0) { observers.remove(p0); }
     public void unregisterSettingObserver(ISettingObserver p0) { settingObservers.remove(p0); }
