@@ -31,6 +31,13 @@ namespace Tests.Video {
 				=> Events.Add ($"{bitmap.Width}x{bitmap.Height} {width}x{height} {config.Name ()} {ptsUs} {bitmap.GetPixel (width - 1, height - 1):X8}");
 		}
 
+		class OwnController : SurfaceController {
+			public readonly Recorder Frames = new Recorder ();
+
+			public OwnController () : base ("OwnController") {}
+			protected override void ProcessGraphicsFrameReady (long ptsUs) => Frames.Add ("frame " + ptsUs);
+		}
+
 		// Job 24: the renderer hands out the decoder's surface, renders the frames asked for and tells of each.
 		[Fact]
 		public void RendererRendersEachFrameAskedForAndTellsItsFrameListener ()
@@ -94,6 +101,23 @@ namespace Tests.Video {
 
 			Assert.Equal (new [] { "320x180 320x180 ARGB_8888 40000 FF000028", "320x180 320x180 ARGB_8888 1001000 FF0003E9" }, bitmaps.Events.Next (2));
 			Assert.Equal (new [] { "processed 40000", "processed 1001000" }, listener.Events.Next (2));
+			controller.Release ();
+		}
+
+		// Job 24: a caller's own controller, which has no size, gets its decoder's surface and its frames.
+		[Fact]
+		public void CallersOwnControllerGetsItsSurfaceAndFrames ()
+		{
+			var controller = new OwnController ();
+			var listener = new ControllerEvents ();
+			controller.SetListener (listener);
+
+			controller.Prepare ();
+			Assert.Equal ("surface True", listener.Events.Next ());
+			controller.PrepareFrame (40000);
+
+			Assert.Equal ("frame 40000", controller.Frames.Next ());
+			Assert.Equal ("processed 40000", listener.Events.Next ());
 			controller.Release ();
 		}
 

@@ -6,16 +6,13 @@ import android.os.Handler;
 import android.view.Surface;
 
 // prepareFrame(ptsUs) stands in for the decoder rendering its frame at ptsUs to the output
-// surface. A controller without a positive frame size reports ERROR_ID_RESOLUTION_NOT_SUPPORTED
-// on prepare; a frame asked for while no surface is prepared, ERROR_ID_FRAME_PROCESSING.
+// surface. A frame asked for while no surface is prepared reports ERROR_ID_FRAME_PROCESSING.
 public abstract class SurfaceController {
     public OutputSurface mDecoderOutputSurface;
     public Handler mEventHandler;
     public Handler mFrameWorkerHandler;
 
     final String name;
-    int width;
-    int height;
     private volatile SurfaceController.Listener listener = Listener.EMPTY;
 
     public SurfaceController(String p0) {
@@ -42,10 +39,6 @@ public abstract class SurfaceController {
     }
 
     public void prepareInternal() {
-        if (width <= 0 || height <= 0) {
-            error(Listener.ERROR_ID_RESOLUTION_NOT_SUPPORTED, name + ": resolution " + width + "x" + height + " not supported");
-            return;
-        }
         if (mDecoderOutputSurface == null)
             prepareOutputSurface();
         Surface s = mDecoderOutputSurface.getSurface();
@@ -78,7 +71,7 @@ public abstract class SurfaceController {
 
     public abstract void processGraphicsFrameReady(long p0);
 
-    private void error(int errorId, String message) {
+    void error(int errorId, String message) {
         GraphicsException e = new GraphicsException(message);
         mEventHandler.post(() -> listener.onError(errorId, e));
     }
