@@ -52,7 +52,12 @@ namespace Tests.Video {
 					int p = 54 + y * row + x * 3;
 					data [p] = b; data [p + 1] = g; data [p + 2] = r;
 				}
-			string path = Path.Combine (Path.GetTempPath (), $"gif-{Guid.NewGuid ():N}.bmp");
+			return TempFile ("bmp", data);
+		}
+
+		static Uri TempFile (string extension, byte [] data)
+		{
+			string path = Path.Combine (Path.GetTempPath (), $"gif-{Guid.NewGuid ():N}.{extension}");
 			File.WriteAllBytes (path, data);
 			return Uri.Parse (new System.Uri (path).AbsoluteUri);
 		}
@@ -72,7 +77,7 @@ namespace Tests.Video {
 		[Fact]
 		public void VideoRangeBecomesAnAnimatedGif ()
 		{
-			var extractor = new GifExtractor (new Context (), Uri.Parse ("file:///sdcard/DCIM/clip.mp4"));
+			var extractor = new GifExtractor (new Context (), TempFile ("mp4", new byte [64]));
 			var (events, output) = Watch (extractor);
 
 			extractor.ExtractGif (1000000, 3000000, 3, 200);
@@ -103,9 +108,10 @@ namespace Tests.Video {
 		[InlineData ("range", 2000000, 2000000, 3, "empty range")]
 		[InlineData ("range", 3000000, 1000000, 3, "empty range")]
 		[InlineData ("range", 0, 1000000, 0, "no frames")]
+		[InlineData ("range", 1000000, 3000000, 3, "cannot read a video")]
 		[InlineData ("images", 0, 0, 0, "no images")]
 		[InlineData ("missing", 0, 0, 0, "cannot read an image")]
-		public void EmptyRangeOrNoImagesIsAnError (string kind, long startUs, long endUs, int frames, string message)
+		public void EmptyRangeNoImagesOrUnreadableInputIsAnError (string kind, long startUs, long endUs, int frames, string message)
 		{
 			var extractor = new GifExtractor (new Context (), Uri.Parse ("file:///sdcard/DCIM/clip.mp4"));
 			var (events, _) = Watch (extractor);

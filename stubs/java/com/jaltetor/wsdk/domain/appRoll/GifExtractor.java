@@ -29,8 +29,8 @@ import javax.imageio.stream.ImageOutputStream;
 // the first image's size, shrunk to fit the default output size.
 // Progress: onDataSourceSet once the video is first opened, then onFrameExtractionStart and
 // onFrameExtractionComplete (frame index, frame count) per frame, then onOutputReady with the
-// GIF. An empty range, no frames or no images throw IllegalArgumentException; so does an image
-// that cannot be read.
+// GIF. An empty range, no frames or no images throw IllegalArgumentException; so does a video
+// or an image that cannot be read.
 public class GifExtractor {
     public static String TAG = "GifExtractor";
     public Context mContext;
@@ -82,6 +82,9 @@ public class GifExtractor {
             throw new IllegalArgumentException("empty range " + p0 + ".." + p1 + " us");
         if (p2 <= 0)
             throw new IllegalArgumentException("no frames: " + p2);
+        String path = source.getPath();
+        if (path == null || !new File(path).isFile() || !new File(path).canRead())
+            throw new IllegalArgumentException("cannot read a video from " + source);
         worker.post(() -> {
             if (!mDataSourceSet) {
                 mDataSourceSet = true;
