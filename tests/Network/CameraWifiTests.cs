@@ -150,6 +150,21 @@ namespace Tests.Network
 			Assert.False (manager.RemoveNetworkConfig (Camera));
 		}
 
+		// A configuration stored without quotes is removed as GetConfig finds it; no SSID removes nothing.
+		[Fact]
+		public void RemoveAllTakesUnquotedConfigurationsAndNoSsidRemovesNothing ()
+		{
+			var (context, wifi) = Phone (Camera);
+			wifi.AddNetwork (new WifiConfiguration { Ssid = Camera });
+			var manager = new CameraWifiManager (context);
+
+			var none = manager.RemoveAllNetworkConfigs (null);
+			Assert.Equal ("0 0", $"{none.First} {none.Second}");
+			var removed = manager.RemoveAllNetworkConfigs (Camera);
+			Assert.Equal ("1 0", $"{removed.First} {removed.Second}");
+			Assert.False (manager.DoesNetworkExist (Camera));
+		}
+
 		[Fact]
 		public void SelectorPrefersTheOwnersConfigurationAndResolverTellsOwners ()
 		{

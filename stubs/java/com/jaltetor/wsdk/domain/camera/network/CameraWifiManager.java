@@ -135,11 +135,11 @@ public class CameraWifiManager {
 
     public boolean persistConfigChanges() { return wifi.saveConfiguration(); }
 
-    /** Removes every configuration of the SSID it may: (number removed, number left because another owner has them). */
+    /** Removes every configuration of the SSID (quoted or not) it may: (number removed, number left because another owner has them). */
     public Pair removeAllNetworkConfigs(String p0) {
         int removed = 0, left = 0;
         for (WifiConfiguration c : wifi.getConfiguredNetworks()) {
-            if (!quote(p0).equals(c.SSID)) continue;
+            if (p0 == null || !(p0.equals(c.SSID) || quote(p0).equals(c.SSID))) continue;
             if (wifi.removeNetwork(c.networkId)) removed++;
             else left++;
         }
