@@ -144,14 +144,17 @@ namespace Tests.Camera {
 		}
 
 		[Theory]
-		[InlineData (true, ConnectionState.Connected)]
-		[InlineData (false, ConnectionState.WifiConfigNotAvailable)]
-		public void AGivenNetworkMonitorMustFindThePhoneOnTheCamerasNetwork (bool onIt, int status)
+		[InlineData (true, false, ConnectionState.Connected)]
+		[InlineData (false, false, ConnectionState.WifiConfigNotAvailable)]
+		[InlineData (false, true, ConnectionState.WifiConfigNotAvailable)]
+		public void AGivenNetworkMonitorMustFindThePhoneOnTheCamerasNetwork (bool onIt, bool inConfiguration, int status)
 		{
 			using var server = new CameraServer ();
 			var listener = new ConnectionListener ();
 			var request = new GpConnectionRequest (new Context (), Java.Util.EnumSet.Of (GpNetworkType.Wifi), null);
-			request.SetWifi (new GpWifiNetworkConfiguration.Builder ().SetIpAddress (server.Address).Build (), false, new CameraNetwork { OnIt = onIt });
+			var network = new CameraNetwork { OnIt = onIt };
+			var config = new GpWifiNetworkConfiguration.Builder ().SetIpAddress (server.Address).SetCameraNetworkDetector (inConfiguration ? network : null);
+			request.SetWifi (config.Build (), false, inConfiguration ? null : network);
 
 			new GpCameraConnector (new Context ()).Connect (request, listener);
 
@@ -172,6 +175,30 @@ namespace Tests.Camera {
 			Assert.Equal ("Home & Garden", server.Info ["stationSsid"]);
 			Assert.Equal ("s3cret=1", server.Info ["stationPassword"]);
 			Assert.Single (server.Requests, r => r.StartsWith ("/camera/wifi"));
+		}
+
+		[Fact]
+		public void ConnectWithARequestHandsOnItsWifiConfigurationAndDisconnectionMonitor ()
+		{
+			using var server = new CameraServer ();
+			var monitor = new DisconnectionMonitor ();
+			var request = new GpConnectionRequest (new Context (), Java.Util.EnumSet.Of (GpNetworkType.Wifi), null);
+			request.SetWifi (new GpWifiNetworkConfiguration.Builder ().SetIpAddress (server.Address).SetDisconnectionMonitor (monitor).Build (), false, null);
+			var connector = new GpCameraConnector (new Context ());
+			connector.Connect (request, new ConnectionListener ());
+
+			connector.SetWifiPassword ("Home", "s3cret");
+			var camera = CameraCollection.Instance.Get (server.Info ["guid"]);
+			var token = camera.StartStatusUpdating ();
+			Assert.Equal ("Start", monitor.Next ());
+			server.Answering = false;
+			Assert.Equal ("Disconnect", monitor.Next ());
+			server.Answering = true;
+			Assert.Equal ("Reconnect", monitor.Next ());
+			camera.StopStatusUpdating (token);
+
+			Assert.Equal ("Stop", monitor.Next ());
+			Assert.Equal (("Home", "s3cret"), (server.Info ["stationSsid"], server.Info ["stationPassword"]));
 		}
 
 		class ThreadListener : Java.Lang.Object, IConnectionListener {

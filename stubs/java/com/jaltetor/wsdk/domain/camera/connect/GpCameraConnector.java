@@ -49,8 +49,10 @@ public class GpCameraConnector {
         return new GpConnectionResponse(DISCONNECTED, null);
     }
 
+    // The request's Wi-Fi configuration becomes the current one, and its disconnection monitor watches the camera.
     public GpConnectionResponse connect(GpConnectionRequest p0, IConnectionListener p1) {
-        return connect(p0, p1, IDisconnectionMonitor.EMPTY);
+        if (p0.getWifi() != null) currentWifi = p0.getWifi();
+        return connect(p0, p1, p0.getWifi() != null ? p0.getWifi().getDisconnectionMonitor() : IDisconnectionMonitor.EMPTY);
     }
 
     public GpConnectionResponse connectOnCurrentWifiNetwork(GpWifiNetworkConfiguration p0, IConnectionListener p1) {

@@ -69,6 +69,7 @@ public class GpConnectionRequest {
         return connectables;
     }
     public EnumSet getNetworkTypes() { return networkTypes; }
+    public GpWifiNetworkConfiguration getWifi() { return wifi; }
     public synchronized void setNetworkTypes(EnumSet p0) { networkTypes = p0 != null ? p0 : EnumSet.noneOf(GpNetworkType.class); connectables = null; }
     public GpNetworkType[] getDefaultNetworkPriorityOrder() { return new GpNetworkType[] { GpNetworkType.WIFI, GpNetworkType.BLE }; }
     public synchronized void setBle(String p0, boolean p1) { bleAddress = p0; blePairing = p1; networkTypes.add(GpNetworkType.BLE); connectables = null; }
@@ -76,7 +77,7 @@ public class GpConnectionRequest {
     public synchronized void setNetworkPriorityOrder(GpNetworkType[] p0) { priority = p0 != null ? p0 : getDefaultNetworkPriorityOrder(); connectables = null; }
     public synchronized void setWifi(GpWifiNetworkConfiguration p0, boolean p1, ICameraNetworkMonitor p2) {
         wifi = p0;
-        wifiMonitor = p2 != null ? p2 : ICameraNetworkMonitor.EMPTY;
+        wifiMonitor = p2 != null ? p2 : p0 != null ? p0.getCameraNetworkDetector() : ICameraNetworkMonitor.EMPTY;
         networkTypes.add(GpNetworkType.WIFI);
         connectables = null;
     }
