@@ -5,6 +5,8 @@ using Android.Content;
 using Com.Jaltetor.Wsdk.Domain.Camera;
 using Com.Jaltetor.Wsdk.Domain.Camera.Connect;
 using Com.Jaltetor.Wsdk.Domain.Camera.Connect.Model;
+using Com.Jaltetor.Wsdk.Domain.Camera.Discover;
+using Com.Jaltetor.Wsdk.Domain.Camera.Network.Ble;
 using Xunit;
 
 namespace Tests.Ble {
@@ -13,10 +15,11 @@ namespace Tests.Ble {
 		static readonly string Info = Peripheral.CharacteristicUuid ("camera info");
 		const int Connected = 2, ConnectFailed = 4;
 
-		static GpConnectionRequest Request (string address)
+		static GpConnectionRequest Request (string address, GpScanRecord record = null)
 		{
-			var request = new GpConnectionRequest (new Context (), Java.Util.EnumSet.Of (GpNetworkType.Ble), null);
-			request.SetBle (address, false);
+			var request = new GpConnectionRequest (new Context (), Java.Util.EnumSet.Of (GpNetworkType.Ble), record);
+			if (address != null)
+				request.SetBle (address, false);
 			request.SetConnectionSettings (new ConnectionSettings.Builder ().SetBleConnectionSettings (GattLinkTests.Quick ()).Build ());
 			return request;
 		}
@@ -36,6 +39,23 @@ namespace Tests.Ble {
 			Assert.Same (camera, CameraCollection.Instance.Get (camera.Guid));
 			Assert.Contains (camera.Guid, response.ToString ());
 			CameraCollection.Instance.Remove (camera);
+		}
+
+		[Fact]
+		public void ACameraFoundByDiscoveryIsConnectedFromItsScanRecord ()
+		{
+			using var peripheral = Peripheral.Camera ("DD:00:00:00:00:03", -50);
+			peripheral.Notify (Info, Encoding.UTF8.GetBytes ("model=21\nserialNumber=C3442"));
+			var discovery = new ScanTests.Discovery ();
+			var discoverer = new BleDeviceScannerFactory ().Create (new Context (), null);
+			discoverer.StartDiscovery (discovery);
+			discoverer.StopDiscovery ();
+			var statuses = new GattLinkTests.Statuses ();
+
+			new GpCameraConnector (new Context ()).Connect (Request (null, discovery.Strongest), statuses);
+
+			Assert.Equal (Connected, statuses.Seen.Last ());
+			CameraCollection.Instance.Remove (CameraCollection.Instance.GetConnectedCameras (GpNetworkType.Ble).Single (c => c.BluetoothAddress == "DD:00:00:00:00:03"));
 		}
 
 		[Theory]

@@ -23,12 +23,15 @@ namespace Tests.Ble {
 			}
 		}
 
-		class Discovery : Java.Lang.Object, IDiscoveryListener {
+		internal class Discovery : Java.Lang.Object, IDiscoveryListener {
 			public List<string> Records = new List<string> ();
+			public GpScanRecord Strongest;
 			public void OnDiscoveredRecordsChanged (GpCameraDiscoverer discoverer, System.Collections.IList records)
 			{
-				lock (this)
+				lock (this) {
 					Records = records.Cast<object> ().Select (r => r.ToString ()).ToList ();
+					Strongest = (GpScanRecord) records [0];
+				}
 			}
 		}
 

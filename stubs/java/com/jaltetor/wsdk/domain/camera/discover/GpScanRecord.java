@@ -8,7 +8,7 @@ import com.jaltetor.wsdk.domain.camera.discover.contract.IConnectable;
 public class GpScanRecord {
     static final int INVALID_RSSI = -9999;
     final String name;
-    final String bleAddress;
+    public final String bleAddress;
     final int bleRssi;
     int wifiRssi = INVALID_RSSI;
     final IConnectable bleConnectable;

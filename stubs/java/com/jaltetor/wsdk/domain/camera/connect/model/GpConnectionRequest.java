@@ -51,6 +51,8 @@ public class GpConnectionRequest {
         context = p0;
         networkTypes = p1 != null ? p1 : EnumSet.noneOf(GpNetworkType.class);
         scanRecord = p2;
+        // A discovered camera is reached at the address its record was found at.
+        if (p2 != null) bleAddress = p2.bleAddress;
     }
 
     // One connectable per requested network that has what it needs, in priority order; built once so a cancel reaches the running ones.
