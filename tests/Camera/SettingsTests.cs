@@ -49,10 +49,10 @@ namespace Tests.Camera {
 
 		static Stream Text (string s) => new MemoryStream (Encoding.UTF8.GetBytes (s));
 
-		static JalteTorCamera CameraWithCatalogue (CameraServer server)
+		static JalteTorCamera CameraWithCatalogue (CameraServer server, string blacklists = Blacklists)
 		{
 			server.Definition = Definition;
-			server.Blacklists = Blacklists;
+			server.Blacklists = blacklists;
 			server.Settings [CameraSettingEnum.VideoResolution] = 12;
 			return Connected.To (server);
 		}
@@ -182,6 +182,29 @@ namespace Tests.Camera {
 				status ["sdFull"] = new Java.Lang.Integer (sdFull.Value);
 
 			Assert.Equal (holds, rule.IsValidFor (settings, status));
+		}
+
+		[Fact]
+		public void ABlacklistIsWhatTheHoldingRulesBlockWhateverTheirOrder ()
+		{
+			var holds = new SettingBlackList ();
+			holds.AddSettingCondition (CameraSettingEnum.VideoResolution, 12);
+			holds.AddAffected (CameraSettingEnum.VideoFov, 4);
+			var doesNot = new SettingBlackList ();
+			doesNot.AddStatusCondition ("cameraHot", 1);
+			doesNot.AddAffected (CameraSettingEnum.VideoFov, 4);
+			var settings = new Dictionary<string, Java.Lang.Number> { [CameraSettingEnum.VideoResolution] = new Java.Lang.Integer (12) };
+			foreach (var rules in new [] { new [] { holds, doesNot }, new [] { doesNot, holds } }) {
+				var fov = new JalteTorSetting (CameraSettingEnum.VideoFov, "Field of view", "select", 0);
+				foreach (var rule in rules)
+					rule.SyncBlackLists (fov, settings, new Dictionary<string, Java.Lang.Number> ());
+				Assert.Equal (new [] { 4 }, fov.OptionBlackList.Select (v => v.IntValue ()));
+			}
+
+			using var server = new CameraServer ();
+			const string Hot = "blacklist\nwhen status cameraHot 1\nblock 4 4\n";
+			var camera = CameraWithCatalogue (server, Hot + Blacklists + Hot);
+			Assert.Equal (new [] { 4 }, camera.FindSetting (CameraSettingEnum.VideoFov).OptionBlackList.Select (v => v.IntValue ()));
 		}
 
 		[Theory]

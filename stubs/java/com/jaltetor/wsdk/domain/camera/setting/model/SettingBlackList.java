@@ -62,14 +62,14 @@ public class SettingBlackList {
         return true;
     }
 
-    // Puts the affected values into the setting's option blacklist while the rule holds, takes them out when it does not.
+    // Puts the affected values into the setting's option blacklist while the rule holds; a rule that does not hold
+    // leaves the list alone, so the rules synced onto a cleared list give what the holding ones block, in any order.
     public void syncBlackLists(JalteTorSetting p0, Map p1, Map p2) {
         if (p0 == null || !isAffecting(p0.getKey())) return;
         ArrayList list = p0.getOptionBlackList();
         boolean valid = isValidFor(p1, p2);
         for (Object v : getBlackListFor(p0.getKey())) {
             if (valid && !list.contains(v)) list.add(v);
-            if (!valid) list.remove(v);
         }
         p0.checkVisibility();
     }
