@@ -51,6 +51,8 @@ public class GpConnectionRequest {
         context = p0;
         networkTypes = p1 != null ? p1 : EnumSet.noneOf(GpNetworkType.class);
         scanRecord = p2;
+        // A discovered camera is reached at the address its record was found at.
+        if (p2 != null) bleAddress = p2.bleAddress;
     }
 
     // One connectable per requested network that has what it needs, in priority order; built once so a cancel reaches the running ones.
@@ -69,6 +71,7 @@ public class GpConnectionRequest {
         return connectables;
     }
     public EnumSet getNetworkTypes() { return networkTypes; }
+    public GpWifiNetworkConfiguration getWifi() { return wifi; }
     public synchronized void setNetworkTypes(EnumSet p0) { networkTypes = p0 != null ? p0 : EnumSet.noneOf(GpNetworkType.class); connectables = null; }
     public GpNetworkType[] getDefaultNetworkPriorityOrder() { return new GpNetworkType[] { GpNetworkType.WIFI, GpNetworkType.BLE }; }
     public synchronized void setBle(String p0, boolean p1) { bleAddress = p0; blePairing = p1; networkTypes.add(GpNetworkType.BLE); connectables = null; }
@@ -76,7 +79,7 @@ public class GpConnectionRequest {
     public synchronized void setNetworkPriorityOrder(GpNetworkType[] p0) { priority = p0 != null ? p0 : getDefaultNetworkPriorityOrder(); connectables = null; }
     public synchronized void setWifi(GpWifiNetworkConfiguration p0, boolean p1, ICameraNetworkMonitor p2) {
         wifi = p0;
-        wifiMonitor = p2 != null ? p2 : ICameraNetworkMonitor.EMPTY;
+        wifiMonitor = p2 != null ? p2 : p0 != null ? p0.getCameraNetworkDetector() : ICameraNetworkMonitor.EMPTY;
         networkTypes.add(GpNetworkType.WIFI);
         connectables = null;
     }
