@@ -4,8 +4,11 @@ using System.Text;
 using Android.Runtime;
 using CameraStandIn;
 using Com.Jaltetor.Wsdk.Domain.Camera;
+using Com.Jaltetor.Wsdk.Domain.Camera.Connect.Model;
 using Com.Jaltetor.Wsdk.Domain.Camera.Constants;
+using Com.Jaltetor.Wsdk.Domain.Camera.Discover.Contract;
 using Com.Jaltetor.Wsdk.Domain.Camera.Network.Wifi;
+using Java.Interop;
 using Xunit;
 
 namespace Tests.Operation {
@@ -111,14 +114,28 @@ namespace Tests.Operation {
 			Assert.Contains ("status=200", response.ToString ());
 		}
 
+		// An older camera's sender, as a connection to it over Wi-Fi gives it.
+		LegacyCameraCommandSender Legacy ()
+		{
+			camera.Info ["model"] = CameraModel.Hero3Blacks.ToString ();
+			var request = new GpConnectionRequest (new Android.Content.Context (), Java.Util.EnumSet.Of (GpNetworkType.Wifi), null);
+			request.SetWifi (new GpWifiNetworkConfiguration.Builder ().SetSsid ("CAM-01").SetIpAddress (camera.Address).Build (), false, null);
+			var wifi = request.Connectables.Iterator ().Next ().JavaCast<IConnectable> ();
+			return (LegacyCameraCommandSender) wifi.Connect (null).CommandSenders [GpNetworkType.Wifi];
+		}
+
 		[Fact]
 		public void AFinishedSenderSendsNothingUntilRestarted ()
 		{
 			var sender = Sender (SingleConnectionHttpClient.Instance);
+			var legacy = Legacy ();
 
 			sender.Finish ();
+			legacy.Finish ();
 			Assert.False (sender.SendCommand ("/command/locate_id", "1"));
+			Assert.False (sender.SendToBoss ("nap") || legacy.SendToBoss ("nap"));
 			Assert.False (camera.Status.ContainsKey ("locateOn"));
+			Assert.DoesNotContain ("/boss/nap", camera.Requests);
 
 			sender.RestartCommandSender ();
 			Assert.True (sender.SendCommand ("/command/locate_id", "1"));

@@ -98,9 +98,11 @@ public class GpControlHttpCommandSender extends HttpSenderBase {
     public boolean sendToBoss(String p0) { return sendToBoss(p0, DEFAULT_TIMEOUT, DEFAULT_TIMEOUT); }
 
     public boolean sendToBoss(String p0, int p1, int p2) {
+        if (finished)
+            return false;
         try {
             client.sendToBoss(mIpAddress, p0, p1, p2);
-            return !finished;
+            return true;
         } catch (RuntimeException e) {
             return false;
         }

@@ -112,9 +112,11 @@ public class LegacyCameraCommandSender extends HttpSenderBase {
     public boolean sendToBoss(String p0) { return sendToBoss(p0, GpControlHttpCommandSender.DEFAULT_TIMEOUT, GpControlHttpCommandSender.DEFAULT_TIMEOUT); }
 
     public boolean sendToBoss(String p0, int p1, int p2) {
+        if (finished)
+            return false;
         try {
             client.sendToBoss(mIpAddress, p0, p1, p2);
-            return !finished;
+            return true;
         } catch (RuntimeException e) {
             return false;
         }
