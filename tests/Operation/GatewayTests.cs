@@ -185,6 +185,15 @@ namespace Tests.Operation {
 		}
 
 		[Fact]
+		public void ACameraWithNoRadioUpSaysACommandIsNotAvailable ()
+		{
+			camera.SetRadioEnabled (GpNetworkType.Wifi, false);
+
+			Assert.Equal ("CameraCommandResult{success=false, message=not available: GPCAMERA_SHUTTER}", camera.ControlGateway.SetShutter (true).ToString ());
+			Assert.False (server.Status.ContainsKey ("shutterOn"));
+		}
+
+		[Fact]
 		public void LinksNeedTheCamerasAddress ()
 		{
 			var media = new GpMediaGateway (new CommandSenderManager (null, new Dictionary<GpNetworkType, ICameraCommandSender> (), null, null, null));

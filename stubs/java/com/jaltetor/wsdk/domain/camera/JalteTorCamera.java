@@ -479,7 +479,7 @@ public class JalteTorCamera extends SafeStateObservable implements ICameraComman
     }
     public void notifyStatusObservers() { notifyObservers(EnumSet.of(CameraFields.General, CameraFields.BatteryLevelsAndTime)); }
 
-    public CameraCommandResult process(ICameraCommand p0) { ICameraCommandSender s = sender(); return s != null ? s.process(p0) : null; }
+    public CameraCommandResult process(ICameraCommand p0) { ICameraCommandSender s = sender(); return s != null ? s.process(p0) : new CameraCommandResult(false, null, "not available: " + p0.getCommandKey()); }
     public void registerObserver(ICameraObserver p0) { if (p0 != null && !observers.contains(p0)) observers.add(p0); }
     public void registerSettingObserver(ISettingObserver p0) { if (p0 != null && !settingObservers.contains(p0)) settingObservers.add(p0); }
     public void restartCommandSender() { for (Object s : senders.values()) ((ICameraCommandSender) s).restartCommandSender(); }
