@@ -1,11 +1,21 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Text;
+using Android.Content;
+using CameraStandIn;
+using Com.Jaltetor.Wsdk.Domain.Camera;
+using Com.Jaltetor.Wsdk.Domain.Camera.Connect;
 using Com.Jaltetor.Wsdk.Domain.Camera.Constants;
 using Com.Jaltetor.Wsdk.Domain.Camera.Network.Ble;
+using Com.Jaltetor.Wsdk.Domain.Camera.Operation.Control;
+using Com.Jaltetor.Wsdk.Domain.Camera.Operation.Media;
+using Com.Jaltetor.Wsdk.Domain.Camera.Operation.Setting;
+using Com.Jaltetor.Wsdk.Domain.Camera.Sender;
 using Xunit;
 
 namespace Tests.Ble {
-	// Job 5: raw BLE commands, answered by the camera peripheral; job 6: sensor data pushed to it.
+	// Job 5: raw BLE commands, answered by the camera peripheral; job 6: sensor data pushed to it; jobs 8 to 12 over BLE.
 	public class CommandTests {
 		[Fact]
 		public void ACommandReachesTheCameraAndItsAnswerIsTheResult ()
@@ -93,6 +103,47 @@ namespace Tests.Ble {
 			Assert.True (BleCommandSender.IsStatusId (CameraSettingEnum.VideoResolution, int.Parse (CameraSettingEnum.VideoResolution)));
 			Assert.False (BleCommandSender.IsStatusId (CameraSettingEnum.VideoResolution, int.Parse (CameraSettingEnum.VideoResolution) + 1));
 			Assert.Equal (new byte [] { 2, 1, 7 }, new BleCommandSender (null).CreateGetStatusQuery (7));
+		}
+
+		// A camera linked over BLE alone, as a caller connects it.
+		static JalteTorCamera Linked (Peripheral peripheral)
+		{
+			peripheral.Notify (Peripheral.CharacteristicUuid ("camera info"), Encoding.UTF8.GetBytes ("serialNumber=C3441"));
+			new GpCameraConnector (new Context ()).Connect (ConnectTests.Request (peripheral.Address), new GattLinkTests.Statuses ());
+			return CameraCollection.Instance.GetConnectedCameras (GpNetworkType.Ble).Single (c => c.BluetoothAddress == peripheral.Address);
+		}
+
+		[Fact]
+		public void TypedCommandsOnACameraLinkedOverBleAreAnsweredByThePeripheral ()
+		{
+			using var peripheral = Peripheral.Camera ("CC:00:00:00:00:06", -50);
+			var camera = Linked (peripheral);
+
+			Assert.Equal ("CameraCommandResult{success=true}", camera.Process (new CameraPowerCommand (true)).ToString ());
+			Assert.Equal ("CameraCommandResult{success=true}", camera.ControlGateway.SetShutter (true).ToString ());
+			Assert.Equal ("CameraCommandResult{success=true}", camera.Process (new ChangeSettingCommand (CameraSettingEnum.VideoResolution, 9)).ToString ());
+			peripheral.AnswerStatus (5);
+			Assert.Equal ("CameraCommandResult{success=false, message=GPCAMERA_LOCATE_ID: the camera answered status 5}", camera.SetupGateway.SetLocate (true).ToString ());
+
+			Assert.Equal (new [] { new byte [] { 2, 3, 1 }, new byte [] { 2, 1, 1 }, new byte [] { 3, 2, 1, 9 }, new byte [] { 2, 5, 1 } }, peripheral.Received ());
+			CameraCollection.Instance.Remove (camera);
+		}
+
+		// A command the BLE command set does not carry is not available over BLE: a manager sends it over Wi-Fi.
+		[Fact]
+		public void ACommandBleDoesNotCarryGoesThroughAnotherSenderOrIsNotAvailable ()
+		{
+			using var peripheral = Peripheral.Camera ("CC:00:00:00:00:07", -50, wifiMac: "d8:96:85:66:00:07");
+			using var server = new CameraServer ();
+			server.Media.Add ("/DCIM/100CAM/IMG0001.JPG");
+			var ble = new BleCommandSender (GattLinkTests.Connect ("d8:96:85:66:00:07"));
+			var senders = new Dictionary<GpNetworkType, ICameraCommandSender> { [GpNetworkType.Ble] = ble, [GpNetworkType.Wifi] = Operation.Wifi.Sender (server) };
+
+			Assert.False (ble.IsCommandSupported (CameraCommandEnum.DeleteAllFilesId));
+			Assert.Equal ("CameraCommandResult{success=false, message=not available: GPCAMERA_DELETE_ALL_FILES_ID}", ble.Process (new DeleteAllFilesCommand ()).ToString ());
+			Assert.True (Operation.Wifi.Succeeded (new CommandSenderManager (null, senders, new [] { GpNetworkType.Ble, GpNetworkType.Wifi }, null, null, null).Process (new DeleteAllFilesCommand ())));
+			Assert.Empty (server.Media);
+			Assert.Empty (peripheral.Received ());
 		}
 
 		[Fact]

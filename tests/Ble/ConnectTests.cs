@@ -13,7 +13,7 @@ namespace Tests.Ble {
 		static readonly string Info = Peripheral.CharacteristicUuid ("camera info");
 		const int Connected = 2, ConnectFailed = 4;
 
-		static GpConnectionRequest Request (string address)
+		internal static GpConnectionRequest Request (string address)
 		{
 			var request = new GpConnectionRequest (new Context (), Java.Util.EnumSet.Of (GpNetworkType.Ble), null);
 			request.SetBle (address, false);

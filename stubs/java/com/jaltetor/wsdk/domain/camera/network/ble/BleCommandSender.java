@@ -7,10 +7,9 @@ import com.jaltetor.wsdk.domain.camera.constants.CameraCommandEnum;
 import com.jaltetor.wsdk.domain.camera.operation.CameraCommandResult;
 import com.jaltetor.wsdk.domain.camera.operation.ICameraCommand;
 import com.jaltetor.wsdk.domain.camera.sender.ICameraCommandSender;
-import java.lang.reflect.Field;
 import java.nio.charset.StandardCharsets;
-import java.util.HashSet;
-import java.util.Set;
+import java.util.Arrays;
+import java.util.List;
 import java.util.UUID;
 
 /*
@@ -19,11 +18,16 @@ import java.util.UUID;
  *   UUID.nameUUIDFromBytes: "camera", and "camera control", "camera command", "camera query", "camera setting",
  *   "camera network management", "camera wireless management", "camera sensor".
  * - a request is one write on its characteristic: [length of the rest][command id][payload], or [length][payload] where
- *   a method takes no id (control commands, plain queries, setSetting);
+ *   a method takes no id (plain queries, setSetting); a control command is [length][its control id][payload], or
+ *   [length][payload] for a key without one;
  * - the camera answers with a notification on the same characteristic: [status][the request as written]; status 0 is
  *   success, any other is the camera's error code.
  * - a setting value is [setting id][1][value] for a value 0..255, else [setting id][4][value, big-endian];
  *   the get-status query is [2][GET_STATUS_QUERY_ID][status id].
+ * - the typed commands it carries, and no other: the control commands of CONTROL_COMMANDS, written by sendControlCommand
+ *   with their control id, their place in that list from 1 (shutter 1 [on], mode 2 [mode][sub-mode] or [mode group],
+ *   power 3 [on], HiLight tag 4 [], locate 5 [on]), and a setting change, written by sendWsdkSettingCommand with the
+ *   setting id and the rest of its setting value (the packet sendSetSetting writes).
  */
 public class BleCommandSender implements ICameraCommandSender {
     static final UUID SERVICE = uuid("camera");
@@ -35,17 +39,8 @@ public class BleCommandSender implements ICameraCommandSender {
     static final UUID WIRELESS_MANAGEMENT = uuid("camera wireless management");
     static final UUID SENSOR = uuid("camera sensor");
     static final int GET_STATUS_QUERY_ID = 1;
-    private static final Set<String> COMMANDS = new HashSet<>();
-
-    static {
-        for (Field f : CameraCommandEnum.class.getFields())
-            if (f.getType() == String.class)
-                try {
-                    COMMANDS.add((String) f.get(null));
-                } catch (IllegalAccessException e) {
-                    throw new IllegalStateException(e);
-                }
-    }
+    private static final List<String> CONTROL_COMMANDS = Arrays.asList(CameraCommandEnum.SHUTTER, CameraCommandEnum.MODE,
+            CameraCommandEnum.POWER_ID, CameraCommandEnum.TAG_MOMENT, CameraCommandEnum.LOCATE_ID);
 
     private final Wireless20Device device;
 
@@ -75,7 +70,7 @@ public class BleCommandSender implements ICameraCommandSender {
     }
 
     public boolean isCommandAvailable(String p0) { return isCommandSupported(p0) && device != null && device.isConnected(); }
-    public boolean isCommandSupported(String p0) { return COMMANDS.contains(p0); }
+    public boolean isCommandSupported(String p0) { return CONTROL_COMMANDS.contains(p0) || CameraCommandEnum.CHANGE_SETTING.equals(p0); }
 
     // Whether the CameraSettingEnum key names that status id.
     public static boolean isStatusId(String p0, int p1) {
@@ -91,14 +86,21 @@ public class BleCommandSender implements ICameraCommandSender {
         }
     }
 
-    public CameraCommandResult process(ICameraCommand p0) { return p0.execute(this); }
+    public CameraCommandResult process(ICameraCommand p0) {
+        if (!isCommandAvailable(p0.getCommandKey()))
+            return new CameraCommandResult(false, null, "not available: " + p0.getCommandKey());
+        return p0.execute(this);
+    }
 
     public void restartCommandSender() {
         if (device != null && !device.isConnected())
             device.reconnect(true);
     }
 
-    public BleCommandResult sendControlCommand(String p0, byte[] p1) { return send(device, p0, CONTROL, packet(-1, p1), 0); }
+    public BleCommandResult sendControlCommand(String p0, byte[] p1) {
+        int id = CONTROL_COMMANDS.indexOf(p0);
+        return send(device, p0, CONTROL, packet(id < 0 ? -1 : id + 1, p1), 0);
+    }
     public BleCommandResult sendNetworkManagementCommand(String p0, int p1, byte[] p2, int p3) { return send(device, p0, NETWORK_MANAGEMENT, packet(p1, p2), p3); }
     public boolean sendSetSetting(byte[] p0) { return send(device, CameraCommandEnum.CHANGE_SETTING, SETTING, packet(-1, p0), 0).IsSuccess; }
     public BleCommandResult sendWirelessManagementCommand(String p0, int p1, byte[] p2, int p3) { return send(device, p0, WIRELESS_MANAGEMENT, packet(p1, p2), p3); }

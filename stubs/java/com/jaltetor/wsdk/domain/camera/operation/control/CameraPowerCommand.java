@@ -14,4 +14,5 @@ public class CameraPowerCommand extends CameraCommandBase {
     public boolean isPowerOn() { return powerOn; }
 
     protected String request() { return command("p=" + (powerOn ? 1 : 0)); }
+    protected byte[] values() { return new byte[] { (byte) (powerOn ? 1 : 0) }; }
 }

@@ -27,6 +27,11 @@ public class ChangeModeCommand extends CameraCommandBase {
         return value == null ? null : command("p=" + value.first + "&sub=" + value.second);
     }
 
+    protected byte[] values() {
+        Pair value = mapper.getModeValue(mode);
+        return value == null ? null : new byte[] { ((Number) value.first).byteValue(), ((Number) value.second).byteValue() };
+    }
+
     public CameraCommandResult execute(LegacyCameraCommandSender p0) {
         int value = p0.getModeValue(mode);
         return value < 0 ? failure("no such mode: " + mode) : answer(p0.sendCommandHttpResponse(command("p=" + value), TIMEOUT));

@@ -20,4 +20,5 @@ public class ChangeModeGroupCommand extends CameraCommandBase {
     public String getCommandKey() { return CameraCommandEnum.MODE; }
 
     protected String request() { return command("group=" + mapper.getGroupValue(group)); }
+    protected byte[] values() { return new byte[] { (byte) mapper.getGroupValue(group) }; }
 }

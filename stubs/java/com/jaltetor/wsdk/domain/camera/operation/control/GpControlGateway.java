@@ -35,19 +35,24 @@ public class GpControlGateway {
         return (p0 != null ? p0 : sender).process(new Simple(CameraCommandEnum.PREVIEW, "p=" + (p1 ? 1 : 0)));
     }
 
-    public CameraCommandResult setShutter(boolean p0) { return sender.process(new Simple(CameraCommandEnum.SHUTTER, "p=" + (p0 ? 1 : 0))); }
+    public CameraCommandResult setShutter(boolean p0) { return sender.process(new Simple(CameraCommandEnum.SHUTTER, "p=" + (p0 ? 1 : 0), new byte[] { (byte) (p0 ? 1 : 0) })); }
 
     private static final class Simple extends CameraCommandBase {
         private final String key;
         private final String query;
+        private final byte[] values;
 
-        Simple(String key, String query) {
+        Simple(String key, String query) { this(key, query, null); }
+
+        Simple(String key, String query, byte[] values) {
             this.key = key;
             this.query = query;
+            this.values = values;
         }
 
         public String getCommandKey() { return key; }
 
         protected String request() { return command(query); }
+        protected byte[] values() { return values; }
     }
 }

@@ -12,4 +12,5 @@ public class HiLightMomentCommand extends CameraCommandBase {
     public String getCommandKey() { return CameraCommandEnum.TAG_MOMENT; }
 
     protected String request() { return command(null); }
+    protected byte[] values() { return new byte[0]; }
 }

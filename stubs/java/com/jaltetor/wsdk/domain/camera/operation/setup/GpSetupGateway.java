@@ -19,7 +19,7 @@ public class GpSetupGateway {
     public boolean setDateTime(Date p0) { return ok(sender.process(new Simple(CameraCommandEnum.SET_DATE_AND_TIME_ID, "p=" + p0.getTime()))); }
 
     // The camera beeps and blinks while locate is on.
-    public CameraCommandResult setLocate(boolean p0) { return sender.process(new Simple(CameraCommandEnum.LOCATE_ID, "p=" + (p0 ? 1 : 0))); }
+    public CameraCommandResult setLocate(boolean p0) { return sender.process(new Simple(CameraCommandEnum.LOCATE_ID, "p=" + (p0 ? 1 : 0), new byte[] { (byte) (p0 ? 1 : 0) })); }
 
     public boolean setWifiModeToCurrentRC() { return ok(sender.process(new SetWifiModeCurrentRC())); }
     public boolean setWifiModeToNewRC() { return ok(sender.process(new SetWifiModeNewRC())); }
@@ -29,14 +29,19 @@ public class GpSetupGateway {
     private static final class Simple extends CameraCommandBase {
         private final String key;
         private final String query;
+        private final byte[] values;
 
-        Simple(String key, String query) {
+        Simple(String key, String query) { this(key, query, null); }
+
+        Simple(String key, String query, byte[] values) {
             this.key = key;
             this.query = query;
+            this.values = values;
         }
 
         public String getCommandKey() { return key; }
 
         protected String request() { return command(query); }
+        protected byte[] values() { return values; }
     }
 }
