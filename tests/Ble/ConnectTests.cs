@@ -17,7 +17,7 @@ namespace Tests.Ble {
 		static readonly string Info = Peripheral.CharacteristicUuid ("camera info");
 		const int Connected = 2, ConnectFailed = 4;
 
-		static GpConnectionRequest Request (string address, GpScanRecord record = null)
+		internal static GpConnectionRequest Request (string address, GpScanRecord record = null)
 		{
 			var request = new GpConnectionRequest (new Context (), Java.Util.EnumSet.Of (GpNetworkType.Ble), record);
 			if (address != null)
