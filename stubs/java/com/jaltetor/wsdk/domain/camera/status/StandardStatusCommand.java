@@ -108,16 +108,7 @@ public class StandardStatusCommand extends StatusCommandBase {
 
     private class StatusListener extends BleStatusUpdateListenerBase implements IBleDeviceCharacteristicListener {
         public void onCharacteristicChanged(UUID p0, UUID p1, byte[] p2) {
-            if (!STATUS.equals(p1)) return;
-            for (String line : new String(p2, StandardCharsets.UTF_8).split("\n")) {
-                int eq = line.indexOf('=');
-                if (eq <= 0) continue;
-                try {
-                    camera.updateStatusField(line.substring(0, eq).trim(), Integer.parseInt(line.substring(eq + 1).trim()));
-                } catch (NumberFormatException e) {
-                    // a value that is not a number is left out
-                }
-            }
+            if (STATUS.equals(p1)) StatusUpdaterManager.updateStatus(camera, new String(p2, StandardCharsets.UTF_8));
         }
         public void onCharacteristicRead(UUID p0, UUID p1, int p2, byte[] p3) {}
         public void onCharacteristicWrite(UUID p0, UUID p1, int p2) {}

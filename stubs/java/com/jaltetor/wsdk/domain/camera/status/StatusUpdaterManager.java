@@ -93,7 +93,12 @@ public class StatusUpdaterManager implements IRadioInfoState {
             return;
         }
         if (away) connectionChanged(true);
-        for (String line : ((String) a.second).split("\n")) {
+        updateStatus(camera, (String) a.second);
+    }
+
+    // Feeds the camera the "key=value" lines of a status answer.
+    static void updateStatus(JalteTorCamera camera, String lines) {
+        for (String line : lines.split("\n")) {
             int eq = line.indexOf('=');
             if (eq <= 0) continue;
             try {
