@@ -4,7 +4,7 @@ using Java.Interop;
 namespace Com.Jaltetor.Wsdk.Domain.Contract {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.jaltetor.wsdk.domain.contract']/interface[@name='ICameraNetworkMonitor']"
 	[Register ("com/jaltetor/wsdk/domain/contract/ICameraNetworkMonitor", "", "Com.Jaltetor.Wsdk.Domain.Contract.ICameraNetworkMonitorInvoker")]
-	public interface ICameraNetworkMonitor : IJavaObject {
+	public partial interface ICameraNetworkMonitor : IJavaObject {
 		
 		/// <summary>
 		/// This is a property because the Java getter isCurrentNetworkACamera takes no arguments
