@@ -4,7 +4,7 @@ using Java.Interop;
 namespace Com.Jaltetor.Wsdk.Domain.Contract {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.jaltetor.wsdk.domain.contract']/interface[@name='IPickerOption']"
 	[Register ("com/jaltetor/wsdk/domain/contract/IPickerOption", "", "Com.Jaltetor.Wsdk.Domain.Contract.IPickerOptionInvoker")]
-	public interface IPickerOption : IJavaObject {
+	public partial interface IPickerOption : IJavaObject {
 		
 		/// <summary>
 		/// This maps getValue with signature ()I, a 32-bit Java int. Each read goes through
