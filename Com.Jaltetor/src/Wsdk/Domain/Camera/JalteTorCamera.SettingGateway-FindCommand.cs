@@ -88,7 +88,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
             JalteTorCamera camera = Java.Lang.Object.GetObject<JalteTorCamera> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             // The cast to IJavaObject lets a null gateway go through as a null handle instead of
             // failing earlier.
-            return JNIEnv.ToLocalJniHandle ((IJavaObject) camera.SetupGateway);
+            return JNIEnv.ToLocalJniHandle (camera.SetupGateway);
         }
 
         public virtual GpSetupGateway SetupGateway {
@@ -179,7 +179,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
             JalteTorCamera camera = Java.Lang.Object.GetObject<JalteTorCamera> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             // The EnumSet is passed back as a fresh local reference; a null set becomes a null
             // handle.
-            return JNIEnv.ToLocalJniHandle ((IJavaObject) camera.SupportedRadios);
+            return JNIEnv.ToLocalJniHandle (camera.SupportedRadios);
         }
 
         public virtual EnumSet SupportedRadios {
@@ -446,7 +446,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
             string key = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
             // A command that is not found, when FindCommand returns null, goes back to Java as a
             // null handle.
-            return JNIEnv.ToLocalJniHandle ((IJavaObject) camera.FindCommand (key));
+            return JNIEnv.ToLocalJniHandle (camera.FindCommand (key));
         }
 
         /// <summary>
@@ -516,8 +516,8 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
         {
             JalteTorCamera camera = Java.Lang.Object.GetObject<JalteTorCamera> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             string key = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-            // A missing setting goes back to Java as a null handle through the IJavaObject cast.
-            return JNIEnv.ToLocalJniHandle ((IJavaObject) camera.FindSetting (key));
+            // A missing setting goes back to Java as a null handle.
+            return JNIEnv.ToLocalJniHandle (camera.FindSetting (key));
         }
     }
 }

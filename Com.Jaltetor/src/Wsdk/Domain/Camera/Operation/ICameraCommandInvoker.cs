@@ -131,7 +131,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera.Operation
       ICameraCommand cameraCommand = Java.Lang.Object.GetObject<ICameraCommand>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
       Com.Jaltetor.Wsdk.Domain.Camera.Network.Ble.BleCommandSender p0 = Java.Lang.Object.GetObject<Com.Jaltetor.Wsdk.Domain.Camera.Network.Ble.BleCommandSender>(native_p0, JniHandleOwnership.DoNotTransfer);
       // The result is handed back as a new local ref, which the Java caller then owns.
-      return JNIEnv.ToLocalJniHandle((IJavaObject) cameraCommand.Execute(p0));
+      return JNIEnv.ToLocalJniHandle(cameraCommand.Execute(p0));
     }
 
     /// <summary>
@@ -144,7 +144,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera.Operation
         this.id_execute_Lcom_jaltetor_wsdk_domain_camera_network_ble_BleCommandSender_ = JNIEnv.GetMethodID(this.class_ref, "execute", "(Lcom/jaltetor/wsdk/domain/camera/network/ble/BleCommandSender;)Lcom/jaltetor/wsdk/domain/camera/operation/CameraCommandResult;");
       // One JValue slot for the single sender argument; stack memory is valid only for this call.
       JValue* jvaluePtr = stackalloc JValue[1];
-      jvaluePtr[0] = new JValue((IJavaObject) p0);
+      jvaluePtr[0] = new JValue(p0);
       return Java.Lang.Object.GetObject<CameraCommandResult>(JNIEnv.CallObjectMethod(this.Handle, this.id_execute_Lcom_jaltetor_wsdk_domain_camera_network_ble_BleCommandSender_, jvaluePtr), JniHandleOwnership.TransferLocalRef);
     }
 
@@ -159,7 +159,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera.Operation
     {
       ICameraCommand cameraCommand = Java.Lang.Object.GetObject<ICameraCommand>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
       Com.Jaltetor.Wsdk.Domain.Camera.Network.Wifi.GpControlHttpCommandSender p0 = Java.Lang.Object.GetObject<Com.Jaltetor.Wsdk.Domain.Camera.Network.Wifi.GpControlHttpCommandSender>(native_p0, JniHandleOwnership.DoNotTransfer);
-      return JNIEnv.ToLocalJniHandle((IJavaObject) cameraCommand.Execute(p0));
+      return JNIEnv.ToLocalJniHandle(cameraCommand.Execute(p0));
     }
 
     public unsafe CameraCommandResult Execute(Com.Jaltetor.Wsdk.Domain.Camera.Network.Wifi.GpControlHttpCommandSender p0)
@@ -167,7 +167,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera.Operation
       if (this.id_execute_Lcom_jaltetor_wsdk_domain_camera_network_wifi_GpControlHttpCommandSender_ == IntPtr.Zero)
         this.id_execute_Lcom_jaltetor_wsdk_domain_camera_network_wifi_GpControlHttpCommandSender_ = JNIEnv.GetMethodID(this.class_ref, "execute", "(Lcom/jaltetor/wsdk/domain/camera/network/wifi/GpControlHttpCommandSender;)Lcom/jaltetor/wsdk/domain/camera/operation/CameraCommandResult;");
       JValue* jvaluePtr = stackalloc JValue[1];
-      jvaluePtr[0] = new JValue((IJavaObject) p0);
+      jvaluePtr[0] = new JValue(p0);
       return Java.Lang.Object.GetObject<CameraCommandResult>(JNIEnv.CallObjectMethod(this.Handle, this.id_execute_Lcom_jaltetor_wsdk_domain_camera_network_wifi_GpControlHttpCommandSender_, jvaluePtr), JniHandleOwnership.TransferLocalRef);
     }
 
@@ -182,7 +182,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera.Operation
     {
       ICameraCommand cameraCommand = Java.Lang.Object.GetObject<ICameraCommand>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
       Com.Jaltetor.Wsdk.Domain.Camera.Network.Wifi.LegacyCameraCommandSender p0 = Java.Lang.Object.GetObject<Com.Jaltetor.Wsdk.Domain.Camera.Network.Wifi.LegacyCameraCommandSender>(native_p0, JniHandleOwnership.DoNotTransfer);
-      return JNIEnv.ToLocalJniHandle((IJavaObject) cameraCommand.Execute(p0));
+      return JNIEnv.ToLocalJniHandle(cameraCommand.Execute(p0));
     }
 
     public unsafe CameraCommandResult Execute(Com.Jaltetor.Wsdk.Domain.Camera.Network.Wifi.LegacyCameraCommandSender p0)
@@ -190,7 +190,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera.Operation
       if (this.id_execute_Lcom_jaltetor_wsdk_domain_camera_network_wifi_LegacyCameraCommandSender_ == IntPtr.Zero)
         this.id_execute_Lcom_jaltetor_wsdk_domain_camera_network_wifi_LegacyCameraCommandSender_ = JNIEnv.GetMethodID(this.class_ref, "execute", "(Lcom/jaltetor/wsdk/domain/camera/network/wifi/LegacyCameraCommandSender;)Lcom/jaltetor/wsdk/domain/camera/operation/CameraCommandResult;");
       JValue* jvaluePtr = stackalloc JValue[1];
-      jvaluePtr[0] = new JValue((IJavaObject) p0);
+      jvaluePtr[0] = new JValue(p0);
       return Java.Lang.Object.GetObject<CameraCommandResult>(JNIEnv.CallObjectMethod(this.Handle, this.id_execute_Lcom_jaltetor_wsdk_domain_camera_network_wifi_LegacyCameraCommandSender_, jvaluePtr), JniHandleOwnership.TransferLocalRef);
     }
 

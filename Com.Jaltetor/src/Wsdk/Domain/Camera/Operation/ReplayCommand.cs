@@ -57,7 +57,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera.Operation
       {
         // The two arguments are packed in constructor order, command first and then the int.
         JValue* parameters = stackalloc JValue[2];
-        parameters[0] = new JValue((IJavaObject) p0);
+        parameters[0] = new JValue(p0);
         parameters[1] = new JValue(p1);
         // Subclasses go through the type-based create path so their own Java peer is created
         // instead of the base class.

@@ -49,7 +49,7 @@ public class CameraDefinition : Java.Lang.Object
             }
             // The value is converted to a temporary local reference. A null value stores null in
             // the Java field.
-            IntPtr value2 = JNIEnv.ToLocalJniHandle((IJavaObject)value);
+            IntPtr value2 = JNIEnv.ToLocalJniHandle(value);
             try
             {
                 JNIEnv.SetStaticField(class_ref, EMPTY_jfieldId, value2);
@@ -778,7 +778,7 @@ public class CameraDefinition : Java.Lang.Object
                 }
                 // A null GpVersion is stored as a null Java reference. The temporary local
                 // reference is freed after SetField.
-                IntPtr value2 = JNIEnv.ToLocalJniHandle((IJavaObject)value);
+                IntPtr value2 = JNIEnv.ToLocalJniHandle(value);
                 try
                 {
                     JNIEnv.SetField(base.Handle, gpVersion_jfieldId, value2);
