@@ -28,7 +28,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 			bool result;
 			try
 			{
-				JValue[] array = new JValue[]
+				JValue[] __args = new JValue[]
 				{
 					 new JValue(p0)
 				};
@@ -36,7 +36,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 				// pick the implementation. A managed subclass instead gets a nonvirtual call
 				// pinned to ThresholdClass. Otherwise Java would dispatch back into the subclass
 				// override, and an override that calls base would loop.
-				result = ((base.GetType() == this.ThresholdType) ? JNIEnv.CallBooleanMethod(base.Handle, JalteTorCamera.id_isObserver_Lcom_jaltetor_wsdk_domain_camera_ICameraObserver_, array) : JNIEnv.CallNonvirtualBooleanMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "isObserver", "(Lcom/jaltetor/wsdk/domain/camera/ICameraObserver;)Z"), array));
+				result = ((base.GetType() == this.ThresholdType) ? JNIEnv.CallBooleanMethod(base.Handle, JalteTorCamera.id_isObserver_Lcom_jaltetor_wsdk_domain_camera_ICameraObserver_, __args) : JNIEnv.CallNonvirtualBooleanMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "isObserver", "(Lcom/jaltetor/wsdk/domain/camera/ICameraObserver;)Z"), __args));
 			}
 			finally
 			{
@@ -78,13 +78,13 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 			bool result;
 			try
 			{
-				JValue[] array = new JValue[]
+				JValue[] __args = new JValue[]
 				{
 					 new JValue(p0)
 				};
 				// Same rule as isObserver: a subclass gets a nonvirtual call so the Java base
 				// logic runs instead of the managed override.
-				result = ((base.GetType() == this.ThresholdType) ? JNIEnv.CallBooleanMethod(base.Handle, JalteTorCamera.id_isProtuneCustom_Lcom_jaltetor_wsdk_domain_camera_constants_CameraModes_ModeGroup_, array) : JNIEnv.CallNonvirtualBooleanMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "isProtuneCustom", "(Lcom/jaltetor/wsdk/domain/camera/constants/CameraModes$ModeGroup;)Z"), array));
+				result = ((base.GetType() == this.ThresholdType) ? JNIEnv.CallBooleanMethod(base.Handle, JalteTorCamera.id_isProtuneCustom_Lcom_jaltetor_wsdk_domain_camera_constants_CameraModes_ModeGroup_, __args) : JNIEnv.CallNonvirtualBooleanMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "isProtuneCustom", "(Lcom/jaltetor/wsdk/domain/camera/constants/CameraModes$ModeGroup;)Z"), __args));
 			}
 			finally
 			{
@@ -118,11 +118,11 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 			bool result;
 			try
 			{
-				JValue[] array = new JValue[]
+				JValue[] __args = new JValue[]
 				{
 					 new JValue(p0)
 				};
-				result = ((base.GetType() == this.ThresholdType) ? JNIEnv.CallBooleanMethod(base.Handle, JalteTorCamera.id_isProtuneOn_Lcom_jaltetor_wsdk_domain_camera_constants_CameraModes_ModeGroup_, array) : JNIEnv.CallNonvirtualBooleanMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "isProtuneOn", "(Lcom/jaltetor/wsdk/domain/camera/constants/CameraModes$ModeGroup;)Z"), array));
+				result = ((base.GetType() == this.ThresholdType) ? JNIEnv.CallBooleanMethod(base.Handle, JalteTorCamera.id_isProtuneOn_Lcom_jaltetor_wsdk_domain_camera_constants_CameraModes_ModeGroup_, __args) : JNIEnv.CallNonvirtualBooleanMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "isProtuneOn", "(Lcom/jaltetor/wsdk/domain/camera/constants/CameraModes$ModeGroup;)Z"), __args));
 			}
 			finally
 			{
@@ -156,11 +156,11 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 			bool result;
 			try
 			{
-				JValue[] array = new JValue[]
+				JValue[] __args = new JValue[]
 				{
 					 new JValue(p0)
 				};
-				result = ((base.GetType() == this.ThresholdType) ? JNIEnv.CallBooleanMethod(base.Handle, JalteTorCamera.id_isSpotMeterOn_Lcom_jaltetor_wsdk_domain_camera_constants_CameraModes_ModeGroup_, array) : JNIEnv.CallNonvirtualBooleanMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "isSpotMeterOn", "(Lcom/jaltetor/wsdk/domain/camera/constants/CameraModes$ModeGroup;)Z"), array));
+				result = ((base.GetType() == this.ThresholdType) ? JNIEnv.CallBooleanMethod(base.Handle, JalteTorCamera.id_isSpotMeterOn_Lcom_jaltetor_wsdk_domain_camera_constants_CameraModes_ModeGroup_, __args) : JNIEnv.CallNonvirtualBooleanMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "isSpotMeterOn", "(Lcom/jaltetor/wsdk/domain/camera/constants/CameraModes$ModeGroup;)Z"), __args));
 			}
 			finally
 			{
@@ -195,14 +195,14 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 				JalteTorCamera.id_notifyObservers_Ljava_util_EnumSet_ = JNIEnv.GetMethodID(JalteTorCamera.class_ref, "notifyObservers", "(Ljava/util/EnumSet;)V");
 			try
 			{
-				JValue[] array = new JValue[]
+				JValue[] __args = new JValue[]
 				{
 					 new JValue(p0)
 				};
 				if (base.GetType() == this.ThresholdType)
-					JNIEnv.CallVoidMethod(base.Handle, JalteTorCamera.id_notifyObservers_Ljava_util_EnumSet_, array);
+					JNIEnv.CallVoidMethod(base.Handle, JalteTorCamera.id_notifyObservers_Ljava_util_EnumSet_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "notifyObservers", "(Ljava/util/EnumSet;)V"), array);
+					JNIEnv.CallNonvirtualVoidMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "notifyObservers", "(Ljava/util/EnumSet;)V"), __args);
 			}
 			finally
 			{
@@ -272,14 +272,14 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 			CameraCommandResult result;
 			try
 			{
-				JValue[] array = new JValue[]
+				JValue[] __args = new JValue[]
 				{
 					 new JValue(p0)
 				};
 				// The returned local reference is handed to the wrapper with TransferLocalRef, so
 				// the wrapper owns and frees it. Releasing it again here would double-free, and
 				// DoNotTransfer would leak one local reference per command.
-				result = ((base.GetType() == this.ThresholdType) ? global::Java.Lang.Object.GetObject<CameraCommandResult>(JNIEnv.CallObjectMethod(base.Handle, JalteTorCamera.id_process_Lcom_jaltetor_wsdk_domain_camera_operation_ICameraCommand_, array), JniHandleOwnership.TransferLocalRef) : global::Java.Lang.Object.GetObject<CameraCommandResult>(JNIEnv.CallNonvirtualObjectMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "process", "(Lcom/jaltetor/wsdk/domain/camera/operation/ICameraCommand;)Lcom/jaltetor/wsdk/domain/camera/operation/CameraCommandResult;"), array), JniHandleOwnership.TransferLocalRef));
+				result = ((base.GetType() == this.ThresholdType) ? global::Java.Lang.Object.GetObject<CameraCommandResult>(JNIEnv.CallObjectMethod(base.Handle, JalteTorCamera.id_process_Lcom_jaltetor_wsdk_domain_camera_operation_ICameraCommand_, __args), JniHandleOwnership.TransferLocalRef) : global::Java.Lang.Object.GetObject<CameraCommandResult>(JNIEnv.CallNonvirtualObjectMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "process", "(Lcom/jaltetor/wsdk/domain/camera/operation/ICameraCommand;)Lcom/jaltetor/wsdk/domain/camera/operation/CameraCommandResult;"), __args), JniHandleOwnership.TransferLocalRef));
 			}
 			finally
 			{
@@ -312,14 +312,14 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 				JalteTorCamera.id_registerObserver_Lcom_jaltetor_wsdk_domain_camera_ICameraObserver_ = JNIEnv.GetMethodID(JalteTorCamera.class_ref, "registerObserver", "(Lcom/jaltetor/wsdk/domain/camera/ICameraObserver;)V");
 			try
 			{
-				JValue[] array = new JValue[]
+				JValue[] __args = new JValue[]
 				{
 					 new JValue(p0)
 				};
 				if (base.GetType() == this.ThresholdType)
-					JNIEnv.CallVoidMethod(base.Handle, JalteTorCamera.id_registerObserver_Lcom_jaltetor_wsdk_domain_camera_ICameraObserver_, array);
+					JNIEnv.CallVoidMethod(base.Handle, JalteTorCamera.id_registerObserver_Lcom_jaltetor_wsdk_domain_camera_ICameraObserver_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "registerObserver", "(Lcom/jaltetor/wsdk/domain/camera/ICameraObserver;)V"), array);
+					JNIEnv.CallNonvirtualVoidMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "registerObserver", "(Lcom/jaltetor/wsdk/domain/camera/ICameraObserver;)V"), __args);
 			}
 			finally
 			{
@@ -351,14 +351,14 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 				JalteTorCamera.id_registerSettingObserver_Lcom_jaltetor_wsdk_domain_camera_setting_ISettingObserver_ = JNIEnv.GetMethodID(JalteTorCamera.class_ref, "registerSettingObserver", "(Lcom/jaltetor/wsdk/domain/camera/setting/ISettingObserver;)V");
 			try
 			{
-				JValue[] array = new JValue[]
+				JValue[] __args = new JValue[]
 				{
 					 new JValue(p0)
 				};
 				if (base.GetType() == this.ThresholdType)
-					JNIEnv.CallVoidMethod(base.Handle, JalteTorCamera.id_registerSettingObserver_Lcom_jaltetor_wsdk_domain_camera_setting_ISettingObserver_, array);
+					JNIEnv.CallVoidMethod(base.Handle, JalteTorCamera.id_registerSettingObserver_Lcom_jaltetor_wsdk_domain_camera_setting_ISettingObserver_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "registerSettingObserver", "(Lcom/jaltetor/wsdk/domain/camera/setting/ISettingObserver;)V"), array);
+					JNIEnv.CallNonvirtualVoidMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "registerSettingObserver", "(Lcom/jaltetor/wsdk/domain/camera/setting/ISettingObserver;)V"), __args);
 			}
 			finally
 			{
@@ -428,14 +428,14 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 			bool result;
 			try
 			{
-				JValue[] array = new JValue[]
+				JValue[] __args = new JValue[]
 				{
 					 new JValue(p0)
 				};
 				if (base.GetType() == this.ThresholdType)
-					result = JNIEnv.CallBooleanMethod(base.Handle, JalteTorCamera.id_setAnalyticsReady_I, array);
+					result = JNIEnv.CallBooleanMethod(base.Handle, JalteTorCamera.id_setAnalyticsReady_I, __args);
 				else
-					result = JNIEnv.CallNonvirtualBooleanMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "setAnalyticsReady", "(I)Z"), array);
+					result = JNIEnv.CallNonvirtualBooleanMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "setAnalyticsReady", "(I)Z"), __args);
 			}
 			finally
 			{
@@ -466,24 +466,24 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 				JalteTorCamera.id_setBooleanSetting_Ljava_lang_String_Z = JNIEnv.GetMethodID(JalteTorCamera.class_ref, "setBooleanSetting", "(Ljava/lang/String;Z)V");
 			// NewString makes a local reference that must be freed. Otherwise repeated calls from
 			// a long-lived native thread can exhaust the local reference table.
-			IntPtr intPtr = JNIEnv.NewString(p0);
+			IntPtr native_p0 = JNIEnv.NewString(p0);
 			try
 			{
 				// Arguments must follow the order of the signature (String, then Z).
-				JValue[] array = new JValue[]
+				JValue[] __args = new JValue[]
 				{
-					 new JValue(intPtr),
+					 new JValue(native_p0),
 					 new JValue(p1)
 				};
 				if (base.GetType() == this.ThresholdType)
-					JNIEnv.CallVoidMethod(base.Handle, JalteTorCamera.id_setBooleanSetting_Ljava_lang_String_Z, array);
+					JNIEnv.CallVoidMethod(base.Handle, JalteTorCamera.id_setBooleanSetting_Ljava_lang_String_Z, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "setBooleanSetting", "(Ljava/lang/String;Z)V"), array);
+					JNIEnv.CallNonvirtualVoidMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "setBooleanSetting", "(Ljava/lang/String;Z)V"), __args);
 			}
 			finally
 			{
 				// Freed in finally so the reference is released even when the Java call throws.
-				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.DeleteLocalRef(native_p0);
 			}
 		}
 
@@ -511,14 +511,14 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera
 				JalteTorCamera.id_setMultiShotCountdown_J = JNIEnv.GetMethodID(JalteTorCamera.class_ref, "setMultiShotCountdown", "(J)V");
 			try
 			{
-				JValue[] array = new JValue[]
+				JValue[] __args = new JValue[]
 				{
 					 new JValue(p0)
 				};
 				if (base.GetType() == this.ThresholdType)
-					JNIEnv.CallVoidMethod(base.Handle, JalteTorCamera.id_setMultiShotCountdown_J, array);
+					JNIEnv.CallVoidMethod(base.Handle, JalteTorCamera.id_setMultiShotCountdown_J, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "setMultiShotCountdown", "(J)V"), array);
+					JNIEnv.CallNonvirtualVoidMethod(base.Handle, this.ThresholdClass, JNIEnv.GetMethodID(this.ThresholdClass, "setMultiShotCountdown", "(J)V"), __args);
 			}
 			finally
 			{

@@ -91,7 +91,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera.Operation
     private static Delegate GetGetCommandKeyHandler()
     {
       if (ICameraCommandInvoker.cb_getCommandKey == null)
-        ICameraCommandInvoker.cb_getCommandKey = (Delegate) JNINativeWrapper.CreateDelegate((Delegate) new Func<IntPtr, IntPtr, IntPtr>(ICameraCommandInvoker.n_GetCommandKey));
+        ICameraCommandInvoker.cb_getCommandKey = JNINativeWrapper.CreateDelegate(new Func<IntPtr, IntPtr, IntPtr>(ICameraCommandInvoker.n_GetCommandKey));
       return ICameraCommandInvoker.cb_getCommandKey;
     }
 
@@ -119,7 +119,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera.Operation
     private static Delegate GetExecute_Lcom_jaltetor_wsdk_domain_camera_network_ble_BleCommandSender_Handler()
     {
       if (ICameraCommandInvoker.cb_execute_Lcom_jaltetor_wsdk_domain_camera_network_ble_BleCommandSender_ == null)
-        ICameraCommandInvoker.cb_execute_Lcom_jaltetor_wsdk_domain_camera_network_ble_BleCommandSender_ = (Delegate) JNINativeWrapper.CreateDelegate((Delegate) new Func<IntPtr, IntPtr, IntPtr, IntPtr>(ICameraCommandInvoker.n_Execute_Lcom_jaltetor_wsdk_domain_camera_network_ble_BleCommandSender_));
+        ICameraCommandInvoker.cb_execute_Lcom_jaltetor_wsdk_domain_camera_network_ble_BleCommandSender_ = JNINativeWrapper.CreateDelegate(new Func<IntPtr, IntPtr, IntPtr, IntPtr>(ICameraCommandInvoker.n_Execute_Lcom_jaltetor_wsdk_domain_camera_network_ble_BleCommandSender_));
       return ICameraCommandInvoker.cb_execute_Lcom_jaltetor_wsdk_domain_camera_network_ble_BleCommandSender_;
     }
 
@@ -143,15 +143,15 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera.Operation
       if (this.id_execute_Lcom_jaltetor_wsdk_domain_camera_network_ble_BleCommandSender_ == IntPtr.Zero)
         this.id_execute_Lcom_jaltetor_wsdk_domain_camera_network_ble_BleCommandSender_ = JNIEnv.GetMethodID(this.class_ref, "execute", "(Lcom/jaltetor/wsdk/domain/camera/network/ble/BleCommandSender;)Lcom/jaltetor/wsdk/domain/camera/operation/CameraCommandResult;");
       // One JValue slot for the single sender argument; stack memory is valid only for this call.
-      JValue* jvaluePtr = stackalloc JValue[1];
-      jvaluePtr[0] = new JValue(p0);
-      return Java.Lang.Object.GetObject<CameraCommandResult>(JNIEnv.CallObjectMethod(this.Handle, this.id_execute_Lcom_jaltetor_wsdk_domain_camera_network_ble_BleCommandSender_, jvaluePtr), JniHandleOwnership.TransferLocalRef);
+      JValue* __args = stackalloc JValue[1];
+      __args[0] = new JValue(p0);
+      return Java.Lang.Object.GetObject<CameraCommandResult>(JNIEnv.CallObjectMethod(this.Handle, this.id_execute_Lcom_jaltetor_wsdk_domain_camera_network_ble_BleCommandSender_, __args), JniHandleOwnership.TransferLocalRef);
     }
 
     private static Delegate GetExecute_Lcom_jaltetor_wsdk_domain_camera_network_wifi_GpControlHttpCommandSender_Handler()
     {
       if (ICameraCommandInvoker.cb_execute_Lcom_jaltetor_wsdk_domain_camera_network_wifi_GpControlHttpCommandSender_ == null)
-        ICameraCommandInvoker.cb_execute_Lcom_jaltetor_wsdk_domain_camera_network_wifi_GpControlHttpCommandSender_ = (Delegate) JNINativeWrapper.CreateDelegate((Delegate) new Func<IntPtr, IntPtr, IntPtr, IntPtr>(ICameraCommandInvoker.n_Execute_Lcom_jaltetor_wsdk_domain_camera_network_wifi_GpControlHttpCommandSender_));
+        ICameraCommandInvoker.cb_execute_Lcom_jaltetor_wsdk_domain_camera_network_wifi_GpControlHttpCommandSender_ = JNINativeWrapper.CreateDelegate(new Func<IntPtr, IntPtr, IntPtr, IntPtr>(ICameraCommandInvoker.n_Execute_Lcom_jaltetor_wsdk_domain_camera_network_wifi_GpControlHttpCommandSender_));
       return ICameraCommandInvoker.cb_execute_Lcom_jaltetor_wsdk_domain_camera_network_wifi_GpControlHttpCommandSender_;
     }
 
@@ -166,15 +166,15 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera.Operation
     {
       if (this.id_execute_Lcom_jaltetor_wsdk_domain_camera_network_wifi_GpControlHttpCommandSender_ == IntPtr.Zero)
         this.id_execute_Lcom_jaltetor_wsdk_domain_camera_network_wifi_GpControlHttpCommandSender_ = JNIEnv.GetMethodID(this.class_ref, "execute", "(Lcom/jaltetor/wsdk/domain/camera/network/wifi/GpControlHttpCommandSender;)Lcom/jaltetor/wsdk/domain/camera/operation/CameraCommandResult;");
-      JValue* jvaluePtr = stackalloc JValue[1];
-      jvaluePtr[0] = new JValue(p0);
-      return Java.Lang.Object.GetObject<CameraCommandResult>(JNIEnv.CallObjectMethod(this.Handle, this.id_execute_Lcom_jaltetor_wsdk_domain_camera_network_wifi_GpControlHttpCommandSender_, jvaluePtr), JniHandleOwnership.TransferLocalRef);
+      JValue* __args = stackalloc JValue[1];
+      __args[0] = new JValue(p0);
+      return Java.Lang.Object.GetObject<CameraCommandResult>(JNIEnv.CallObjectMethod(this.Handle, this.id_execute_Lcom_jaltetor_wsdk_domain_camera_network_wifi_GpControlHttpCommandSender_, __args), JniHandleOwnership.TransferLocalRef);
     }
 
     private static Delegate GetExecute_Lcom_jaltetor_wsdk_domain_camera_network_wifi_LegacyCameraCommandSender_Handler()
     {
       if (ICameraCommandInvoker.cb_execute_Lcom_jaltetor_wsdk_domain_camera_network_wifi_LegacyCameraCommandSender_ == null)
-        ICameraCommandInvoker.cb_execute_Lcom_jaltetor_wsdk_domain_camera_network_wifi_LegacyCameraCommandSender_ = (Delegate) JNINativeWrapper.CreateDelegate((Delegate) new Func<IntPtr, IntPtr, IntPtr, IntPtr>(ICameraCommandInvoker.n_Execute_Lcom_jaltetor_wsdk_domain_camera_network_wifi_LegacyCameraCommandSender_));
+        ICameraCommandInvoker.cb_execute_Lcom_jaltetor_wsdk_domain_camera_network_wifi_LegacyCameraCommandSender_ = JNINativeWrapper.CreateDelegate(new Func<IntPtr, IntPtr, IntPtr, IntPtr>(ICameraCommandInvoker.n_Execute_Lcom_jaltetor_wsdk_domain_camera_network_wifi_LegacyCameraCommandSender_));
       return ICameraCommandInvoker.cb_execute_Lcom_jaltetor_wsdk_domain_camera_network_wifi_LegacyCameraCommandSender_;
     }
 
@@ -189,9 +189,9 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera.Operation
     {
       if (this.id_execute_Lcom_jaltetor_wsdk_domain_camera_network_wifi_LegacyCameraCommandSender_ == IntPtr.Zero)
         this.id_execute_Lcom_jaltetor_wsdk_domain_camera_network_wifi_LegacyCameraCommandSender_ = JNIEnv.GetMethodID(this.class_ref, "execute", "(Lcom/jaltetor/wsdk/domain/camera/network/wifi/LegacyCameraCommandSender;)Lcom/jaltetor/wsdk/domain/camera/operation/CameraCommandResult;");
-      JValue* jvaluePtr = stackalloc JValue[1];
-      jvaluePtr[0] = new JValue(p0);
-      return Java.Lang.Object.GetObject<CameraCommandResult>(JNIEnv.CallObjectMethod(this.Handle, this.id_execute_Lcom_jaltetor_wsdk_domain_camera_network_wifi_LegacyCameraCommandSender_, jvaluePtr), JniHandleOwnership.TransferLocalRef);
+      JValue* __args = stackalloc JValue[1];
+      __args[0] = new JValue(p0);
+      return Java.Lang.Object.GetObject<CameraCommandResult>(JNIEnv.CallObjectMethod(this.Handle, this.id_execute_Lcom_jaltetor_wsdk_domain_camera_network_wifi_LegacyCameraCommandSender_, __args), JniHandleOwnership.TransferLocalRef);
     }
 
     /// <summary>

@@ -82,7 +82,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera.Operation
     private static Delegate GetGetCommandKeyHandler()
     {
       if (IpAddressLookupCommand.cb_getCommandKey == null)
-        IpAddressLookupCommand.cb_getCommandKey = (Delegate) JNINativeWrapper.CreateDelegate((Delegate) new Func<IntPtr, IntPtr, IntPtr>(IpAddressLookupCommand.n_GetCommandKey));
+        IpAddressLookupCommand.cb_getCommandKey = JNINativeWrapper.CreateDelegate(new Func<IntPtr, IntPtr, IntPtr>(IpAddressLookupCommand.n_GetCommandKey));
       return IpAddressLookupCommand.cb_getCommandKey;
     }
 

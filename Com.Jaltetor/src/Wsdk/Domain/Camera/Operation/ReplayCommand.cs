@@ -82,7 +82,7 @@ namespace Com.Jaltetor.Wsdk.Domain.Camera.Operation
     private static Delegate GetGetCommandKeyHandler()
     {
       if (ReplayCommand.cb_getCommandKey == null)
-        ReplayCommand.cb_getCommandKey = (Delegate) JNINativeWrapper.CreateDelegate((Delegate) new Func<IntPtr, IntPtr, IntPtr>(ReplayCommand.n_GetCommandKey));
+        ReplayCommand.cb_getCommandKey = JNINativeWrapper.CreateDelegate(new Func<IntPtr, IntPtr, IntPtr>(ReplayCommand.n_GetCommandKey));
       return ReplayCommand.cb_getCommandKey;
     }
 

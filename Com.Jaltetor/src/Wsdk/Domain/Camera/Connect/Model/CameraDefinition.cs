@@ -36,10 +36,10 @@ public class CameraDefinition : Java.Lang.Object
             {
                 EMPTY_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "EMPTY", "Lcom/jaltetor/wsdk/domain/camera/connect/model/CameraDefinition;");
             }
-            IntPtr intPtr = JNIEnv.GetStaticObjectField(class_ref, EMPTY_jfieldId);
+            IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, EMPTY_jfieldId);
             // Each read fetches the current static field value. A new local reference is taken and
             // handed to the wrapper.
-            return Java.Lang.Object.GetObject<CameraDefinition>(intPtr, JniHandleOwnership.TransferLocalRef);
+            return Java.Lang.Object.GetObject<CameraDefinition>(__ret, JniHandleOwnership.TransferLocalRef);
         }
         set
         {
@@ -49,16 +49,16 @@ public class CameraDefinition : Java.Lang.Object
             }
             // The value is converted to a temporary local reference. A null value stores null in
             // the Java field.
-            IntPtr value2 = JNIEnv.ToLocalJniHandle(value);
+            IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
             try
             {
-                JNIEnv.SetStaticField(class_ref, EMPTY_jfieldId, value2);
+                JNIEnv.SetStaticField(class_ref, EMPTY_jfieldId, native_value);
             }
             finally
             {
                 // Only this temporary reference is dropped. The static field keeps its own
                 // reference to the stored object.
-                JNIEnv.DeleteLocalRef(value2);
+                JNIEnv.DeleteLocalRef(native_value);
             }
         }
     }
@@ -107,19 +107,19 @@ public class CameraDefinition : Java.Lang.Object
         }
         // The dictionaries must be turned into Java maps before the call. These local references
         // are released in the finally block whether construction succeeds or throws.
-        IntPtr intPtr = JavaDictionary<string, string>.ToLocalJniHandle(p1);
-        IntPtr intPtr2 = JavaDictionary<GpNetworkType, ICollection<string>>.ToLocalJniHandle(p2);
+        IntPtr native_p1 = JavaDictionary<string, string>.ToLocalJniHandle(p1);
+        IntPtr native_p2 = JavaDictionary<GpNetworkType, ICollection<string>>.ToLocalJniHandle(p2);
         try
         {
             // Slot order must match the JNI signature exactly: hardware info, command map,
             // per-network command map, capability set, mode mapper, then the 64-bit value.
-            JValue* ptr = stackalloc JValue[6];
-            ptr[0] = new JValue(p0);
-            ptr[1] = new JValue(intPtr);
-            ptr[2] = new JValue(intPtr2);
-            ptr[3] = new JValue(p3);
-            ptr[4] = new JValue(p4);
-            ptr[5] = new JValue(p5);
+            JValue* __args = stackalloc JValue[6];
+            __args[0] = new JValue(p0);
+            __args[1] = new JValue(native_p1);
+            __args[2] = new JValue(native_p2);
+            __args[3] = new JValue(p3);
+            __args[4] = new JValue(p4);
+            __args[5] = new JValue(p5);
             // A managed subclass needs its own generated Java class to be instantiated, so the
             // Java type is found from GetType() and the constructor is matched by signature. Only
             // the exact binding type can use class_ref and the cached constructor id.
@@ -128,8 +128,8 @@ public class CameraDefinition : Java.Lang.Object
                 // StartCreateInstance only allocates the object. FinishCreateInstance runs the
                 // Java constructor after SetHandle, so any Java callback during construction
                 // already finds this managed peer.
-                SetHandle(JNIEnv.StartCreateInstance(GetType(), "(Lcom/jaltetor/wsdk/domain/camera/operation/setup/model/CameraHardwareInfo;Ljava/util/Map;Ljava/util/Map;Ljava/util/EnumSet;Lcom/jaltetor/wsdk/domain/camera/ICameraModeMapper;J)V", ptr), JniHandleOwnership.TransferLocalRef);
-                JNIEnv.FinishCreateInstance(base.Handle, "(Lcom/jaltetor/wsdk/domain/camera/operation/setup/model/CameraHardwareInfo;Ljava/util/Map;Ljava/util/Map;Ljava/util/EnumSet;Lcom/jaltetor/wsdk/domain/camera/ICameraModeMapper;J)V", ptr);
+                SetHandle(JNIEnv.StartCreateInstance(GetType(), "(Lcom/jaltetor/wsdk/domain/camera/operation/setup/model/CameraHardwareInfo;Ljava/util/Map;Ljava/util/Map;Ljava/util/EnumSet;Lcom/jaltetor/wsdk/domain/camera/ICameraModeMapper;J)V", __args), JniHandleOwnership.TransferLocalRef);
+                JNIEnv.FinishCreateInstance(base.Handle, "(Lcom/jaltetor/wsdk/domain/camera/operation/setup/model/CameraHardwareInfo;Ljava/util/Map;Ljava/util/Map;Ljava/util/EnumSet;Lcom/jaltetor/wsdk/domain/camera/ICameraModeMapper;J)V", __args);
             }
             else
             {
@@ -139,16 +139,16 @@ public class CameraDefinition : Java.Lang.Object
                 {
                     id_ctor_Lcom_jaltetor_wsdk_domain_camera_operation_setup_model_CameraHardwareInfo_Ljava_util_Map_Ljava_util_Map_Ljava_util_EnumSet_Lcom_jaltetor_wsdk_domain_camera_ICameraModeMapper_J = JNIEnv.GetMethodID(class_ref, "<init>", "(Lcom/jaltetor/wsdk/domain/camera/operation/setup/model/CameraHardwareInfo;Ljava/util/Map;Ljava/util/Map;Ljava/util/EnumSet;Lcom/jaltetor/wsdk/domain/camera/ICameraModeMapper;J)V");
                 }
-                SetHandle(JNIEnv.StartCreateInstance(class_ref, id_ctor_Lcom_jaltetor_wsdk_domain_camera_operation_setup_model_CameraHardwareInfo_Ljava_util_Map_Ljava_util_Map_Ljava_util_EnumSet_Lcom_jaltetor_wsdk_domain_camera_ICameraModeMapper_J, ptr), JniHandleOwnership.TransferLocalRef);
-                JNIEnv.FinishCreateInstance(base.Handle, class_ref, id_ctor_Lcom_jaltetor_wsdk_domain_camera_operation_setup_model_CameraHardwareInfo_Ljava_util_Map_Ljava_util_Map_Ljava_util_EnumSet_Lcom_jaltetor_wsdk_domain_camera_ICameraModeMapper_J, ptr);
+                SetHandle(JNIEnv.StartCreateInstance(class_ref, id_ctor_Lcom_jaltetor_wsdk_domain_camera_operation_setup_model_CameraHardwareInfo_Ljava_util_Map_Ljava_util_Map_Ljava_util_EnumSet_Lcom_jaltetor_wsdk_domain_camera_ICameraModeMapper_J, __args), JniHandleOwnership.TransferLocalRef);
+                JNIEnv.FinishCreateInstance(base.Handle, class_ref, id_ctor_Lcom_jaltetor_wsdk_domain_camera_operation_setup_model_CameraHardwareInfo_Ljava_util_Map_Ljava_util_Map_Ljava_util_EnumSet_Lcom_jaltetor_wsdk_domain_camera_ICameraModeMapper_J, __args);
             }
         }
         finally
         {
             // Deleting the local references only drops this frame's hold. If the Java constructor
             // kept the maps, it holds its own references to them.
-            JNIEnv.DeleteLocalRef(intPtr);
-            JNIEnv.DeleteLocalRef(intPtr2);
+            JNIEnv.DeleteLocalRef(native_p1);
+            JNIEnv.DeleteLocalRef(native_p2);
         }
     }
 
@@ -164,25 +164,25 @@ public class CameraDefinition : Java.Lang.Object
         {
             return;
         }
-        IntPtr intPtr = JavaDictionary<string, string>.ToLocalJniHandle(p1);
-        IntPtr intPtr2 = JavaDictionary<GpNetworkType, ICollection<string>>.ToLocalJniHandle(p2);
-        IntPtr intPtr3 = JavaDictionary<string, string>.ToLocalJniHandle(p6);
+        IntPtr native_p1 = JavaDictionary<string, string>.ToLocalJniHandle(p1);
+        IntPtr native_p2 = JavaDictionary<GpNetworkType, ICollection<string>>.ToLocalJniHandle(p2);
+        IntPtr native_p6 = JavaDictionary<string, string>.ToLocalJniHandle(p6);
         try
         {
-            JValue* ptr = stackalloc JValue[7];
-            ptr[0] = new JValue(p0);
-            ptr[1] = new JValue(intPtr);
-            ptr[2] = new JValue(intPtr2);
-            ptr[3] = new JValue(p3);
-            ptr[4] = new JValue(p4);
-            ptr[5] = new JValue(p5);
+            JValue* __args = stackalloc JValue[7];
+            __args[0] = new JValue(p0);
+            __args[1] = new JValue(native_p1);
+            __args[2] = new JValue(native_p2);
+            __args[3] = new JValue(p3);
+            __args[4] = new JValue(p4);
+            __args[5] = new JValue(p5);
             // The seventh slot carries the extra map, which is appended after the long so the
             // order matches the ")V" signature that ends in Ljava/util/Map;.
-            ptr[6] = new JValue(intPtr3);
+            __args[6] = new JValue(native_p6);
             if (GetType() != typeof(CameraDefinition))
             {
-                SetHandle(JNIEnv.StartCreateInstance(GetType(), "(Lcom/jaltetor/wsdk/domain/camera/operation/setup/model/CameraHardwareInfo;Ljava/util/Map;Ljava/util/Map;Ljava/util/EnumSet;Lcom/jaltetor/wsdk/domain/camera/ICameraModeMapper;JLjava/util/Map;)V", ptr), JniHandleOwnership.TransferLocalRef);
-                JNIEnv.FinishCreateInstance(base.Handle, "(Lcom/jaltetor/wsdk/domain/camera/operation/setup/model/CameraHardwareInfo;Ljava/util/Map;Ljava/util/Map;Ljava/util/EnumSet;Lcom/jaltetor/wsdk/domain/camera/ICameraModeMapper;JLjava/util/Map;)V", ptr);
+                SetHandle(JNIEnv.StartCreateInstance(GetType(), "(Lcom/jaltetor/wsdk/domain/camera/operation/setup/model/CameraHardwareInfo;Ljava/util/Map;Ljava/util/Map;Ljava/util/EnumSet;Lcom/jaltetor/wsdk/domain/camera/ICameraModeMapper;JLjava/util/Map;)V", __args), JniHandleOwnership.TransferLocalRef);
+                JNIEnv.FinishCreateInstance(base.Handle, "(Lcom/jaltetor/wsdk/domain/camera/operation/setup/model/CameraHardwareInfo;Ljava/util/Map;Ljava/util/Map;Ljava/util/EnumSet;Lcom/jaltetor/wsdk/domain/camera/ICameraModeMapper;JLjava/util/Map;)V", __args);
             }
             else
             {
@@ -190,17 +190,17 @@ public class CameraDefinition : Java.Lang.Object
                 {
                     id_ctor_Lcom_jaltetor_wsdk_domain_camera_operation_setup_model_CameraHardwareInfo_Ljava_util_Map_Ljava_util_Map_Ljava_util_EnumSet_Lcom_jaltetor_wsdk_domain_camera_ICameraModeMapper_JLjava_util_Map_ = JNIEnv.GetMethodID(class_ref, "<init>", "(Lcom/jaltetor/wsdk/domain/camera/operation/setup/model/CameraHardwareInfo;Ljava/util/Map;Ljava/util/Map;Ljava/util/EnumSet;Lcom/jaltetor/wsdk/domain/camera/ICameraModeMapper;JLjava/util/Map;)V");
                 }
-                SetHandle(JNIEnv.StartCreateInstance(class_ref, id_ctor_Lcom_jaltetor_wsdk_domain_camera_operation_setup_model_CameraHardwareInfo_Ljava_util_Map_Ljava_util_Map_Ljava_util_EnumSet_Lcom_jaltetor_wsdk_domain_camera_ICameraModeMapper_JLjava_util_Map_, ptr), JniHandleOwnership.TransferLocalRef);
-                JNIEnv.FinishCreateInstance(base.Handle, class_ref, id_ctor_Lcom_jaltetor_wsdk_domain_camera_operation_setup_model_CameraHardwareInfo_Ljava_util_Map_Ljava_util_Map_Ljava_util_EnumSet_Lcom_jaltetor_wsdk_domain_camera_ICameraModeMapper_JLjava_util_Map_, ptr);
+                SetHandle(JNIEnv.StartCreateInstance(class_ref, id_ctor_Lcom_jaltetor_wsdk_domain_camera_operation_setup_model_CameraHardwareInfo_Ljava_util_Map_Ljava_util_Map_Ljava_util_EnumSet_Lcom_jaltetor_wsdk_domain_camera_ICameraModeMapper_JLjava_util_Map_, __args), JniHandleOwnership.TransferLocalRef);
+                JNIEnv.FinishCreateInstance(base.Handle, class_ref, id_ctor_Lcom_jaltetor_wsdk_domain_camera_operation_setup_model_CameraHardwareInfo_Ljava_util_Map_Ljava_util_Map_Ljava_util_EnumSet_Lcom_jaltetor_wsdk_domain_camera_ICameraModeMapper_JLjava_util_Map_, __args);
             }
         }
         finally
         {
             // All three converted maps are released here, including when StartCreateInstance or
             // FinishCreateInstance throws.
-            JNIEnv.DeleteLocalRef(intPtr);
-            JNIEnv.DeleteLocalRef(intPtr2);
-            JNIEnv.DeleteLocalRef(intPtr3);
+            JNIEnv.DeleteLocalRef(native_p1);
+            JNIEnv.DeleteLocalRef(native_p2);
+            JNIEnv.DeleteLocalRef(native_p6);
         }
     }
 
@@ -650,12 +650,12 @@ public class CameraDefinition : Java.Lang.Object
         try
         {
             // A single slot holds the network type argument. The signature is (GpNetworkType)Set.
-            JValue* ptr = stackalloc JValue[1];
-            ptr[0] = new JValue(p0);
+            JValue* __args = stackalloc JValue[1];
+            __args[0] = new JValue(p0);
             // Both branches wrap the returned Java Set as an ICollection<string>. Only the
             // dispatch differs: a virtual call for the binding type, a nonvirtual call for managed
             // subclasses.
-            return GetType() == ThresholdType ? JavaSet<string>.FromJniHandle(JNIEnv.CallObjectMethod(base.Handle, id_getSupportedCommands_Lcom_jaltetor_wsdk_domain_camera_GpNetworkType_, ptr), JniHandleOwnership.TransferLocalRef) : JavaSet<string>.FromJniHandle(JNIEnv.CallNonvirtualObjectMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getSupportedCommands", "(Lcom/jaltetor/wsdk/domain/camera/GpNetworkType;)Ljava/util/Set;"), ptr), JniHandleOwnership.TransferLocalRef);
+            return GetType() == ThresholdType ? JavaSet<string>.FromJniHandle(JNIEnv.CallObjectMethod(base.Handle, id_getSupportedCommands_Lcom_jaltetor_wsdk_domain_camera_GpNetworkType_, __args), JniHandleOwnership.TransferLocalRef) : JavaSet<string>.FromJniHandle(JNIEnv.CallNonvirtualObjectMethod(base.Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getSupportedCommands", "(Lcom/jaltetor/wsdk/domain/camera/GpNetworkType;)Ljava/util/Set;"), __args), JniHandleOwnership.TransferLocalRef);
         }
         finally
         {
@@ -677,19 +677,18 @@ public class CameraDefinition : Java.Lang.Object
         }
         // The managed string is copied into a new Java string for the call. It is deleted in
         // finally whether parsing returns or throws.
-        IntPtr intPtr = JNIEnv.NewString(p0);
+        IntPtr native_p0 = JNIEnv.NewString(p0);
         try
         {
-            JValue* ptr = stackalloc JValue[1];
-            ptr[0] = new JValue(intPtr);
+            JValue* __args = stackalloc JValue[1];
+            __args[0] = new JValue(native_p0);
             // The result wrapper takes ownership of the returned local reference. A null result
             // from Java becomes null here.
-            VersionParseResult versionParseResult = Java.Lang.Object.GetObject<VersionParseResult>(JNIEnv.CallStaticObjectMethod(class_ref, id_parseCameraVersion_Ljava_lang_String_, ptr), JniHandleOwnership.TransferLocalRef);
-            return versionParseResult;
+            return Java.Lang.Object.GetObject<VersionParseResult>(JNIEnv.CallStaticObjectMethod(class_ref, id_parseCameraVersion_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
         }
         finally
         {
-            JNIEnv.DeleteLocalRef(intPtr);
+            JNIEnv.DeleteLocalRef(native_p0);
         }
     }
 
@@ -767,8 +766,8 @@ public class CameraDefinition : Java.Lang.Object
                 {
                     gpVersion_jfieldId = JNIEnv.GetFieldID(class_ref, "gpVersion", "Lcom/jaltetor/wsdk/domain/camera/GpVersion;");
                 }
-                IntPtr intPtr = JNIEnv.GetObjectField(base.Handle, gpVersion_jfieldId);
-                return Java.Lang.Object.GetObject<GpVersion>(intPtr, JniHandleOwnership.TransferLocalRef);
+                IntPtr __ret = JNIEnv.GetObjectField(base.Handle, gpVersion_jfieldId);
+                return Java.Lang.Object.GetObject<GpVersion>(__ret, JniHandleOwnership.TransferLocalRef);
             }
             set
             {
@@ -778,14 +777,14 @@ public class CameraDefinition : Java.Lang.Object
                 }
                 // A null GpVersion is stored as a null Java reference. The temporary local
                 // reference is freed after SetField.
-                IntPtr value2 = JNIEnv.ToLocalJniHandle(value);
+                IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
                 try
                 {
-                    JNIEnv.SetField(base.Handle, gpVersion_jfieldId, value2);
+                    JNIEnv.SetField(base.Handle, gpVersion_jfieldId, native_value);
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(value2);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -799,10 +798,10 @@ public class CameraDefinition : Java.Lang.Object
                 {
                     modelString_jfieldId = JNIEnv.GetFieldID(class_ref, "modelString", "Ljava/lang/String;");
                 }
-                IntPtr intPtr = JNIEnv.GetObjectField(base.Handle, modelString_jfieldId);
+                IntPtr __ret = JNIEnv.GetObjectField(base.Handle, modelString_jfieldId);
                 // The field read returns a new local reference, which GetString frees after
                 // copying the string.
-                return JNIEnv.GetString(intPtr, JniHandleOwnership.TransferLocalRef);
+                return JNIEnv.GetString(__ret, JniHandleOwnership.TransferLocalRef);
             }
             set
             {
@@ -812,14 +811,14 @@ public class CameraDefinition : Java.Lang.Object
                 }
                 // The managed string is copied into a new Java string. The field keeps its own
                 // reference, so the temporary is deleted.
-                IntPtr value2 = JNIEnv.NewString(value);
+                IntPtr native_value = JNIEnv.NewString(value);
                 try
                 {
-                    JNIEnv.SetField(base.Handle, modelString_jfieldId, value2);
+                    JNIEnv.SetField(base.Handle, modelString_jfieldId, native_value);
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(value2);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
