@@ -41,16 +41,16 @@ namespace Tests.Media {
 			payload.Write (data);
 			int n = (int) payload.Length;
 			var p = new byte [TsParser.Mpeg2TsPacketSize];
-			p [0] = 0x47;
+			p [0] = TsParser.Mpeg2TsSyncByte;
 			p [1] = (byte) ((start ? 0x40 : 0) | (pid >> 8));
 			p [2] = (byte) pid;
 			p [3] = (byte) ((n < 184 ? 0x30 : 0x10) | cc);
 			if (n < 184) {
 				p [4] = (byte) (183 - n);
-				for (int i = 5; i < 188 - n; i++)
+				for (int i = 5; i < TsParser.Mpeg2TsPacketSize - n; i++)
 					p [i] = 0xFF;
 			}
-			payload.ToArray ().CopyTo (p, 188 - n);
+			payload.ToArray ().CopyTo (p, TsParser.Mpeg2TsPacketSize - n);
 			return p;
 		}
 

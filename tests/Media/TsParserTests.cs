@@ -12,7 +12,7 @@ namespace Tests.Media {
 		internal static byte[] Packet (int pid, bool start, int cc, int adaptationLength = -1, bool pes = false, int pesLength = 0)
 		{
 			var p = new byte[TsParser.Mpeg2TsPacketSize];
-			p [0] = 0x47;
+			p [0] = TsParser.Mpeg2TsSyncByte;
 			p [1] = (byte) ((start ? 0x40 : 0) | (pid >> 8));
 			p [2] = (byte) pid;
 			p [3] = (byte) ((adaptationLength >= 0 ? 0x30 : 0x10) | cc);

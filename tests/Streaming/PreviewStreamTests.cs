@@ -4,6 +4,7 @@ using System.Net.Sockets;
 using System.Text;
 using CameraStandIn;
 using Com.Jaltetor.Media.Container.Ltp;
+using Com.Jaltetor.Media.Container.TS;
 using Com.Jaltetor.Media.Demux;
 using Com.Jaltetor.Media.Player.Contract;
 using Com.Jaltetor.Media.Util;
@@ -37,8 +38,8 @@ namespace Tests.Streaming
 			Assert.Equal (new [] { 0x1011, 0x1012 }, config.VideoPids);
 			Assert.Equal (250000, config.BufferingThresholdUs);
 			// An LTP segment, and a header with its seven TS packets.
-			Assert.Equal (75200, config.DownloadBufferSize);
-			Assert.Equal (12 + 7 * 188, config.MaxLtpDatagramSize);
+			Assert.Equal (LtpConstants.DefaultSegmentSizeMax, config.DownloadBufferSize);
+			Assert.Equal (LtpConstants.LtpHeaderSize + LtpConstants.LtpNumTsPacketsPerDatagram * TsParser.Mpeg2TsPacketSize, config.MaxLtpDatagramSize);
 
 			// The builder and the copy keep their own values.
 			builder.SetCameraGuid ("cam-2");
@@ -108,13 +109,13 @@ namespace Tests.Streaming
 		{
 			using var server = new CameraServer ();
 			var (downloader, listener) = Preview (server, false);
-			var segment = NewSegment (30 * 188, 0);
+			var segment = NewSegment (30 * TsParser.Mpeg2TsPacketSize, 0);
 			var sink = new LtpDemuxTests.Sink ();
 			var filter = new DemuxFilter (CameraServer.PreviewPid, sink, new [] { segment }, null);
 
 			downloader.Fill (segment);
-			for (int at = 0; at < segment.Buffer.Limit (); at += 188)
-				filter.OnTsBuffer (0, at, 188);
+			for (int at = 0; at < segment.Buffer.Limit (); at += TsParser.Mpeg2TsPacketSize)
+				filter.OnTsBuffer (0, at, TsParser.Mpeg2TsPacketSize);
 
 			AssertFrames (sink);
 			Assert.Equal ((1, 0), (listener.Ready, listener.Errors));
@@ -145,7 +146,7 @@ namespace Tests.Streaming
 		{
 			using var server = new CameraServer ();
 			var (downloader, listener) = Preview (server, true);
-			var segment = NewSegment (8 * LtpConstants.LtpHeaderSize + 8 * 7 * 188, 0);
+			var segment = NewSegment (8 * LtpConstants.LtpHeaderSize + 8 * LtpConstants.LtpNumTsPacketsPerDatagram * TsParser.Mpeg2TsPacketSize, 0);
 			var sink = new LtpDemuxTests.Sink ();
 
 			downloader.Fill (segment);

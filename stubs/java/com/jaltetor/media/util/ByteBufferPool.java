@@ -2,6 +2,7 @@
 
 package com.jaltetor.media.util;
 
+import com.jaltetor.media.container.ts.TsParser;
 import java.nio.ByteBuffer;
 import java.util.ArrayDeque;
 
@@ -66,7 +67,7 @@ public class ByteBufferPool {
     }
 
     public static class Builder {
-        private int count = 1, size = 188;
+        private int count = 1, size = TsParser.MPEG2_TS_PACKET_SIZE;
 
         public Builder() {}
 
