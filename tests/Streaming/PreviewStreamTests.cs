@@ -38,8 +38,8 @@ namespace Tests.Streaming
 			Assert.Equal (new [] { 0x1011, 0x1012 }, config.VideoPids);
 			Assert.Equal (250000, config.BufferingThresholdUs);
 			// An LTP segment, and a header with its seven TS packets.
-			Assert.Equal (LtpConstants.DefaultSegmentSizeMax, config.DownloadBufferSize);
-			Assert.Equal (LtpConstants.LtpHeaderSize + LtpConstants.LtpNumTsPacketsPerDatagram * TsParser.Mpeg2TsPacketSize, config.MaxLtpDatagramSize);
+			Assert.Equal (75200, config.DownloadBufferSize);
+			Assert.Equal (12 + 7 * 188, config.MaxLtpDatagramSize);
 
 			// The builder and the copy keep their own values.
 			builder.SetCameraGuid ("cam-2");
